@@ -1,0 +1,7 @@
+namespace PeldeNex.Inventaires
+{
+    public partial class Dialog
+    {
+
+    }
+}

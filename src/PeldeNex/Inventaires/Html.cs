@@ -1,0 +1,8 @@
+using CommonLib;
+using DataBaseLib;
+
+namespace PeldeNex.Inventaires {
+	public class Html {
+		
+	}
+}
