@@ -1,7 +1,7 @@
 using System.Data.Common;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using ReportLib;
 
 namespace PeldeNex.Inventaires {

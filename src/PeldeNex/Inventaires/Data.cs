@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace PeldeNex.Inventaires {
 	public class Data {

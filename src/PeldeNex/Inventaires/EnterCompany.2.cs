@@ -6,8 +6,6 @@ using System.IO;
 
 using AppLib;
 using DataBaseLib;
-using DBStructure;
-using MiscLib;
 
 namespace PeldeNex.Inventaires
   {

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 
 namespace PeldeNex.Inventaires

@@ -2,18 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CommonLib;
-using CommonLib.Extension;
-using CtrlLib.Extension;
-using Ctrls.Constants;
-using FastReport;
-using FastReport.Export.Pdf;
-using FontAwesome.Sharp;
-using GfxLib.Extension;
 using GlassCtrl;
 using MiscCtrl;
-using MiscCtrl.Constants;
-using PdfiumViewer;
-using PdfSharp.Pdf;
 using PeldeNex.Inventaires.Components;
 
 namespace PeldeNex.Inventaires

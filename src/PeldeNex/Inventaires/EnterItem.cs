@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
-using DataManager.Manager;
-using LibCommon;
 using PeldeNex.Inventaires.Components;
-using Ctrls.Properties;
-using PeldeNex.Inventaires.Mgt;
+using static Ctrls.Properties;
 
 namespace PeldeNex.Inventaires
 {

@@ -1,11 +1,11 @@
 using CommonLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 using Ctrls;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using AppLib;
 
 namespace PeldeNex.Inventaires

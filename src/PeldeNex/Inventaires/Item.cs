@@ -14,8 +14,8 @@ using DBC = DataBaseLib.DB.Command;
 
 using XmlLib;
 using DataBaseLib;
-using DataBaseLib.DB;
-using DataBaseLib.IO.Text;
+using static DataBaseLib.DB;
+using static DataBaseLib.IO.Text;
 using CommonForm;
 using CommonForm.Dialog;
 using SharewareLib;

@@ -1,7 +1,6 @@
 using AppLib;
 using CommonLib;
 using PeldeNex.Inventaires;
-using Saraff.Twain;
 
 namespace PeldeNex.Inventaires
 {

@@ -3,9 +3,9 @@ using System.Collections.Generic ;
 using System.Windows.Forms ;
 using System.Data ;
 using System.Data.SQLite ;
-using CommonLib.Strings;
+using static CommonLib.Strings;
 using DataBaseLib;
-using GfxLib.Screen.Scale;
+using static GfxLib.Screen.Scale;
 using PeldeNex.Inventaires.Components;
 
 namespace PeldeNex.Inventaires

@@ -4,7 +4,7 @@ using System.Data;
 using System.IO;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using ReportLib;
 
 namespace PeldeNex.Inventaires {

@@ -1,6 +1,6 @@
 using System.Xml;
 using System.Xml.XPath;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace PeldeNex.Inventaires {
 	public class Xml {

@@ -15,12 +15,8 @@ using AppProperties = AppLib.AppData.Properties;
 using EncryptionLib;
 using DataBaseLib;
 
-using Reports;
 
-using InitForm = CommonForm.InitForm;
-using CommonFormReportNameListMethode = CommonForm.ReportNameList.ReportNameListMethode;
 
-using Reporting = ReportingLib.WebReportingControlLib.ReportingLib;
 
 using System.Collections.Generic;
 

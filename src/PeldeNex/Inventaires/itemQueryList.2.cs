@@ -11,7 +11,7 @@ using CommonForm;
 using PeldeNex.Inventaires.Components;
 using MiscCtrl;
 using GfxLib;
-using GfxLib.Screen;
+using static GfxLib.Screen;
 using DataBaseLib.Sql.SQLite;
 
 namespace PeldeNex.Inventaires

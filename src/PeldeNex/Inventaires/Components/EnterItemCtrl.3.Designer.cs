@@ -2,11 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using GlassCtrl;
-using InventairesData;
-using InventairesService;
-using InventairesUtilities;
-using People;
-using PeldeNex.Inventaires.Properties;
 using SmartTabsControls;
 
 namespace PeldeNex.Inventaires.Components

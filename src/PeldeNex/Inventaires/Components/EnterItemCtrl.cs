@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using AppLib;
 using CommonLib;
-using Ctrls.Properties;
+using static Ctrls.Properties;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using GlassCtrl;
 using MiscCtrl;
 using SLib;
@@ -175,7 +175,7 @@ namespace PeldeNex.Inventaires.Components
         private Panel Pan_ItemPeopleUserList;
         private Label Lab_Status;
         private Label Lab_Image;
-        private Chart MSChartCtrl;
+        private System.Windows.Forms.DataVisualization.Charting.Chart MSChartCtrl;
         private Thumbs Thumbs_Image;
 
         // =============================================================================

@@ -1,7 +1,4 @@
-using DataBase.Properties;
-using FontAwesome.Sharp;
 using MiscCtrl;
-using PdfiumViewer;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

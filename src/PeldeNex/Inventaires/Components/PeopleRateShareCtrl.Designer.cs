@@ -31,9 +31,9 @@ namespace PeldeNex.Inventaires.Components
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PeldeNex.Inventaires.Components.PeopleRateShareCtrl));
             this.ToolTip_Std = new System.Windows.Forms.ToolTip(this.components);
-            this.Thumbs_Image = new PeldeNex.Inventaires.Components.MiscCtrl.ThumbImageCtrl();
-            this.Lab_People = new PeldeNex.Inventaires.Components.MiscCtrl.LabelPlus();
-            this.RateShareTrackBarCtrl = new PeldeNex.Inventaires.Components.MiscCtrl.TrackBar();
+            this.Thumbs_Image = new global::MiscCtrl.ThumbImageCtrl();
+            this.Lab_People = new global::MiscCtrl.LabelPlus();
+            this.RateShareTrackBarCtrl = new global::MiscCtrl.TrackBar();
             this.SuspendLayout();
             // 
             // Thumbs_Image
@@ -136,7 +136,7 @@ namespace PeldeNex.Inventaires.Components
             this.RateShareTrackBarCtrl.CursorShadowSize = new System.Drawing.Size(12, 30);
             this.RateShareTrackBarCtrl.CursorShadowVisible = true;
             this.RateShareTrackBarCtrl.CursorSize = new System.Drawing.Size(10, 30);
-            this.RateShareTrackBarCtrl.CursorStyle = PeldeNex.Inventaires.Components.MiscCtrl.TrackBar.CursorStyles.RoundRect;
+            this.RateShareTrackBarCtrl.CursorStyle = global::MiscCtrl.TrackBar.CursorStyles.RoundRect;
             this.RateShareTrackBarCtrl.Font = new System.Drawing.Font("Arial", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.RateShareTrackBarCtrl.LargeChange = 5;
             this.RateShareTrackBarCtrl.Location = new System.Drawing.Point(64, 22);
@@ -170,7 +170,7 @@ namespace PeldeNex.Inventaires.Components
             this.RateShareTrackBarCtrl.ValueTextFont = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold);
             this.RateShareTrackBarCtrl.ValueTextFontColor = System.Drawing.Color.Black;
             this.RateShareTrackBarCtrl.ValueTextFormat = "0";
-            this.RateShareTrackBarCtrl.ValueTextLocation = PeldeNex.Inventaires.Components.MiscCtrl.TrackBar.ValueTextLocations.BarRight;
+            this.RateShareTrackBarCtrl.ValueTextLocation = global::MiscCtrl.TrackBar.ValueTextLocations.BarRight;
             this.RateShareTrackBarCtrl.ValueTextOnCursorLocation = true;
             this.RateShareTrackBarCtrl.ValueTextRelativeLocation = new System.Drawing.Point(5, 3);
             this.RateShareTrackBarCtrl.ValueTextShadowColor = System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
@@ -196,8 +196,8 @@ namespace PeldeNex.Inventaires.Components
         #endregion
 
         private System.Windows.Forms.ToolTip ToolTip_Std;
-        private PeldeNex.Inventaires.Components.MiscCtrl.ThumbImageCtrl Thumbs_Image;
-        private PeldeNex.Inventaires.Components.MiscCtrl.LabelPlus Lab_People;
+        private global::MiscCtrl.ThumbImageCtrl Thumbs_Image;
+        private global::MiscCtrl.LabelPlus Lab_People;
         private MiscCtrl.TrackBar RateShareTrackBarCtrl;
     }
 }

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using GfxLib.Screen.Scale;
+using static GfxLib.Screen.Scale;
 
 namespace PeldeNex.Inventaires.Components
 {

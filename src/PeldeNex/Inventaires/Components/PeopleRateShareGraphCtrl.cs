@@ -5,9 +5,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using CommonLib.Strings;
-using GfxLib.Screen.Scale;
-using DataBaseLib.DB;
+using static CommonLib.Strings;
+using static GfxLib.Screen.Scale;
+using static DataBaseLib.DB;
 
 namespace PeldeNex.Inventaires.Components
 {
