@@ -1,6 +1,6 @@
 namespace PeldeNex.Inventaires
 {
-    using DataBaseLib.DB;
+    using static DataBaseLib.DB;
     using System;
     using System.Data;
     using System.Drawing;
@@ -246,7 +246,7 @@ namespace PeldeNex.Inventaires
                                             // The row is built as a small Columns/Column/Value XML
                                             // block, which the later DataModel calls read back by
                                             // field name.
-                                            _XmlData = _XmlData + "<Column name='" + FieldName + "'>\n<Value>" + _Data + "</Value>\n</Column>\n";
+                                            _XmlData = _XmlData + "<Column name='" + FieldName + "'>\n<Value>" + System.Security.SecurityElement.Escape(_Data) + "</Value>\n</Column>\n";
                                         }
                                     }
                                 }
@@ -263,10 +263,10 @@ namespace PeldeNex.Inventaires
                             if (_DuplicationCheck)
                             {
                                 _Where = DataBaseLib.IO.Text.Import.GetDuplicationCheckExpression(_XmlDataBaseFieldsModel, _XmlImportModel, _ImportData, i, _Separator);
-                                // The duplicate check is scoped to the current file. An empty
-                                // duplication expression also rejects the row, so with checking
-                                // on, a row that cannot be compared is never inserted.
-                                if (_Where == string.Empty || DataBaseLib.DB.Command.GetId("[COMPANY]", "[COMPANY].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND " + _Where) != -1)
+                                // The duplicate check is scoped to the current file and type. An
+                                // empty duplication expression also rejects the row, so with
+                                // checking on, a row that cannot be compared is never inserted.
+                                if (_Where == string.Empty || DataBaseLib.DB.Command.GetId("[COMPANY]", "[COMPANY].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [COMPANY].[CompanyType]=" + Convert.ToInt32(_CompanyType).ToString() + " AND " + _Where) != -1)
                                     _Checked = false;
                             }
 
@@ -276,9 +276,9 @@ namespace PeldeNex.Inventaires
                                 num++;
                                 QueryDataSet qd = new QueryDataSet();
 
-                                // Id, Id_File, dates and Img are always selected, because they are
-                                // set below before the imported fields.
-                                string basesqltmp = "SELECT [COMPANY].[Id], [COMPANY].[Id_File], [COMPANY].[Add_Date], [COMPANY].[Mod_Date], [COMPANY].[Img]";
+                                // Id, Id_File, the type, dates and Img are always selected, because
+                                // they are set below before the imported fields.
+                                string basesqltmp = "SELECT [COMPANY].[Id], [COMPANY].[Id_File], [COMPANY].[CompanyType], [COMPANY].[Add_Date], [COMPANY].[Mod_Date], [COMPANY].[Img]";
                                 foreach (string FieldName in CommonLib.DataList.Xml.GetNameList(_XmlImportModel))
                                 {
                                     basesqltmp = basesqltmp + ", " + XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Sql", FieldName) + " as " + FieldName;
@@ -298,6 +298,7 @@ namespace PeldeNex.Inventaires
                                 qd.Refresh();
 
                                 qd.SetField("Id_File", AppLib.AppData.Id_File.ToString());
+                                qd.SetField("CompanyType", Convert.ToInt32(_CompanyType));
                                 qd.SetField("Img", null);
                                 qd.SetField("Add_Date", DateTime.Now);
                                 qd.SetField("Mod_Date", DateTime.Now);

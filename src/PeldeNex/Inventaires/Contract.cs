@@ -174,6 +174,146 @@ namespace PeldeNex.Inventaires
 
             public class Import
             {
+                public class Dialog
+                {
+                    /// <summary>
+                    /// The dialog fills the import model, data lines, separator and duplicate flag
+                    /// by ref. The import only runs when the dialog returns true.
+                    /// </summary>
+                    public static bool Show(Type _ContractType)
+                    {
+                        string _XmlImportModelString = "";
+                        string[] impdata = new string[0];
+                        string spr = "";
+                        bool flag2 = true;
+                        bool flag = CommonForm.Dialog.DataImportSelectFieldsList.Show(GetXmlDataBaseFieldsModelString(_ContractType), ref _XmlImportModelString, ref impdata, ref spr, ref flag2);
+                        if (flag)
+                        {
+                            Start(GetXmlDataBaseFieldsModelString(_ContractType), _XmlImportModelString, impdata, spr, flag2, _ContractType);
+                        }
+                        return flag;
+                    }
+                }
+
+                /// <summary>
+                /// Imports contract rows from delimited text. _ImportData[0] is the header line, so
+                /// data rows start at index 1. Each accepted row creates one CONTRACT record of the
+                /// given type in the current file, with no company.
+                /// </summary>
+                public static void Start(string _XmlDataBaseFieldsModel, string _XmlImportModel, string[] _ImportData, string _Separator, bool _DuplicationCheck, Type _ContractType)
+                {
+                    int num = 0;
+                    string _XmlData = string.Empty;
+                    CommonForm.GaugeForm form = new CommonForm.GaugeForm();
+
+                    form.Text = "Importation de " + Contract.ToString(_ContractType, true).ToLower() + " dans la base de données";
+                    form.Pan_Top.Visible = true;
+                    form.Lab_Info1.Visible = true;
+                    form.Lab_Info2.Visible = false;
+                    form.Pan_ProgressBar1.Visible = true;
+                    form.Pan_Middle.Visible = false;
+                    form.Pan_ProgressBar2.Visible = false;
+                    form.Lab_Info3.Visible = true;
+                    form.Lab_Info4.Visible = false;
+                    form.ProgressBar1.Minimum = 0;
+                    form.ProgressBar1.Maximum = _ImportData.Length - 1;
+                    form.ProgressBar1.Value = 0;
+
+                    form.Show();
+                    form.Refresh();
+                    System.Windows.Forms.Application.DoEvents();
+
+                    System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+                    System.Xml.XmlTextReader reader = new System.Xml.XmlTextReader(new System.IO.StringReader(_XmlImportModel));
+                    reader.DtdProcessing = System.Xml.DtdProcessing.Prohibit;
+                    doc.Load(reader);
+                    if (XmlLib.Struc.GetNodeNameList(doc, "Columns/Column") != null)
+                    {
+                        for (int i = 1; i < _ImportData.Length; i++)
+                        {
+                            _XmlData = string.Empty;
+
+                            if (form.ProgressBar1.Value < form.ProgressBar1.Maximum)
+                                form.ProgressBar1.Value++;
+                            System.Windows.Forms.Application.DoEvents();
+
+                            string[] temp1 = _ImportData[i].Split(_Separator.ToCharArray());
+                            foreach (string _item in XmlLib.Struc.GetNodeNameList(doc, "Columns/Column"))
+                            {
+                                string FieldName = XmlLib.Struc.GetNodeContent(doc, "Columns/Column[@name='" + _item + "']/FieldName");
+                                string ImportColumnTitle = XmlLib.Struc.GetNodeContent(doc, "Columns/Column[@name='" + _item + "']/ImportColumnTitle");
+                                int colNumber = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], ImportColumnTitle, _Separator);
+                                string BaseSql = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Sql", FieldName);
+                                if (colNumber > -1 && colNumber < temp1.Length)
+                                {
+                                    string _Data = temp1[colNumber];
+                                    System.Type _DataType = DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "DataType", FieldName));
+                                    // Only fields whose model SQL maps to the CONTRACT table are
+                                    // written; the company columns of the model are ignored.
+                                    if (DataBaseLib.IO.Text.Import.CheckDataType(_DataType, _Data) && DataBaseLib.IO.GetTableName(BaseSql) == "CONTRACT")
+                                    {
+                                        _XmlData = _XmlData + DataBaseLib.IO.Text.Import.GetXmlValueExpression(FieldName, _Data);
+                                    }
+                                }
+                            }
+                            _XmlData = "<Columns>\n" + _XmlData + "</Columns>\n";
+
+                            // A row is kept only if it carries a contract number or a code.
+                            bool _Checked = true;
+                            if (XmlLib.DataModel.GetData(_XmlData, "ContractContractNo", "Value").Trim() == string.Empty && XmlLib.DataModel.GetData(_XmlData, "ContractCode", "Value").Trim() == string.Empty)
+                                _Checked = false;
+
+                            if (_DuplicationCheck)
+                            {
+                                string _Where = DataBaseLib.IO.Text.Import.GetDuplicationCheckExpression(_XmlDataBaseFieldsModel, _XmlImportModel, _ImportData, i, _Separator);
+                                // The duplicate check is scoped to the current file and type.
+                                if (_Where == string.Empty || DataBaseLib.DB.Command.GetId("[CONTRACT]", "[CONTRACT].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [CONTRACT].[ContractType]=" + Convert.ToInt32(_ContractType).ToString() + " AND " + _Where) != -1)
+                                    _Checked = false;
+                            }
+
+                            if (_Checked)
+                            {
+                                num++;
+                                DataBaseLib.DB.QueryDataSet qd = new DataBaseLib.DB.QueryDataSet();
+
+                                string basesqltmp = "SELECT [CONTRACT].[Id], [CONTRACT].[Id_File], [CONTRACT].[Id_Company], [CONTRACT].[ContractType], [CONTRACT].[Add_Date], [CONTRACT].[Mod_Date], [CONTRACT].[Img]";
+                                foreach (string FieldName in XmlLib.DataModel.GetNameList(_XmlData))
+                                {
+                                    basesqltmp = basesqltmp + ", " + XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Sql", FieldName) + " as " + FieldName;
+                                }
+                                qd.Sql.Lines.Add(basesqltmp);
+                                qd.Sql.Lines.Add("FROM [CONTRACT]");
+                                qd.Sql.Lines.Add("WHERE [CONTRACT].[Id]=-1");
+                                qd.Open();
+
+                                int ParentId = DataBaseLib.DB.Tools.AddNewEmptyRecord("CONTRACT");
+                                qd.ReplaceWhereLine("WHERE [CONTRACT].[Id]=" + ParentId.ToString());
+                                qd.Refresh();
+
+                                qd.SetField("Id_File", AppLib.AppData.Id_File.ToString());
+                                qd.SetField("Id_Company", -1);
+                                qd.SetField("ContractType", Convert.ToInt32(_ContractType));
+                                qd.SetField("Img", null);
+                                qd.SetField("Add_Date", DateTime.Now);
+                                qd.SetField("Mod_Date", DateTime.Now);
+                                qd.Post();
+
+                                foreach (string FieldName in XmlLib.DataModel.GetNameList(_XmlData))
+                                {
+                                    string _Data = XmlLib.DataModel.GetData(_XmlData, FieldName, "Value");
+                                    qd.SetField(FieldName, _Data);
+                                    DataBaseLib.IO.Text.Import.UpDateComboBox(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "ComboBoxFieldName", FieldName), FieldName, _Data, AppLib.AppData.Id_File);
+                                }
+
+                                qd.Post();
+                                qd.Close();
+                                qd.Dispose();
+                            }
+                        }
+                    }
+                    System.Windows.Forms.MessageBox.Show("Importation terminée.\r\n" + num.ToString() + " contrats ont été importés", "Information", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+                    form.Dispose();
+                }
             }
 
             public class Keyword

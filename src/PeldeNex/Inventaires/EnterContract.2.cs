@@ -138,7 +138,7 @@ namespace PeldeNex.Inventaires
             ImgFileName = DataBaseLib.Location.ImageFileName(Contract.ToString(), Id_Contract, false);
             Thumbs_Image.ImgFileName = ImgFileName;
 
-            GedTabsCtrl.DataTag = Company.Tag();
+            GedTabsCtrl.DataTag = Contract.Tag();
             GedTabsCtrl.Id_File = AppLib.AppData.Id_File;
             GedTabsCtrl.Id_Ref = Id_Contract;
             GedTabsCtrl.RefreshData();

@@ -7,8 +7,8 @@ namespace PeldeNex.Inventaires
     using System.Drawing;
     using System.Windows.Forms;
 
-    using DataBaseLib.DB;
-    using GfxLib.Screen.Scale;
+    using static DataBaseLib.DB;
+    using static GfxLib.Screen.Scale;
 
     using MiscCtrl;
 
@@ -324,7 +324,7 @@ namespace PeldeNex.Inventaires
 
 			for (int i = 0; i <= this.DataStruct.Count - 1; i++)
             {
-                PeldeNex.Inventaires.Components.PeopleRateShareGraphObject graphObjectCtrl = this.PeopleRateShareGraphCtrl.Data;
+                PeldeNex.Inventaires.Components.PeopleRateShareGraphObject.DataCollection graphObjectCtrl = this.PeopleRateShareGraphCtrl.Data;
               
                 graphObjectCtrl.SetRateShare(this.DataStruct[i].Id, crntVals[i]);
             }

@@ -249,7 +249,7 @@ namespace PeldeNex.Inventaires
 		{
 			InitializeComponent();
 			GfxLib.Screen.Scale.Factor.Controls.Set(this.Controls, components);
-			TreePanelsCtrl.SelectName("people");
+			TreePanelsCtrl.SelectName(APageIndex == 1 ? "smtp" : "people");
 			Cb_Smtp_Host.Items.AddRange(NetLib.Email.Smtp.Server.List);
 		}
 

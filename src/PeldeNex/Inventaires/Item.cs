@@ -10,6 +10,7 @@ using System.Xml.Serialization;
 
 using Font = System.Drawing.Font;
 using Color = System.Drawing.Color;
+using Application = System.Windows.Forms.Application;
 using DBC = DataBaseLib.DB.Command;
 
 using XmlLib;
@@ -513,33 +514,33 @@ namespace PeldeNex.Inventaires
                     // The search settings are stored as hand-built XML in the per-file setting
                     // "Item/SearchFields". Field values are concatenated without XML escaping.
                     string SearchFields = "<Columns>\n";
-					SearchFields += "<Column name='Item'>" + Code + "</Column>\n";
-					SearchFields += "<Column name='Item'>" + Title + "</Column>\n";
-					SearchFields += "<Column name='Item'>" + Quantity.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + QuantityMin.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + QuantityMax.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + Brand + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + Model + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + SerialNo + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + Condition + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + ItemLevel + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + CategoryId.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + LocationId.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + MarketValue.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + MarketValueMin.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + MarketValueMax.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + PurchaseNo + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + SupplierId.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + PurchaseDate.ToString() + "</Column>\n";
+					SearchFields += "<Column name='ItemCode'>" + Code + "</Column>\n";
+					SearchFields += "<Column name='ItemTitle'>" + Title + "</Column>\n";
+					SearchFields += "<Column name='ItemQuantity'>" + Quantity.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemQuantityMin'>" + QuantityMin.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemQuantityMax'>" + QuantityMax.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemBrand'>" + Brand + "</Column>\n";
+                    SearchFields += "<Column name='ItemModel'>" + Model + "</Column>\n";
+                    SearchFields += "<Column name='ItemSerialNo'>" + SerialNo + "</Column>\n";
+                    SearchFields += "<Column name='ItemCondition'>" + Condition + "</Column>\n";
+                    SearchFields += "<Column name='ItemLevel'>" + ItemLevel + "</Column>\n";
+                    SearchFields += "<Column name='ItemCategoryId'>" + CategoryId.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemLocationId'>" + LocationId.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemMarketValue'>" + MarketValue.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemMarketValueMin'>" + MarketValueMin.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemMarketValueMax'>" + MarketValueMax.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemPurchaseNo'>" + PurchaseNo + "</Column>\n";
+                    SearchFields += "<Column name='ItemSupplierId'>" + SupplierId.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemPurchaseDate'>" + PurchaseDate.ToString() + "</Column>\n";
                     // Dates are written in the short date format of the current culture.
-                    SearchFields += "<Column name='Item'>" + PurchaseDateMin.ToShortDateString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + PurchaseDateMax.ToShortDateString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + PurchasePrice.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + PurchasePriceMin.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + PurchasePriceMax.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + UserId.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + OwnerId.ToString() + "</Column>\n";
-                    SearchFields += "<Column name='Item'>" + StatusId.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemPurchaseDateMin'>" + PurchaseDateMin.ToShortDateString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemPurchaseDateMax'>" + PurchaseDateMax.ToShortDateString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemPurchasePrice'>" + PurchasePrice.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemPurchasePriceMin'>" + PurchasePriceMin.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemPurchasePriceMax'>" + PurchasePriceMax.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemUserId'>" + UserId.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemOwnerId'>" + OwnerId.ToString() + "</Column>\n";
+                    SearchFields += "<Column name='ItemStatusId'>" + StatusId.ToString() + "</Column>\n";
                     SearchFields += "</Columns>";
 
                     BDObject.SetStringValue(AppData.Id_File, "Item", "SearchFields", SearchFields);

@@ -6,6 +6,7 @@ using System;
 using System.Data.SQLite;
 using System.Diagnostics;
 using System.Windows.Forms;
+using Application = System.Windows.Forms.Application;
 
 namespace PeldeNex.Inventaires
 {

@@ -276,7 +276,7 @@ namespace PeldeNex.Inventaires {
 				string lReportName = "Liste des " + PeldeNex.Inventaires.Company.ToString(aCompanyType, true).ToLower();
 				string lReportPath = "Company";
 				string lFrxFileName = "CompanyList.frx";
-				string lWhere = "[COMPANY].[Id_File]=" + AppLib.AppData.Id_File.ToString();
+				string lWhere = "[COMPANY].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [COMPANY].[CompanyType]=" + System.Convert.ToInt32(aCompanyType).ToString();
 				if (aWhere != string.Empty)
 					lWhere = lWhere + " AND " + aWhere;
 
@@ -335,7 +335,7 @@ namespace PeldeNex.Inventaires {
 				string lReportName = "Liste des " + PeldeNex.Inventaires.Contract.ToString(aContractType, true).ToLower();
 				string lReportPath = "Contract";
 				string lFrxFileName = "ContractList.frx";
-				string lWhere = "[CONTRACT].[Id_File]=" + AppLib.AppData.Id_File.ToString();
+				string lWhere = "[CONTRACT].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [CONTRACT].[ContractType]=" + System.Convert.ToInt32(aContractType).ToString();
 				if (aWhere != string.Empty)
 					lWhere = lWhere + " AND " + aWhere;
 

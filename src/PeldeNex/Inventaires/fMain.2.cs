@@ -533,6 +533,11 @@ namespace PeldeNex.Inventaires
 				tag = Convert.ToInt32(((ToolStripMenuItem)sender).Tag);
 
 			Contract.Type type = (Contract.Type)tag;
+
+			if (type != default(Contract.Type))
+			{
+				Contract.Data.Import.Dialog.Show(type);
+			}
 		}
 
 
@@ -573,7 +578,7 @@ namespace PeldeNex.Inventaires
 
 			if (type != default(Company.Type))
 			{
-				Company.Data.Export.Dialog.Show("[COMPANY].[Id_File]=" + AppData.Id_File.ToString(), "", type);
+				Company.Data.Export.Dialog.Show("[COMPANY].[Id_File]=" + AppData.Id_File.ToString() + " AND [COMPANY].[CompanyType]=" + ((int)type).ToString(), "", type);
 			}
 		}
 
@@ -588,7 +593,7 @@ namespace PeldeNex.Inventaires
 
 			if (type != default(Contract.Type))
 			{
-				Contract.Data.Export.Dialog.Show("[CONTRACT].[Id_File]=" + AppData.Id_File.ToString(), "", type);
+				Contract.Data.Export.Dialog.Show("[CONTRACT].[Id_File]=" + AppData.Id_File.ToString() + " AND [CONTRACT].[ContractType]=" + ((int)type).ToString(), "", type);
 			}
 		}
 

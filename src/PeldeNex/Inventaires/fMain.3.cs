@@ -3140,7 +3140,7 @@ namespace PeldeNex.Inventaires
             Btn_Erase_Demo_Data.TextShadowColor = Color.FromArgb(50, 0, 0, 0);
             Btn_Erase_Demo_Data.TextShadowDepth = 0;
             Btn_Erase_Demo_Data.Visible = false;
-            Btn_Erase_Demo_Data.Click += new EventHandler(Menu_Tools_Data_EraseAll_Click);
+            Btn_Erase_Demo_Data.Click += new EventHandler(Btn_Erase_Demo_Data_Click);
             // 
             // Shadow_Bottom
             // 

@@ -276,7 +276,7 @@ namespace PeldeNex.Inventaires
 											{
 											// on écrit le  résultat dans un format xml
 											_Columns+="<Column name='" + _ClFieldName + "'>\n" +
-												"<Value>" + _Value + "</Value>\n" + 
+												"<Value>" + System.Security.SecurityElement.Escape(_Value) + "</Value>\n" + 
 												"</Column>\n";
 											}
 										}

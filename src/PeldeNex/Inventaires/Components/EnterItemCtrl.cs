@@ -29,7 +29,7 @@ namespace PeldeNex.Inventaires.Components
         /// <summary>
         /// Mode en cours
         /// </summary>
-        private Mod Mods;
+        private Mod Mods = new Mod();
 
         /// <summary>
         /// Controle en cours d'ajout ?

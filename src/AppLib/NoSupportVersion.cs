@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace AppLib
+{
+	public static class NoSupportVersion
+	{
+		/// <summary>
+		/// True when the version server no longer supports the running version (older than its
+		/// "minversion"): the user is told and the download page AUpdateUrl is opened.
+		/// </summary>
+		public static bool Check(string AUpdateUrl)
+		{
+			if (string.IsNullOrEmpty(AUpdateUrl)) return false;
+			Update.Data d = new Update.Data();
+			Version min, cur;
+			if (!Update.Read(d) || !Version.TryParse(d.MinVersion, out min) || !Version.TryParse(Update.CurrentVersion(), out cur) || cur >= min) return false;
+			MessageBox.Show("Cette version (" + Update.CurrentVersion() + ") n'est plus prise en charge. La page de téléchargement de la version " + d.Version + " va s'ouvrir ; " + SoftwareDesc.SoftName + " va être fermé.",
+				"Version non prise en charge", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			CommonLib.ProcessExe.Web(AUpdateUrl);
+			return true;
+		}
+	}
+}

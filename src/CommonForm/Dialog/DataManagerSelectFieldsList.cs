@@ -1,0 +1,23 @@
+namespace CommonForm.Dialog
+{
+    public static class DataManagerSelectFieldsList
+    {
+        public enum Type
+        {
+            Keyword
+        }
+
+        /// <summary>
+        /// Opens the choice of the keyword fields of objClassName; true when they were saved.
+        /// </summary>
+        public static bool Show(Type type, string objClassName, string xmlModel)
+        {
+            using (CommonForm.DataManagerSelectFieldsList Frm = new CommonForm.DataManagerSelectFieldsList())
+            {
+                Frm.ObjClassName = objClassName;
+                Frm.XmlDataBaseFieldsModelString = xmlModel;
+                return Frm.ShowDialog() == System.Windows.Forms.DialogResult.OK;
+            }
+        }
+    }
+}

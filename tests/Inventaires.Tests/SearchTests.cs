@@ -1,0 +1,144 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DataBaseLib;
+using Xunit;
+
+namespace PeldeNex.Inventaires.Tests
+{
+    /// <summary>Item search (ItemQueryList), its saved criteria, and the end-user query viewer.</summary>
+    public class SearchTests
+    {
+        static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        static void Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
+
+        static int AddItem(string title, DateTime purchaseDate, int statusId, decimal price)
+        {
+            int id = DB.Tools.AddNewEmptyRecord("ITEM");
+            DB.Direct.SetField("ITEM", "Id_File", id, AppLib.AppData.Id_File);
+            DB.Direct.SetField("ITEM", "Code", id, "BI" + id);
+            DB.Direct.SetField("ITEM", "Title", id, title);
+            DB.Direct.SetField("ITEM", "PurchaseDate", id, purchaseDate);
+            DB.Direct.SetField("ITEM", "PurchasePrice", id, price);
+            DB.Direct.SetField("ITEM", "Id_Status", id, statusId);
+            return id;
+        }
+
+        [Fact]
+        public void SearchByTitleDateRangeAndStatusThenFermerReturnsTheItem()
+        {
+            using (var env = new TestEnvironment())
+            {
+                env.CreateFolder();
+                int inService = Status.GetIntoServiceId();
+                int broken = DB.Command.GetId("STATUS", "[Title]='En panne' AND [Id_File]=" + AppLib.AppData.Id_File);
+                int found = AddItem("Perceuse Bosch", new DateTime(2020, 6, 15), inService, 120m);
+                AddItem("Perceuse Makita", new DateTime(2019, 6, 15), inService, 90m);
+                AddItem("Perceuse Ryobi", new DateTime(2020, 3, 1), broken, 80m);
+                AddItem("Scie sauteuse", new DateTime(2020, 6, 15), inService, 150m);
+
+                using (var form = new ItemQueryList())
+                {
+                    form.Show();
+                    Get<MiscCtrl.DataComboBox>(form, "Cb_Title").Text = "Perc";
+                    Get<MiscCtrl.CheckedGroupBox>(form, "CheckBox_PurchaseDate").Checked = true;
+                    Get<MiscCtrl.DateTimeSpan>(form, "DateTimeSpan_PurchaseDate").MinDateValue = new DateTime(2020, 1, 1);
+                    Get<MiscCtrl.DateTimeSpan>(form, "DateTimeSpan_PurchaseDate").MaxDateValue = new DateTime(2020, 12, 31);
+                    Get<Components.StatusComboBoxCtrl>(form, "StatusCtrl").Id = inService;
+                    Call(form, "Search");
+
+                    var list = Get<Components.ItemListCtrl>(form, "ItemListCtrl");
+                    Assert.Equal(1, list.RowCount);
+                    Call(form, "Btn_Ok_Click", list, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                    Assert.Equal(found, form.Id);
+
+                    Get<MiscCtrl.DataComboBox>(form, "Cb_Title").Text = "Tondeuse";
+                    Call(form, "Search");
+                    Assert.Equal(0, list.RowCount);
+                }
+            }
+        }
+
+        [Fact]
+        public void SavedSearchCriteriaComeBack()
+        {
+            using (var env = new TestEnvironment())
+            {
+                env.CreateFolder();
+                Item.Data.Fields.Reset();
+                Item.Data.Fields.Title = "Perceuse";
+                Item.Data.Fields.StatusId = 3;
+                Item.Data.Fields.PurchaseDate = true;
+                Item.Data.Fields.PurchaseDateMin = new DateTime(2020, 1, 1);
+                Item.Data.Fields.PurchaseDateMax = new DateTime(2020, 12, 31);
+                Item.Data.Fields.PurchasePrice = true;
+                Item.Data.Fields.PurchasePriceMax = 500;
+                Item.Data.Fields.Save();
+
+                Item.Data.Fields.Reset();
+                Item.Data.Fields.Load();
+
+                Assert.Equal("Perceuse", Item.Data.Fields.Title);
+                Assert.Equal(3, Item.Data.Fields.StatusId);
+                Assert.True(Item.Data.Fields.PurchaseDate);
+                Assert.Equal(new DateTime(2020, 1, 1), Item.Data.Fields.PurchaseDateMin);
+                Assert.Equal(new DateTime(2020, 12, 31), Item.Data.Fields.PurchaseDateMax);
+                Assert.True(Item.Data.Fields.PurchasePrice);
+                Assert.Equal(500m, Item.Data.Fields.PurchasePriceMax);
+            }
+        }
+
+        [Fact]
+        public void SavedQueryShowsCodeTitleAndPriceOfTheFolderItemsOverAPrice()
+        {
+            using (var env = new TestEnvironment())
+            {
+                int folder = env.CreateFolder();
+                int status = Status.GetIntoServiceId();
+                AddItem("Perceuse", new DateTime(2020, 6, 15), status, 120m);
+                AddItem("Tournevis", new DateTime(2020, 6, 15), status, 8m);
+                env.CreateFolder("Autre dossier");
+                AddItem("Scie", new DateTime(2020, 6, 15), Status.GetIntoServiceId(), 300m);
+                env.OpenFolder(folder);
+                int node = DB.Tools.AddNewEmptyRecord("REPORTING_QUERY_TREE");
+                DB.Direct.SetField("REPORTING_QUERY_TREE", "Id_File", node, folder);
+                DB.Direct.SetField("REPORTING_QUERY_TREE", "NodeTitle", node, "Biens de plus de 100");
+                int data = DB.Tools.AddNewEmptyRecord("REPORTING_QUERY_DATA");
+                DB.Direct.SetField("REPORTING_QUERY_DATA", "Id_File", data, folder);
+                DB.Direct.SetField("REPORTING_QUERY_DATA", "Id_Tree", data, node);
+
+                // First opening: pick the columns and the filter, run (which saves the query).
+                using (var viewer = Viewer())
+                {
+                    var columns = Get<CheckedListBox>(Get<MiscCtrl.SelectQueryColumnsListCtrl>(viewer, "SelectColumnsCtrl"), "List_Fields");
+                    for (int i = 0; i < columns.Items.Count; i++)
+                        if (new[] { "Code", "Désignation", "Prix d'achat" }.Contains(columns.Items[i].ToString())) columns.SetItemChecked(i, true);
+                    var filters = Get<MiscCtrl.EnterQueryListCtrl>(viewer, "EnterQueryListCtrl");
+                    var field = Get<ComboBox>(filters, "Cb_Field");
+                    foreach (object f in field.Items) if (f.ToString() == "Prix d'achat") field.SelectedItem = f;
+                    Get<ComboBox>(filters, "Cb_Operator").SelectedIndex = 2;
+                    Get<TextBox>(filters, "Ed_Value").Text = "100";
+                    Call(filters, "Btn_Add_Click", filters, EventArgs.Empty);
+                    Call(viewer, "Btn_Run_Click", viewer, EventArgs.Empty);
+                }
+                // Second opening: the saved query runs at once.
+                using (var viewer = Viewer())
+                {
+                    var grid = Get<DataGridView>(viewer, "Grid_Result");
+                    Assert.Equal(new[] { "Code", "Désignation", "Prix d'achat" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray());
+                    Assert.Equal(1, grid.Rows.Count);
+                    Assert.Equal("Perceuse", grid.Rows[0].Cells[1].Value);
+                }
+            }
+        }
+
+        static CommonForm.EndUserReportingViewer Viewer()
+        {
+            var viewer = new CommonForm.EndUserReportingViewer { ReportingType = ReportingLib.ReportingType.Query, FromCommand = Sql.Expression.Item.Command.From.ToString(), IdColumn = "[ITEM].[Id]" };
+            viewer.Show();
+            return viewer;
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using AppLib;
+using DataBaseLib;
+using Xunit;
+
+namespace PeldeNex.Inventaires.Tests
+{
+    public class StartupTests : IDisposable
+    {
+        readonly TestEnvironment env = new TestEnvironment();
+
+        public void Dispose() => env.Dispose();
+
+        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+        static void Call(object o, string name) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+
+        [Fact]
+        public void NewHomeGetsItsDatabaseAndDefaultListsOnceOnly()
+        {
+            Assert.True(AppLib.Application.FirstLaunch);
+            Assert.True(File.Exists(Location.DataBasePath()));
+            int lists = DB.Command.RecordCount("COMBOITEMS");
+            Assert.True(lists > 0);
+            Assert.Equal(0, UserFile.Count());
+
+            // A second start on the same data.
+            DB.Initialization();
+            DBComboBox.DefaultComboBoxData(AppLib.Path.DataModel() + "ComboBoxDefaultData.xml");
+            UpDate.Execute();
+            Assert.Equal(lists, DB.Command.RecordCount("COMBOITEMS"));
+        }
+
+        [Fact]
+        public void FolderDialogCreatesThenRenamesTheFolder()
+        {
+            int id = -1;
+            using (CommonForm.EnterUserFile f = new CommonForm.EnterUserFile { Id = id })
+            {
+                Field<TextBox>(f, "Ed_Title").Text = "  Maison  ";
+                Call(f, "Btn_Ok_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                id = f.Id;
+            }
+            Assert.Equal(1, UserFile.Count());
+            Assert.Equal("Maison", UserFile.GetTitle(id));
+            Assert.True(UserFile.Open(id));
+
+            using (CommonForm.EnterUserFile f = new CommonForm.EnterUserFile { Id = id })
+            {
+                Call(f, "Enter_Load");
+                Assert.Equal("Maison", Field<TextBox>(f, "Ed_Title").Text);
+                Field<TextBox>(f, "Ed_Title").Text = "Appartement";
+                Call(f, "Btn_Ok_Click");
+                Assert.Equal(id, f.Id);
+            }
+            Assert.Equal(1, UserFile.Count());
+            Assert.Equal("Appartement", UserFile.GetTitle(id));
+        }
+
+        [Fact]
+        public void PropertiesDialogSavesPerFolderSettingsThatTakeEffect()
+        {
+            int folder = env.CreateFolder();
+            using (EnterProperties f = new EnterProperties(0))
+            {
+                Call(f, "Enter_Load");
+                Assert.Equal("people", Field<MiscCtrl.TreePanelsCtrl>(f, "TreePanelsCtrl").SelectPage);
+                Field<TextBox>(f, "Ed_CurrencySymbol").Text = "CHF";
+                Field<TextBox>(f, "Ed_ItemPrefix").Text = "INV";
+                Field<RadioButton>(f, "Check_Item_Sort_Title").Checked = true;
+                Field<CheckBox>(f, "CheckBox_ConfirmMsg_Delete_Status").Checked = false;
+                Call(f, "Btn_Ok_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            AppProperties.Set();
+            Assert.Equal("CHF", CommonLib.Culture.CurrencySymbolString);
+            Assert.Equal("[Title], [Code]", BDObject.GetStringValue(folder, "Item", "TreeOrder", ""));
+            Assert.StartsWith("INV", CodeCounter.CurrentString("Item"));
+            // With its confirmation switched off, deleting a status is confirmed without a question.
+            Assert.True(CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de ce statut ?", "Delete_Status"));
+
+            using (EnterProperties f = new EnterProperties(1))
+            {
+                Call(f, "Enter_Load");
+                Assert.Equal("smtp", Field<MiscCtrl.TreePanelsCtrl>(f, "TreePanelsCtrl").SelectPage);
+                Assert.Equal("CHF", Field<TextBox>(f, "Ed_CurrencySymbol").Text);
+                Assert.True(Field<RadioButton>(f, "Check_Item_Sort_Title").Checked);
+            }
+        }
+    }
+}
