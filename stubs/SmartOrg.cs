@@ -71,14 +71,57 @@ namespace SmartOrg.Dialog
     {
         public static void Show(bool maximized)
         {
-            using (Form f = new Form { Text = "Calendrier", StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false, FormBorderStyle = FormBorderStyle.FixedDialog, MaximizeBox = false, MinimizeBox = false })
+            using (MonthForm f = new MonthForm())
             {
-                MonthCalendar c = new MonthCalendar { Location = new Point(10, 10), ShowWeekNumbers = true, FirstDayOfWeek = Day.Monday, TodayDate = DateTime.Today, MaxSelectionCount = 1 };
-                c.SetDate(DateTime.Today);
-                f.Controls.Add(c);
-                f.ClientSize = new Size(c.Width + 20, c.Height + 20);
                 if (maximized) f.WindowState = FormWindowState.Maximized;
                 f.ShowDialog();
+            }
+        }
+
+        class MonthForm : Form
+        {
+            static readonly CultureInfo Fr = new CultureInfo("fr-FR");
+            readonly Label Title = new Label { Dock = DockStyle.Top, Height = 32, TextAlign = ContentAlignment.MiddleCenter, Font = new Font("Arial", 11F, FontStyle.Bold) };
+            readonly TableLayoutPanel Days = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 7, RowCount = 7, CellBorderStyle = TableLayoutPanelCellBorderStyle.Single };
+            DateTime Month;
+
+            public MonthForm()
+            {
+                Text = "Calendrier";
+                ClientSize = new Size(460, 330);
+                StartPosition = FormStartPosition.CenterParent;
+                ShowInTaskbar = false;
+                FlowLayoutPanel bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, FlowDirection = FlowDirection.RightToLeft };
+                foreach (var b in new[] { Tuple.Create("Fermer", 0), Tuple.Create("Mois suivant >", 1), Tuple.Create("Ce mois", 2), Tuple.Create("< Mois précédent", -1) })
+                {
+                    Button btn = new Button { Text = b.Item1, AutoSize = true };
+                    int move = b.Item2;
+                    btn.Click += (s, e) => { if (move == 0) Close(); else SetMonth(move == 2 ? DateTime.Today : Month.AddMonths(move)); };
+                    bar.Controls.Add(btn);
+                }
+                for (int i = 0; i < 7; i++) { Days.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F / 7)); Days.RowStyles.Add(new RowStyle(SizeType.Percent, 100F / 7)); }
+                Controls.Add(Days);
+                Controls.Add(Title);
+                Controls.Add(bar);
+                SetMonth(DateTime.Today);
+            }
+
+            void SetMonth(DateTime day)
+            {
+                Month = new DateTime(day.Year, day.Month, 1);
+                Title.Text = Fr.TextInfo.ToTitleCase(Month.ToString("MMMM yyyy", Fr));
+                Days.Controls.Clear();
+                for (int i = 0; i < 7; i++)
+                    Days.Controls.Add(new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Font = new Font(Font, FontStyle.Bold), Text = Fr.DateTimeFormat.AbbreviatedDayNames[(i + 1) % 7] }, i, 0);
+                int offset = ((int)Month.DayOfWeek + 6) % 7;
+                for (int d = 0; d < DateTime.DaysInMonth(Month.Year, Month.Month); d++)
+                {
+                    DateTime date = Month.AddDays(d);
+                    Label l = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter, Text = (d + 1).ToString() };
+                    if (date == DateTime.Today) { l.BackColor = Color.LightSteelBlue; l.Font = new Font(Font, FontStyle.Bold); }
+                    else if ((offset + d) % 7 >= 5) l.BackColor = Color.WhiteSmoke;
+                    Days.Controls.Add(l, (offset + d) % 7, 1 + (offset + d) / 7);
+                }
             }
         }
     }

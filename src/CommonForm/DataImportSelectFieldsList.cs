@@ -92,7 +92,7 @@ namespace CommonForm
             {
                 if (field.GetAttribute("Import") != "true") continue;
                 Label label = new Label { Text = field.GetAttribute("Title") != "" ? field.GetAttribute("Title") : field.GetAttribute("Name"), Location = new System.Drawing.Point(4, y + 3), Size = new System.Drawing.Size(230, 18), AutoEllipsis = true };
-                ComboBox combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(240, y), Size = new System.Drawing.Size(250, 21), Tag = label.Text };
+                ComboBox combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Location = new System.Drawing.Point(240, y), Size = new System.Drawing.Size(235, 21), Tag = label.Text };
                 Pan_Fields.Controls.Add(label);
                 Pan_Fields.Controls.Add(combo);
                 Mapping.Add(new KeyValuePair<string, ComboBox>(field.GetAttribute("Name"), combo));

@@ -19,7 +19,7 @@ namespace CommonForm
             Rb_Root.Text += "\r\n" + DataDir(Path.DataLocationDir.Root);
             Rb_Application.Text += "\r\n" + DataDir(Path.DataLocationDir.Application);
             (AppData.DataLocationDir == Path.DataLocationDir.Application ? Rb_Application : Rb_Root).Checked = true;
-            if (Path.GetDataLocationDirFromIniFile(Path.DataLocationDir.Root) != Path.GetDataLocationDirFromIniFile(Path.DataLocationDir.Application))
+            if (Path.GetDataLocationDirFromIniFile(Path.DataLocationDir.Root) == Path.GetDataLocationDirFromIniFile(Path.DataLocationDir.Application))
             {
                 Rb_Root.Enabled = Rb_Application.Enabled = Btn_Ok.Enabled = false;
                 Lab_Info.Text = "L'emplacement des données est fixé par le fichier " + System.IO.Path.GetFileNameWithoutExtension(SoftwareDesc.ExeFileName) + ".ini du programme.";

@@ -131,6 +131,7 @@ namespace CommonForm
             this.Grid_Result.Name = "Grid_Result";
             this.Grid_Result.ReadOnly = true;
             this.Grid_Result.RowHeadersVisible = false;
+            this.Grid_Result.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.Grid_Result.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             // 
             // Pan_Chart
@@ -165,9 +166,6 @@ namespace CommonForm
             // 
             // Tabs_Settings
             // 
-            this.Tabs_Settings.Controls.Add(this.Tab_Columns);
-            this.Tabs_Settings.Controls.Add(this.Tab_Chart);
-            this.Tabs_Settings.Controls.Add(this.Tab_Filters);
             this.Tabs_Settings.Dock = System.Windows.Forms.DockStyle.Top;
             this.Tabs_Settings.Height = 240;
             this.Tabs_Settings.Name = "Tabs_Settings";

@@ -49,8 +49,9 @@ namespace CommonForm
             foreach (MiscCtrl.QueryField F in Fields) Cb_GroupBy.Items.Add(F);
             Cb_ChartType.Items.AddRange(new object[] { "Secteurs", "Barres" });
             Cb_ChartType.SelectedIndex = 0;
-            if (IsQuery) { Tabs_Settings.TabPages.Remove(Tab_Chart); Pan_Chart.Visible = false; }
-            else { Tabs_Settings.TabPages.Remove(Tab_Columns); Grid_Result.Visible = false; }
+            Tabs_Settings.TabPages.Add(IsQuery ? Tab_Columns : Tab_Chart);
+            Tabs_Settings.TabPages.Add(Tab_Filters);
+            if (IsQuery) Pan_Chart.Visible = false; else Grid_Result.Visible = false;
             LoadTree();
             if (Tree_Reports.Nodes.Count > 0) Tree_Reports.SelectedNode = Tree_Reports.Nodes[0];
             ControlsState();
@@ -85,8 +86,8 @@ namespace CommonForm
 
         /// <summary>
         /// Field model of the columns of every table (and alias) of the FROM clause, without the
-        /// folder column and pictures; a column named by the program's field models (*Fields.xml)
-        /// takes its title from there.
+        /// identifiers and pictures; a column named by the program's field models (*Fields.xml)
+        /// takes its title from there, and those come first.
         /// </summary>
         private string BuildFieldsModel()
         {
@@ -94,7 +95,7 @@ namespace CommonForm
             foreach (string FileName in System.IO.Directory.GetFiles(AppLib.Path.DataModel(), "*Fields.xml"))
                 foreach (MiscCtrl.QueryField Q in MiscCtrl.QueryField.Parse(System.IO.File.ReadAllText(FileName), ""))
                     if (!Titles.ContainsKey(Q.Sql)) Titles.Add(Q.Sql, Q.Title);
-            StringBuilder Sb = new StringBuilder("<Fields>");
+            StringBuilder Titled = new StringBuilder(), Others = new StringBuilder();
             foreach (Match M in Regex.Matches(FromCommand, @"(?:FROM|JOIN)\s+\[?(\w+)\]?(?:\s+AS\s+\[?(\w+)\]?)?", RegexOptions.IgnoreCase))
             {
                 string Table = M.Groups[1].Value;
@@ -106,15 +107,16 @@ namespace CommonForm
                     {
                         string Col = Dr["name"].ToString();
                         string Type = Dr["type"].ToString();
-                        if (Col == "Id_File" || Type.ToUpper() == "BLOB") continue;
+                        if (Col == "Id" || Col.StartsWith("Id_") || Type.ToUpper() == "BLOB") continue;
                         string Sql = "[" + Alias + "].[" + Col + "]", Title;
-                        if (!Titles.TryGetValue(Sql, out Title)) Title = Alias + "." + Col;
-                        Sb.Append("<Field Name='" + MiscCtrl.QueryField.Escape(Alias + "." + Col) + "' Title='" + MiscCtrl.QueryField.Escape(Title)
+                        bool Known = Titles.TryGetValue(Sql, out Title);
+                        if (!Known) Title = Alias + "." + Col;
+                        (Known ? Titled : Others).Append("<Field Name='" + MiscCtrl.QueryField.Escape(Alias + "." + Col) + "' Title='" + MiscCtrl.QueryField.Escape(Title)
                             + "' Sql='" + Sql + "' DataType='" + MiscCtrl.QueryField.Escape(Type) + "' />");
                     }
                 }
             }
-            return Sb.Append("</Fields>").ToString();
+            return "<Fields>" + Titled + Others + "</Fields>";
         }
 
         #region "Tree"
@@ -183,7 +185,11 @@ namespace CommonForm
                 }
             CurrentId = -1;
             Tree_Reports.Nodes.Remove(Node);
-            if (Tree_Reports.SelectedNode != null && CurrentId == -1) Tree_Reports_AfterSelect(Tree_Reports, new TreeViewEventArgs(Tree_Reports.SelectedNode));
+            if (CurrentId == -1 && Tree_Reports.Nodes.Count > 0)
+            {
+                Tree_Reports.SelectedNode = Tree_Reports.Nodes[0];
+                if (CurrentId == -1) Tree_Reports_AfterSelect(Tree_Reports, new TreeViewEventArgs(Tree_Reports.Nodes[0]));
+            }
             if (CurrentId == -1) ClearResult();
             ControlsState();
         }

@@ -16,6 +16,7 @@ namespace CommonLib
 			Lab_Copyright.Text = AppLib.SoftwareDesc.GetCopyrightString();
 			Link_WebSite.Text = AppLib.SoftwareDesc.WebSite;
 			Btn_Ok.Text = Dialog.BtnText;
+			ActiveControl = Btn_Ok;
 		}
 
 		private void Link_WebSite_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

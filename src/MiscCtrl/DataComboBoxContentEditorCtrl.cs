@@ -16,9 +16,9 @@ namespace MiscCtrl
     public class DataComboBoxContentEditorCtrl : UserControl
     {
         private readonly Label Lab_Lists = new Label { Text = "Boites-liste", Location = new Point(0, 0), AutoSize = true };
-        private readonly ListBox List_Lists = new ListBox { Location = new Point(0, 18), Size = new Size(220, 280), IntegralHeight = false };
+        private readonly ListBox List_Lists = new ListBox { BackColor = SystemColors.Window, Location = new Point(0, 18), Size = new Size(220, 280), IntegralHeight = false };
         private readonly Label Lab_Items = new Label { Text = "Contenu", Location = new Point(230, 0), AutoSize = true };
-        private readonly ListBox List_Items = new ListBox { Location = new Point(230, 18), Size = new Size(250, 280), IntegralHeight = false, Sorted = false };
+        private readonly ListBox List_Items = new ListBox { BackColor = SystemColors.Window, Location = new Point(230, 18), Size = new Size(250, 280), IntegralHeight = false, Sorted = false };
         private readonly TextBox Ed_Value = new TextBox { Location = new Point(490, 18), Size = new Size(175, 20) };
         private readonly Button Btn_Add = new Button { Text = "Ajouter", Location = new Point(490, 45), Size = new Size(175, 24) };
         private readonly Button Btn_Rename = new Button { Text = "Modifier", Location = new Point(490, 73), Size = new Size(175, 24) };

@@ -46,51 +46,52 @@ namespace MiscCtrl
             this.Cb_Logic.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.Cb_Logic.Location = new System.Drawing.Point(4, 5);
             this.Cb_Logic.Name = "Cb_Logic";
-            this.Cb_Logic.Size = new System.Drawing.Size(50, 21);
+            this.Cb_Logic.Size = new System.Drawing.Size(45, 21);
             // 
             // Cb_Field
             // 
             this.Cb_Field.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Cb_Field.Location = new System.Drawing.Point(58, 5);
+            this.Cb_Field.Location = new System.Drawing.Point(53, 5);
+            this.Cb_Field.DropDownWidth = 280;
             this.Cb_Field.MaxDropDownItems = 20;
             this.Cb_Field.Name = "Cb_Field";
-            this.Cb_Field.Size = new System.Drawing.Size(200, 21);
+            this.Cb_Field.Size = new System.Drawing.Size(170, 21);
             // 
             // Cb_Operator
             // 
             this.Cb_Operator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.Cb_Operator.Location = new System.Drawing.Point(262, 5);
+            this.Cb_Operator.Location = new System.Drawing.Point(227, 5);
             this.Cb_Operator.Name = "Cb_Operator";
-            this.Cb_Operator.Size = new System.Drawing.Size(160, 21);
+            this.Cb_Operator.Size = new System.Drawing.Size(145, 21);
             this.Cb_Operator.SelectedIndexChanged += new System.EventHandler(this.Cb_Operator_SelectedIndexChanged);
             // 
             // Ed_Value
             // 
-            this.Ed_Value.Location = new System.Drawing.Point(426, 5);
+            this.Ed_Value.Location = new System.Drawing.Point(376, 5);
             this.Ed_Value.Name = "Ed_Value";
-            this.Ed_Value.Size = new System.Drawing.Size(160, 20);
+            this.Ed_Value.Size = new System.Drawing.Size(130, 20);
             // 
             // Btn_Add
             // 
-            this.Btn_Add.Location = new System.Drawing.Point(590, 4);
+            this.Btn_Add.Location = new System.Drawing.Point(510, 4);
             this.Btn_Add.Name = "Btn_Add";
-            this.Btn_Add.Size = new System.Drawing.Size(75, 23);
+            this.Btn_Add.Size = new System.Drawing.Size(65, 23);
             this.Btn_Add.Text = "Ajouter";
             this.Btn_Add.Click += new System.EventHandler(this.Btn_Add_Click);
             // 
             // Btn_Delete
             // 
-            this.Btn_Delete.Location = new System.Drawing.Point(669, 4);
+            this.Btn_Delete.Location = new System.Drawing.Point(579, 4);
             this.Btn_Delete.Name = "Btn_Delete";
-            this.Btn_Delete.Size = new System.Drawing.Size(75, 23);
+            this.Btn_Delete.Size = new System.Drawing.Size(70, 23);
             this.Btn_Delete.Text = "Supprimer";
             this.Btn_Delete.Click += new System.EventHandler(this.Btn_Delete_Click);
             // 
             // Btn_Clear
             // 
-            this.Btn_Clear.Location = new System.Drawing.Point(748, 4);
+            this.Btn_Clear.Location = new System.Drawing.Point(653, 4);
             this.Btn_Clear.Name = "Btn_Clear";
-            this.Btn_Clear.Size = new System.Drawing.Size(85, 23);
+            this.Btn_Clear.Size = new System.Drawing.Size(80, 23);
             this.Btn_Clear.Text = "Tout effacer";
             this.Btn_Clear.Click += new System.EventHandler(this.Btn_Clear_Click);
             // 

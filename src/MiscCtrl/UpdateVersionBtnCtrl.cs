@@ -8,7 +8,7 @@ namespace MiscCtrl
 {
 	/// <summary>
 	/// Bouton de la barre de menus : la recherche d'une nouvelle version (AppLib.Update) se fait sur
-	/// un thread (CheckThread) ; AfterCheck est levé ensuite sur le thread de l'appelant. Un clic
+	/// un thread (CheckThread) ; AfterCheck est levé ensuite sur le thread du contrôle. Un clic
 	/// ouvre la page de téléchargement (Data.Url) quand une nouvelle version existe.
 	/// </summary>
 	public class UpdateVersionBtnCtrl : UserControl
@@ -41,7 +41,6 @@ namespace MiscCtrl
 		public void Check()
 		{
 			if (CheckThread != null && CheckThread.IsAlive) return;
-			SynchronizationContext caller = SynchronizationContext.Current;
 			Link_Version.Text = "Recherche d'une mise à jour ...";
 			CheckThread = new Thread(() =>
 			{
@@ -49,7 +48,7 @@ namespace MiscCtrl
 				VersionChecked = AppLib.Update.Read(d);
 				IsNewVersion = VersionChecked && AppLib.Update.IsNewer(d.Version);
 				Data = d;
-				if (caller != null) caller.Post(_ => OnAfterCheck(), null); else OnAfterCheck();
+				if (IsHandleCreated) BeginInvoke(new MethodInvoker(OnAfterCheck)); else OnAfterCheck();
 			});
 			CheckThread.IsBackground = true;
 			CheckThread.Start();
@@ -57,7 +56,7 @@ namespace MiscCtrl
 
 		private void OnAfterCheck()
 		{
-			Link_Version.Text = IsNewVersion ? "Nouvelle version " + Data.Version + " disponible" : "";
+			Link_Version.Text = IsNewVersion ? "Version " + Data.Version + " disponible" : "";
 			if (AfterCheck != null) AfterCheck(this, EventArgs.Empty);
 		}
 	}

@@ -29,7 +29,7 @@ namespace PrintersLib
 			if (PrinterName != "")
 			{
 				foreach (string p in PrinterSettings.InstalledPrinters) if (p == PrinterName) return;
-				throw new InvalidPrinterException(new PrinterSettings { PrinterName = PrinterName });
+				throw new System.InvalidOperationException("L'imprimante « " + PrinterName + " » n'est pas installée.");
 			}
 		}
 

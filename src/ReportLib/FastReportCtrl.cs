@@ -37,6 +37,9 @@ namespace ReportLib
 
             var report = new Report();
             report.Load(ReportsDir() + frx);
+            // L'imprimante choisie dans Fichier > Configuration de l'imprimante
+            if (PrintersLib.Config.PrinterName != string.Empty)
+                report.PrinterSettings.PrinterName = PrintersLib.Config.PrinterName;
             report.ReportName = Value(def, "ReportName", "Name");
             foreach (FastReport.Data.DataConnectionBase c in report.Connections)
                 c.ConnectionString = "Data Source=" + DataBaseLib.Location.DataBasePath();

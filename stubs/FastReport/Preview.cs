@@ -15,6 +15,8 @@ namespace FastReport.Preview
         private readonly Label LabPage = new Label();
         private int PageIndex;
 
+        public Report Report { get { return Rpt; } }
+
         public PreviewForm(Report report)
         {
             Rpt = report;
@@ -60,7 +62,7 @@ namespace FastReport.Preview
 
         private void Print()
         {
-            using (var dlg = new PrintDialog { UseEXDialog = true })
+            using (var dlg = new PrintDialog { UseEXDialog = true, PrinterSettings = Rpt.PrinterSettings })
             {
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 try

@@ -47,6 +47,8 @@ namespace FastReport
         public readonly List<DataConnectionBase> Connections = new List<DataConnectionBase>();
         public readonly Dictionary<string, object> Parameters = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         public readonly List<PreparedPage> PreparedPages = new List<PreparedPage>();
+        /// <summary>Printer proposed by the preview's print dialog.</summary>
+        public PrinterSettings PrinterSettings = new PrinterSettings();
         private readonly Dictionary<string, string> PictureFiles = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         private XmlElement Page;
         private float PageW, PageH, MarginL, MarginT, MarginR, MarginB;
@@ -442,7 +444,8 @@ namespace FastReport
         {
             using (var doc = new PrintDocument())
             {
-                if (settings != null) doc.PrinterSettings = settings;
+                doc.PrinterSettings = settings ?? PrinterSettings;
+                doc.DefaultPageSettings.Landscape = PreparedPages.Count > 0 && PreparedPages[0].Width > PreparedPages[0].Height;
                 doc.DocumentName = ReportName;
                 int index = 0;
                 doc.PrintPage += (s, e) =>

@@ -131,7 +131,7 @@ namespace PeldeNex.Inventaires.Tests
 
             PrintersLib.Config.PrinterName = "Imprimante retirée";
             PrintersLib.Config.Save();
-            Assert.Throws<System.Drawing.Printing.InvalidPrinterException>(() => PrintersLib.Config.Init());
+            Assert.Throws<InvalidOperationException>(() => PrintersLib.Config.Init());
             PrintersLib.Config.PrinterName = "";
             PrintersLib.Config.PaperName = "A4";
             PrintersLib.Config.Landscape = false;

@@ -74,7 +74,7 @@ namespace PeldeNex.Inventaires.Tests
                 Item.Data.Fields.PurchaseDateMin = new DateTime(2020, 1, 1);
                 Item.Data.Fields.PurchaseDateMax = new DateTime(2020, 12, 31);
                 Item.Data.Fields.PurchasePrice = true;
-                Item.Data.Fields.PurchasePriceMax = 500;
+                Item.Data.Fields.PurchasePriceMax = 249.90m;
                 Item.Data.Fields.Save();
 
                 Item.Data.Fields.Reset();
@@ -86,7 +86,7 @@ namespace PeldeNex.Inventaires.Tests
                 Assert.Equal(new DateTime(2020, 1, 1), Item.Data.Fields.PurchaseDateMin);
                 Assert.Equal(new DateTime(2020, 12, 31), Item.Data.Fields.PurchaseDateMax);
                 Assert.True(Item.Data.Fields.PurchasePrice);
-                Assert.Equal(500m, Item.Data.Fields.PurchasePriceMax);
+                Assert.Equal(249.90m, Item.Data.Fields.PurchasePriceMax);
             }
         }
 
@@ -134,9 +134,36 @@ namespace PeldeNex.Inventaires.Tests
             }
         }
 
-        static CommonForm.EndUserReportingViewer Viewer()
+        [Fact]
+        public void ChartCountsTheItemsPerCategory()
         {
-            var viewer = new CommonForm.EndUserReportingViewer { ReportingType = ReportingLib.ReportingType.Query, FromCommand = Sql.Expression.Item.Command.From.ToString(), IdColumn = "[ITEM].[Id]" };
+            using (var env = new TestEnvironment())
+            {
+                int folder = env.CreateFolder();
+                int status = Status.GetIntoServiceId();
+                int tools = DB.Tools.AddNewEmptyRecord("TREE_CATEGORY"), computers = DB.Tools.AddNewEmptyRecord("TREE_CATEGORY");
+                DB.Direct.SetField("TREE_CATEGORY", "NodeTitle", tools, "Outillage");
+                DB.Direct.SetField("TREE_CATEGORY", "NodeTitle", computers, "Informatique");
+                foreach (int category in new[] { tools, tools, computers })
+                    DB.Direct.SetField("ITEM", "Id_Category", AddItem("Bien", new DateTime(2020, 1, 1), status, 10m), category);
+                int node = DB.Tools.AddNewEmptyRecord("REPORTING_CHART_TREE");
+                DB.Direct.SetField("REPORTING_CHART_TREE", "Id_File", node, folder);
+                DB.Direct.SetField("REPORTING_CHART_DATA", "Id_Tree", DB.Tools.AddNewEmptyRecord("REPORTING_CHART_DATA"), node);
+
+                using (var viewer = Viewer(ReportingLib.ReportingType.Chart))
+                {
+                    var groupBy = Get<ComboBox>(viewer, "Cb_GroupBy");
+                    foreach (object f in groupBy.Items) if (f.ToString() == "Catégorie") groupBy.SelectedItem = f;
+                    Call(viewer, "Btn_Run_Click", viewer, EventArgs.Empty);
+                    var counts = Get<System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, long>>>(viewer, "ChartData");
+                    Assert.Equal(new[] { "Outillage:2", "Informatique:1" }, counts.Select(c => c.Key + ":" + c.Value).ToArray());
+                }
+            }
+        }
+
+        static CommonForm.EndUserReportingViewer Viewer(ReportingLib.ReportingType type = ReportingLib.ReportingType.Query)
+        {
+            var viewer = new CommonForm.EndUserReportingViewer { ReportingType = type, FromCommand = Sql.Expression.Item.Command.From.ToString(), IdColumn = "[ITEM].[Id]" };
             viewer.Show();
             return viewer;
         }

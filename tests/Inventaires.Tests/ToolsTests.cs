@@ -169,14 +169,17 @@ namespace PeldeNex.Inventaires.Tests
         {
             Shareware.Init();
             env.CreateFolder();
-            List<string> lines = new List<string> { "Désignation|Propriétaire" };
-            for (int i = 1; i <= 22; i++) lines.Add("Bien " + i.ToString() + "|Dupont");
-            string import = ImportModel("ItemTitle", "Désignation", "OwnerName", "Propriétaire");
+            string dates = "|" + new DateTime(2024, 1, 1).ToShortDateString() + "|" + new DateTime(2026, 1, 1).ToShortDateString();
+            List<string> lines = new List<string> { "Désignation|Propriétaire|Garantie|Début|Fin" };
+            for (int i = 1; i <= 22; i++) lines.Add("Bien " + i.ToString() + "|Dupont|G-" + (i % 2).ToString() + dates);
+            string import = ImportModel("ItemTitle", "Désignation", "OwnerName", "Propriétaire", "GuaranteeContractNo", "Garantie", "GuaranteeContractBeginDate", "Début", "GuaranteeContractEndDate", "Fin");
             Run(() => Item.Data.Import.Start(Item.Data.GetXmlDataBaseFieldsModelString(), import, lines.ToArray(), "|", true));
 
             Assert.Equal(20, DB.Command.RecordCount("ITEM"));
             Assert.Equal(1, DB.Command.RecordCount("PEOPLE"));
             Assert.Equal(20, DB.Command.RecordCount("ITEMPEOPLELIST", "[PeopleType]=1"));
+            // Contracts differing only by their number are two contracts.
+            Assert.Equal(new[] { "G-0 10", "G-1 10" }, Values("SELECT [CONTRACT].[ContractNo] || ' ' || COUNT(*) AS V FROM [ITEM] JOIN [CONTRACT] ON [CONTRACT].[Id]=[ITEM].[Id_GuaranteeContract] GROUP BY [CONTRACT].[Id] ORDER BY 1"));
         }
 
         [Theory]

@@ -84,6 +84,7 @@ namespace PeldeNex.Inventaires
             {
                 if (Add)
                 {
+                    Item.Delete(Id_Item);
                 }
             }
         }

@@ -477,10 +477,10 @@ namespace PeldeNex.Inventaires
 						// Each value is applied only after it passes its own format test, so one
 						// bad entry does not reject the whole set.
 						if (CommonLib.Strings.IsBool(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantity']"))) Quantity = Convert.ToBoolean(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantity']"));
-                        // Quantity and amount bounds are read through Convert.ToInt32 before being
-                        // widened to decimal.
-                        if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMin']"))) QuantityMin = (decimal)Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMin']"));
-                        if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMax']"))) QuantityMax = (decimal)Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMax']"));
+                        // Quantity and amount bounds are read as decimals, in the current culture
+                        // as Save writes them.
+                        if (decimal.TryParse(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMin']"), out _)) QuantityMin = Convert.ToDecimal(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMin']"));
+                        if (decimal.TryParse(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMax']"), out _)) QuantityMax = Convert.ToDecimal(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemQuantityMax']"));
                         Brand = Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemBrand']");
                         Model = Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemModel']");
                         SerialNo = Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemSerialNo']");
@@ -489,8 +489,8 @@ namespace PeldeNex.Inventaires
                         if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemCategoryId']"))) CategoryId = Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemCategoryId']"));
                         if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemLocationId']"))) LocationId = Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemLocationId']"));
                         if (CommonLib.Strings.IsBool(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValue']"))) MarketValue = Convert.ToBoolean(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValue']"));
-                        if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMin']"))) MarketValueMin = (decimal)Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMin']"));
-                        if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMax']"))) MarketValueMax = (decimal)Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMax']"));
+                        if (decimal.TryParse(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMin']"), out _)) MarketValueMin = Convert.ToDecimal(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMin']"));
+                        if (decimal.TryParse(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMax']"), out _)) MarketValueMax = Convert.ToDecimal(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemMarketValueMax']"));
                         PurchaseNo = Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchaseNo']");
                         if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemSupplierId']"))) SupplierId = Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemSupplierId']"));
                         if (CommonLib.Strings.IsBool(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchaseDate']"))) PurchaseDate = Convert.ToBoolean(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchaseDate']"));
@@ -499,8 +499,8 @@ namespace PeldeNex.Inventaires
                         if (CommonLib.DatesTimes.TestDateStr(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchaseDateMin']"))) PurchaseDateMin = Convert.ToDateTime(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchaseDateMin']"));
                         if (CommonLib.DatesTimes.TestDateStr(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchaseDateMax']"))) PurchaseDateMax = Convert.ToDateTime(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchaseDateMax']"));
                         if (CommonLib.Strings.IsBool(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePrice']"))) PurchasePrice = Convert.ToBoolean(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePrice']"));
-                        if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMin']"))) PurchasePriceMin = (decimal)Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMin']"));
-                        if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMax']"))) PurchasePriceMax = (decimal)Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMax']"));
+                        if (decimal.TryParse(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMin']"), out _)) PurchasePriceMin = Convert.ToDecimal(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMin']"));
+                        if (decimal.TryParse(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMax']"), out _)) PurchasePriceMax = Convert.ToDecimal(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemPurchasePriceMax']"));
                         if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemUserId']"))) UserId = Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemUserId']"));
                         if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemOwnerId']"))) OwnerId = Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemOwnerId']"));
                         if (CommonLib.Strings.IsNumeric(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemStatusId']"))) StatusId = Convert.ToInt32(Struc.GetNodeContent(XDoc, "Columns/Column[@name='ItemStatusId']"));
@@ -693,7 +693,7 @@ namespace PeldeNex.Inventaires
 					// The field names carry the contract type as a prefix, e.g. Guarantee gives
 					// "GuaranteeContractCode".
 					return new string[] { aContractType.ToString() + "ContractCode",
-										aContractType.ToString() + "ContractContractNo",
+										aContractType.ToString() + "ContractNo",
 										aContractType.ToString() + "ContractContractRef",
 										aContractType.ToString() + "ContractBeginDate",
 										aContractType.ToString() + "ContractEndDate",

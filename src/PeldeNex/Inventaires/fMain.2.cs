@@ -412,6 +412,8 @@ namespace PeldeNex.Inventaires
 						System.IO.File.Delete(AppLib.Path.DataBase() + AppLib.Path.DataBaseSubDir() + "invperso.db");
 					}
 
+					// The folder shown came from the replaced data, so it is closed first.
+					CloseFile();
 					InitializeFile();
 				}
 			}

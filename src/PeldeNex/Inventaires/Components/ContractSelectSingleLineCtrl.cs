@@ -13,7 +13,7 @@ namespace PeldeNex.Inventaires.Components
         {
             string text = Join(Contract.Desc.No(aId), Contract.Desc.Company.Name(aId));
             DateTime end = Contract.Desc.EndDate(aId);
-            if (end != DateTime.MinValue) text += "  (du " + Contract.Desc.BeginDate(aId).ToShortDateString() + " au " + end.ToShortDateString() + ")";
+            if (end != DateTime.MinValue) text += "  (du " + Contract.Desc.BeginDate(aId).ToString("dd/MM/yyyy") + " au " + end.ToString("dd/MM/yyyy") + ")";
             return text;
         }
 

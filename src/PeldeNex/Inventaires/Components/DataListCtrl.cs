@@ -591,7 +591,7 @@ namespace PeldeNex.Inventaires.Components
                 {
                     if (!Table.Columns.Contains(name)) continue;
                     col.DataPropertyName = name;
-                    col.HeaderText = ColumnTitles.Get(name);
+                    col.HeaderText = ColumnHeader(name);
                     col.Width = width > 0 ? width : 110;
                     col.SortMode = _EnableSortColumns ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
                     System.Type t = Table.Columns[name].DataType;
@@ -608,6 +608,8 @@ namespace PeldeNex.Inventaires.Components
         protected virtual bool PaintCell(DataGridViewCellPaintingEventArgs e, DataRow aRow) { return false; }
 
         protected virtual bool ShowColumnHeaders() { return true; }
+
+        protected virtual string ColumnHeader(string aName) { return ColumnTitles.Get(aName); }
 
         private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
@@ -795,9 +797,9 @@ namespace PeldeNex.Inventaires.Components
             { "PostCode", "Code postal" }, { "City", "Ville" }, { "Country", "Pays" }, { "Phone1", "Téléphone" },
             { "Phone2", "Téléphone 2" }, { "Fax", "Fax" }, { "Email1", "E-mail" }, { "Email2", "E-mail 2" },
             { "WebSite", "Site web" }, { "Comment", "Commentaire" },
-            { "PeopleDesc", "Nom" }, { "PeopleCityMultipleLinesDesc", "Adresse" }, { "PeoplePhoneMultipleLinesDesc", "Téléphone" },
+            { "PeopleDesc", "Nom" }, { "PeopleCityMultipleLinesDesc", "Ville" }, { "PeoplePhoneMultipleLinesDesc", "Téléphone" },
             { "PeopleEmailMultipleLinesDesc", "E-mail" }, { "PeopleCityDesc", "Ville" }, { "PeopleItemCount", "Biens" },
-            { "CompanyType", "Type" }, { "CompanyDesc", "Société" }, { "CompanyCityMultipleLinesDesc", "Adresse" },
+            { "CompanyType", "Type" }, { "CompanyDesc", "Société" }, { "CompanyCityMultipleLinesDesc", "Ville" },
             { "CompanyPhoneMultipleLinesDesc", "Téléphone" }, { "CompanyEmailMultipleLinesDesc", "E-mail" }, { "CompanyCityDesc", "Ville" },
             { "ContractNo", "N° de contrat" }, { "ContractRef", "Référence" }, { "BeginDate", "Début" }, { "EndDate", "Fin" },
             { "Amount", "Montant" }, { "Title", "Désignation" }, { "Quantity", "Qté" }, { "Brand", "Marque" }, { "Model", "Modèle" },

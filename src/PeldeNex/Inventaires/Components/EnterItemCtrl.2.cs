@@ -286,6 +286,7 @@ namespace PeldeNex.Inventaires.Components
             this.SelectStatusCtrl.ShowNone = false;
             this.SelectStatusCtrl.Size = new System.Drawing.Size(160, 20);
             this.SelectStatusCtrl.TabIndex = 61;
+            this.SelectStatusCtrl.SelectionChanged += new System.EventHandler(this.Ed_TextChanged);
 
             this.Lab_CodeWarning.AutoSize = true;
             this.Lab_CodeWarning.AutoSlide = false;

@@ -22,6 +22,9 @@ namespace PeldeNex.Inventaires.Components
         // Vrai pendant le chargement d'une fiche : les TextChanged ne marquent pas la fiche modifiée
         private bool Loading = false;
 
+        // Bien créé par Add : un ajout laissé sans désignation ne reste pas "en ajout" sur la fiche suivante
+        private int AddedId = -1;
+
         protected virtual void OnAfterChange(CtrlEventArgs e)
         {
             if (AfterChange != null) AfterChange(this, e);
@@ -47,7 +50,7 @@ namespace PeldeNex.Inventaires.Components
             Ed_Description.Text = "";
             Ed_Detail.Text = "";
             Ed_PurchaseNo.Text = "";
-            DateTime_PurchaseDate.Value = DateTime.Now;
+            DateTime_PurchaseDate.Value = null;
             Ed_PurchasePrice.Value = 0;
             Ed_Comment.Text = "";
             SelectStatusCtrl.Id = -1;
@@ -67,6 +70,7 @@ namespace PeldeNex.Inventaires.Components
             Thumbs_Image.ImgText = "";
             Lab_CodeWarning.Visible = false;
             Ed_Code.BackColor = SystemColors.Window;
+            AddedId = -1;
             LinkData(-1);
             IsMod = false;
             Mods.Clear();
@@ -90,6 +94,11 @@ namespace PeldeNex.Inventaires.Components
                 ClearData();
                 return;
             }
+            if (IsAdd)
+            {
+                if (AddedId == -1) AddedId = Id;
+                else if (AddedId != Id) IsAdd = false;
+            }
             Loading = true;
             Ed_Code.Text = Query_Enter.GetField("Code").ToString();
             BarCodeCtrl.Text = Query_Enter.GetField("BarCode").ToString();
@@ -103,10 +112,8 @@ namespace PeldeNex.Inventaires.Components
             Ed_Description.Text = Query_Enter.GetField("Description").ToString();
             Ed_Detail.Text = Query_Enter.GetField("Detail").ToString();
             Ed_PurchaseNo.Text = Query_Enter.GetField("PurchaseNo").ToString();
-            if (Query_Enter.GetField("PurchaseDate") != DBNull.Value)
-                DateTime_PurchaseDate.Value = Convert.ToDateTime(Query_Enter.GetField("PurchaseDate"));
-            else
-                DateTime_PurchaseDate.Value = DateTime.Now;
+            // Sans date d'achat la case de la date reste décochée
+            DateTime_PurchaseDate.Value = Query_Enter.GetField("PurchaseDate");
             Ed_PurchasePrice.Value = DecimalField("PurchasePrice");
             Ed_Comment.Text = Query_Enter.GetField("Comment").ToString();
 
@@ -156,8 +163,7 @@ namespace PeldeNex.Inventaires.Components
             IsMod = false;
             Mods.Clear();
             Loading = false;
-            Ed_Code_TextChanged(Ed_Code, EventArgs.Empty);
-            IsMod = false;
+            CheckCode();
             ControlsState();
             RefreshTitle();
             OnAfterChange(new CtrlEventArgs(Id, IsAdd, IsMod));
@@ -408,19 +414,28 @@ namespace PeldeNex.Inventaires.Components
 
         private void Ed_Code_TextChanged(object sender, EventArgs e)
         {
-            // Un code déjà utilisé par un autre bien du dossier est signalé
-            if (Id != -1 && Ed_Code.Text != string.Empty &&
-                Command.GetId("[ITEM]", "[ITEM].[Id_File]=" + AppData.Id_File + " AND [ITEM].[Code]='" + Ed_Code.Text.Replace("'", "''") + "' AND [ITEM].[Id]!=" + Id) != -1)
-            {
-                Ed_Code.BackColor = Color.OrangeRed;
-                Lab_CodeWarning.Visible = true;
-            }
-            else
-            {
-                Ed_Code.BackColor = SystemColors.Window;
-                Lab_CodeWarning.Visible = false;
-            }
+            CheckCode();
             Ed_Title_TextChanged(sender, e);
+        }
+
+        /// <summary>
+        /// Un code déjà utilisé par un autre bien du dossier est signalé, comme dans les fiches des personnes et des sociétés
+        /// </summary>
+        private void CheckCode()
+        {
+            bool lUsed = false;
+            if (Id != -1 && Ed_Code.Text != string.Empty)
+                using (var Cmd = new System.Data.SQLite.SQLiteCommand())
+                {
+                    Cmd.Connection = Connection.DBConnection;
+                    Cmd.CommandText = "SELECT COUNT(*) FROM [ITEM] WHERE [Id_File]=@IdFile AND [Code]=@Code AND [Id]<>@Id";
+                    Cmd.Parameters.AddWithValue("@IdFile", AppData.Id_File);
+                    Cmd.Parameters.AddWithValue("@Code", Ed_Code.Text);
+                    Cmd.Parameters.AddWithValue("@Id", Id);
+                    lUsed = Convert.ToInt64(Cmd.ExecuteScalar()) > 0;
+                }
+            Ed_Code.BackColor = Id == -1 ? SystemColors.Window : lUsed ? Color.OrangeRed : Color.YellowGreen;
+            Lab_CodeWarning.Visible = lUsed;
         }
 
         private void Ed_Title_TextChanged(object sender, EventArgs e)
@@ -475,7 +490,6 @@ namespace PeldeNex.Inventaires.Components
             // La miniature tournée est enregistrée tout de suite, comme dans les autres fiches
             Query_Enter.SetField("Img", DBImage.GetMiniImg(Thumbs_Image.Image));
             Query_Enter.Post();
-            if (AfterPost != null) AfterPost(this, new CtrlEventArgs(Id, IsAdd, IsMod));
         }
 
         private void EdMarketValueListCtrl_ValuesChange(object sender, EventArgs e)

@@ -35,6 +35,7 @@ namespace PeldeNex.Inventaires.Components
         }
 
         protected override string[] DefaultVisibleColumns() { return new[] { "Tag", "Title" }; }
+        protected override string ColumnHeader(string aName) { return aName == "Title" ? "Statut" : base.ColumnHeader(aName); }
 
         protected override void AddFixedRows()
         {
