@@ -71,7 +71,7 @@ namespace PeldeNex.Inventaires.Components
             if (_CompanyType != Company.Type.None) aFilter.Add("[COMPANY].[CompanyType]=" + aFilter.P(Convert.ToInt32(_CompanyType)));
         }
 
-        protected override string AlphaExpression() { return Sql.Expression.Company.Desc.ToString(false); }
+        protected override string AlphaExpression() { return "COALESCE(NULLIF([COMPANY].[CompanyName], ''), [COMPANY].[Name])"; }
 
         protected override string[] DefaultKeywordExpressions()
         {

@@ -70,7 +70,7 @@ namespace PeldeNex.Inventaires.Components
             if (_ContractType != Contract.Type.None) aFilter.Add("[CONTRACT].[ContractType]=" + aFilter.P(Convert.ToInt32(_ContractType)));
         }
 
-        protected override string AlphaExpression() { return "COALESCE(" + Sql.Expression.Contract.Desc.ToString(false) + ", [CONTRACT].[ContractNo])"; }
+        protected override string AlphaExpression() { return "COALESCE(NULLIF([COMPANY].[CompanyName], ''), [COMPANY].[Name], [CONTRACT].[ContractNo])"; }
 
         protected override string[] DefaultKeywordExpressions()
         {

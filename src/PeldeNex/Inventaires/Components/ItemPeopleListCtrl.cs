@@ -127,7 +127,7 @@ namespace PeldeNex.Inventaires.Components
         }
 
         protected override bool IsEmptyList() { return _ItemId == -1; }
-        protected override string AlphaExpression() { return Sql.Expression.People.Desc.ToString(false); }
+        protected override string AlphaExpression() { return "COALESCE(NULLIF([PEOPLE].[CompanyName], ''), [PEOPLE].[Name])"; }
         protected override string[] DefaultVisibleColumns() { return new[] { "Data" }; }
         protected override bool ShowColumnHeaders() { return false; }
 

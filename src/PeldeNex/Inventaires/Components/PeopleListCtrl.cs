@@ -65,7 +65,7 @@ namespace PeldeNex.Inventaires.Components
             if (_PeopleType == People.Type.User) aFilter.Add(Sql.Expression.People.Items.Count.User.ToString(false) + " > 0");
         }
 
-        protected override string AlphaExpression() { return Sql.Expression.People.Desc.ToString(false); }
+        protected override string AlphaExpression() { return "COALESCE(NULLIF([PEOPLE].[CompanyName], ''), [PEOPLE].[Name])"; }
 
         protected override string[] DefaultKeywordExpressions()
         {
