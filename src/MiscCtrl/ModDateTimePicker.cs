@@ -18,10 +18,22 @@ namespace MiscCtrl
         private readonly DateTimePicker Picker = new DateTimePicker { Dock = DockStyle.Top, Font = new Font("Arial", 8.25F) };
         private readonly TextBox Ed_ReadOnly = new TextBox { Dock = DockStyle.Top, ReadOnly = true, TabStop = false, Visible = false, BackColor = Color.WhiteSmoke };
         private bool _Setting;
+        private bool _Checked = true;
+
+        private void CheckedChange()
+        {
+            if (!Nullable || Picker.Checked == _Checked) return;
+            _Checked = Picker.Checked;
+            ShowReadOnly();
+            ValueChanged?.Invoke(this, EventArgs.Empty);
+        }
 
         public ModDateTimePicker()
         {
-            Picker.ValueChanged += (s, e) => { ShowReadOnly(); if (!_Setting) ValueChanged?.Invoke(this, e); };
+            Picker.ValueChanged += (s, e) => { _Checked = Picker.Checked; ShowReadOnly(); if (!_Setting) ValueChanged?.Invoke(this, e); };
+            // Cocher ou décocher la date ne change pas la valeur du sélecteur de Mono : c'est signalé ici
+            Picker.MouseUp += (s, e) => CheckedChange();
+            Picker.KeyUp += (s, e) => CheckedChange();
             Controls.Add(Ed_ReadOnly);
             Controls.Add(Picker);
             Controls.Add(Lab_Title);
@@ -71,6 +83,7 @@ namespace MiscCtrl
                 _Setting = true;
                 Picker.Value = d;
                 if (Nullable) Picker.Checked = !none;
+                _Checked = Picker.Checked;
                 _Setting = false;
                 ShowReadOnly();
             }

@@ -85,6 +85,9 @@ namespace PeldeNex.Inventaires.Tests
             Field<TextBox>(pane, "Ed_SerialNo").Text = "SN-42";
             Field<NumericTextBox>(pane, "Ed_Quantity").Text = "2";
             Field<NumericTextBox>(pane, "Ed_PurchasePrice").Text = "1299,50";
+            string photo = System.IO.Path.Combine(env.Home, "velo.jpg");
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(300, 200)) bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Jpeg);
+            Field<Thumbs>(pane, "Thumbs_Image").SetFromFile(photo);
             Click(pane, "Menu_Post_Click");
 
             Assert.Equal("Vélo de course", Get(item, "Title"));
@@ -93,6 +96,8 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal(2m, Convert.ToDecimal(Get(item, "Quantity")));
             Assert.Equal(1299.5m, Convert.ToDecimal(Get(item, "PurchasePrice")));
             Assert.Equal(DBNull.Value, Get(item, "PurchaseDate"));
+            Assert.IsType<byte[]>(Get(item, "Img"));
+            Assert.True(System.IO.File.Exists(Location.ImageFileName(Item.ToString(), item, false)));
             Assert.Equal(item, posted.Single().Id);
             Assert.True(posted.Single().Add);
 
@@ -203,6 +208,28 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal(new[] { item.ToString(), other.ToString() }, Header(main, "all").Nodes.Cast<TreeNode>().Select(n => n.Name));
             Tree(main).SelectedNode = garage.Nodes[0];
             Assert.Equal(new[] { item }, selected);
+        }
+
+        [Fact]
+        public void ItemCardAddsOnOkAndDropsTheNewItemOnCancel()
+        {
+            env.CreateFolder();
+            int id = -1;
+            bool ok = false;
+            Run(() => ok = Dialog.EnterItem.Show(ref id), f =>
+            {
+                Field<DataComboBox>(Field<EnterItemCtrl>(f, "EnterItemCtrl"), "Cb_Title").Text = "Scie sauteuse";
+                f.GetType().GetMethod("Btn_Ok_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { Field<Control>(f, "Btn_Ok"), EventArgs.Empty });
+            });
+            Assert.True(ok);
+            Assert.Equal("Scie sauteuse", Get(id, "Title"));
+
+            int cancelled = -1;
+            Run(() => ok = Dialog.EnterItem.Show(ref cancelled), f => { cancelled = Field<EnterItemCtrl>(f, "EnterItemCtrl").Id; f.Close(); });
+            Assert.False(ok);
+            Assert.NotEqual(-1, cancelled);
+            Assert.Equal(0, DB.Command.RecordCount("ITEM", "[Id]=" + cancelled));
+            Assert.Equal(1, DB.Command.RecordCount("ITEM"));
         }
 
         [Fact]

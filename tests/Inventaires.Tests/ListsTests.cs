@@ -172,6 +172,37 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
+        public void ContractCardNeedsANumberAndACompanyThenTakesTheNextCode()
+        {
+            env.CreateFolder();
+            int company = Add("COMPANY", "CompanyType", (int)Company.Type.Insurance, "CompanyName", "Assur");
+            int id;
+            using (EnterContract card = new EnterContract { ContractType = Contract.Type.Insurance })
+            {
+                card.Show();
+                id = card.Id_Contract;
+                Control ok = Field<Control>(card, "Btn_Ok");
+                Assert.False(ok.Enabled);
+                Field<CompanySelectSingleLineCtrl>(card, "SelectCompanyCtrl").Id = company;
+                Field<TextBox>(card, "Ed_ContractNo").Text = "A-42";
+                Assert.True(ok.Enabled);
+                typeof(EnterContract).GetMethod("Btn_Ok_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(card, new object[] { ok, EventArgs.Empty });
+            }
+            Assert.Equal("CA1", Contract.Desc.Code(id));
+            Assert.Equal("Assur", Contract.Desc.Company.Name(id));
+
+            // A card left without OK takes its new row away again.
+            using (EnterContract card = new EnterContract { ContractType = Contract.Type.Insurance })
+            {
+                card.Show();
+                id = card.Id_Contract;
+                Assert.Equal("CA2", Field<TextBox>(card, "Ed_Code").Text);
+                card.Close();
+            }
+            Assert.Equal(-1, DB.Command.GetId("[CONTRACT]", "[CONTRACT].[Id]=" + id));
+        }
+
+        [Fact]
         public void BuiltInStatusesCannotBeDeletedFromTheStatusForm()
         {
             env.CreateFolder();
@@ -194,7 +225,7 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
-        public void OwnersListKeepsOrderAndSharesWhenOneIsRemoved()
+        public void OwnersListShowsSharesCountAndKeepsTheChosenOrder()
         {
             env.CreateFolder();
             int item = Add("ITEM", "Title", "Maison");
@@ -204,31 +235,57 @@ namespace PeldeNex.Inventaires.Tests
 
             ItemPeopleListCtrl owners = new ItemPeopleListCtrl { PeopleType = People.Type.Owner, Title = "Propriétaires ({0})" };
             Label title = new Label();
-            Button up = new Button(), delete = new Button();
+            Button up = new Button(), share = new Button();
             owners.ControlTitle = title;
             owners.ControlMoveUp = up;
-            owners.ControlDelete = delete;
+            owners.ControlRateShare = share;
             int changes = 0;
             owners.AfterEdit += (s, e) => changes++;
-            owners.AfterDelete += (s, e) => changes++;
             owners.CreateDataSet();
             owners.ItemId = item;
             Assert.Equal(2, owners.RowCount);
             Assert.Equal("Propriétaires (2)", title.Text);
             Assert.Equal(a, owners.Id);
             Assert.False(up.Enabled);
+            Assert.True(share.Enabled);
 
             owners.Id = b;
+            Assert.True(up.Enabled);
             Click(up);
-            owners.RefreshList(-1);
+            Assert.Equal(1, changes);
+            owners.ItemId = item;
             Assert.Equal(b, owners.Id);
+            Assert.Equal(1, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "Pos", b)));
 
-            Click(delete);
-            Assert.Equal(1, owners.RowCount);
-            Assert.Equal(a, owners.Id);
-            Assert.Equal(100, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", a)));
-            Assert.Equal(2, changes);
-            Assert.Equal("Propriétaires (1)", title.Text);
+            // A user list shows only the users, without share.
+            ItemPeopleListCtrl users = new ItemPeopleListCtrl { PeopleType = People.Type.User, Title = "Utilisateurs ({0})" };
+            users.ControlRateShare = share;
+            users.CreateDataSet();
+            users.ItemId = item;
+            Assert.Equal(1, users.RowCount);
+            Assert.False(share.Enabled);
+        }
+
+        [Fact]
+        public void RateShareDialogGivesTheOtherOwnerTheRestAndSaves()
+        {
+            env.CreateFolder();
+            int item = Add("ITEM", "Title", "Maison");
+            int a = Link(item, Add("PEOPLE", "Name", "Aubert"), People.Type.Owner, 60);
+            int b = Link(item, Add("PEOPLE", "Name", "Blanc"), People.Type.Owner, 40);
+            using (PeopleRateShare form = new PeopleRateShare { Id_Item = item, PeopleType = People.Type.Owner })
+            {
+                form.Show();
+                PeopleRateShareCtrl second = Field<PeopleRateShareCtrl>(form, "PeopleRateShareCtrl2");
+                Assert.Equal(b, second.Id);
+                typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(second, new object[] { EventArgs.Empty });
+                second.Value = 70;
+                Assert.Equal(30, Field<PeopleRateShareCtrl>(form, "PeopleRateShareCtrl1").Value);
+                typeof(PeopleRateShare).GetMethod("Btn_Ok_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { Field<Control>(form, "Btn_Ok"), EventArgs.Empty });
+            }
+            Assert.Equal(30, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", a)));
+            Assert.Equal(70, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", b)));
         }
 
         [Fact]

@@ -521,7 +521,8 @@ namespace PeldeNex.Inventaires.Components
             }
 
             f.QueryXml = QueryList;
-            if (!string.IsNullOrEmpty(SqlExpression)) f.Add(SqlExpression);
+            // L'expression de la recherche (itemQueryList) commence par " AND "
+            if (!string.IsNullOrEmpty(SqlExpression)) f.Add(System.Text.RegularExpressions.Regex.Replace(SqlExpression, @"^\s*AND\s+", ""));
             return f;
         }
 
