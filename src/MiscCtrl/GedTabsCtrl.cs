@@ -224,7 +224,11 @@ namespace MiscCtrl
                 MessageBox.Show("Le fichier de ce document est introuvable dans le dossier des données.", "Documents", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            CommonLib.ProcessExe.ShellExecute(file, Path.GetDirectoryName(file), "");
+            try { CommonLib.ProcessExe.ShellExecute(file, Path.GetDirectoryName(file), ""); }
+            catch (System.ComponentModel.Win32Exception ex)
+            {
+                MessageBox.Show("Aucun programme de ce système n'ouvre le document \"" + it.Text + "\" (" + ex.Message + ").\r\nSa copie est ici : " + file, "Documents", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         private void DeleteDoc(Page p)

@@ -17,8 +17,8 @@ namespace MiscCtrl
 
         private readonly Label Lab_Title = new Label { AutoSize = true, Location = new Point(0, 0) };
         private readonly TextBox Ed_Path = new TextBox { ReadOnly = true, BackColor = Color.White, TabStop = false };
-        private readonly Button Btn_Select = new Button { Text = "...", TabStop = false };
-        private readonly Button Btn_Clear = new Button { Text = "×", TabStop = false };
+        private readonly Button Btn_Select = new Button { Text = "...", TabStop = false, Padding = Padding.Empty, Font = new Font("Arial", 8F, FontStyle.Bold) };
+        private readonly Button Btn_Clear = new Button { Text = "×", TabStop = false, Padding = Padding.Empty, Font = new Font("Arial", 8F, FontStyle.Bold) };
         private int _Id = -1;
 
         protected abstract TreeManagerForm.Kind Kind { get; }

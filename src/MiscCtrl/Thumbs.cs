@@ -58,7 +58,7 @@ namespace MiscCtrl
         public Color BorderColor { get { return _BorderColor; } set { _BorderColor = value; Invalidate(); } }
         public int ButtonBottomMargin { get { return _ButtonBottomMargin; } set { _ButtonBottomMargin = value; LayoutParts(); } }
         public bool CanImageRotation { get { return _CanImageRotation; } set { _CanImageRotation = value; LayoutParts(); } }
-        public Point ImageLocation { get { return Pic.Location; } set { Pic.Location = value; Invalidate(); } }
+        public Point ImageLocation { get { return Pic.Location; } set { Pic.Location = value; LayoutParts(); } }
 
         protected override string FullSizeFile() { return ImgFileName ?? ""; }
 
@@ -73,9 +73,11 @@ namespace MiscCtrl
             if (Btn_RotateRight == null) return;
             Btn_RotateLeft.Visible = Btn_RotateRight.Visible = _CanImageRotation;
             Button[] bs = _CanImageRotation ? new[] { Btn_Add, Btn_Delete, Btn_RotateLeft, Btn_RotateRight } : new[] { Btn_Add, Btn_Delete };
+            // The buttons take the room left under the picture, 14 to 22 pixels high.
+            int h = Math.Max(14, Math.Min(22, Height - _ButtonBottomMargin - Pic.Bottom - 3));
             int w = bs.Length * Btn_Add.Width + (bs.Length - 1) * ButtonSpace;
-            int x = (Width - w) / 2, y = Height - _ButtonBottomMargin - Btn_Add.Height;
-            foreach (Button b in bs) { b.Location = new Point(x, y); x += b.Width + ButtonSpace; }
+            int x = (Width - w) / 2, y = Height - _ButtonBottomMargin - h;
+            foreach (Button b in bs) { b.SetBounds(x, y, b.Width, h); x += b.Width + ButtonSpace; }
             Invalidate();
         }
 
