@@ -20,7 +20,7 @@ namespace AppLib
         public static bool bart { get; set; }
 
         /// <summary>Whether a failed check (bart) may close the program.</summary>
-        public static bool CloseBart { get; set; } = true;
+        public static bool CloseBart { get; } = true;
 
         /// <summary>Copies the folder aSource with everything in it into aDestination.</summary>
         public static void Copy(string aSource, string aDestination)

@@ -14,8 +14,8 @@ namespace AppLib
 			if (string.IsNullOrEmpty(AUpdateUrl)) return false;
 			Update.Data d = new Update.Data();
 			Version min, cur;
-			if (!Update.Read(d) || !Version.TryParse(d.MinVersion, out min) || !Version.TryParse(Update.CurrentVersion(), out cur) || cur >= min) return false;
-			MessageBox.Show("Cette version (" + Update.CurrentVersion() + ") n'est plus prise en charge. La page de téléchargement de la version " + d.Version + " va s'ouvrir ; " + SoftwareDesc.SoftName + " va être fermé.",
+			if (!Update.Read(d) || !Version.TryParse(d.MinVersion, out min) || !Version.TryParse(SoftwareDesc.Version, out cur) || cur >= min) return false;
+			MessageBox.Show("Cette version (" + SoftwareDesc.Version + ") n'est plus prise en charge. La page de téléchargement de la version " + d.Version + " va s'ouvrir ; " + SoftwareDesc.SoftName + " va être fermé.",
 				"Version non prise en charge", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			CommonLib.ProcessExe.Web(AUpdateUrl);
 			return true;

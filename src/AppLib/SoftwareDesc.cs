@@ -7,34 +7,26 @@ namespace AppLib
     /// <summary>Identity of the product, given once by Program.Main.</summary>
     public static class SoftwareDesc
     {
-        public static string SoftId { get; private set; } = "";
         public static string SoftName { get; private set; } = "PeldeNex Inventaires";
-        public static string Description { get; private set; } = "";
         public static string ExeFileName { get; private set; } = "inventaires.exe";
         public static string SoftDataBaseFileName { get; private set; } = "inventaires.db";
         public static string Version { get; private set; } = "";
         public static string Price { get; private set; } = "";
-        public static TLicence Licence { get; private set; } = TLicence.Shareware;
         public static string WebSite { get; private set; } = "";
-        public static string Email { get; private set; } = "";
 
         /// <summary>"%%"-separated statistics built by Data.SetGString.</summary>
         public static string GString { get; set; } = "";
 
-        /// <summary>The three empty arguments of Program.Main are kept in order but carry nothing.</summary>
+        /// <summary>The id, description, licence, e-mail and the three empty arguments are not used by the program.</summary>
         public static void Initialize(string aSoftId, string aSoftName, string aDescription, string aExeFileName, string aDataBaseFileName, string aUnused1,
             string aVersion, string aPrice, string aUnused2, string aUnused3, TLicence aLicence, string aWebSite, string aEmail)
         {
-            SoftId = aSoftId;
             SoftName = aSoftName;
-            Description = aDescription;
             ExeFileName = aExeFileName;
             SoftDataBaseFileName = aDataBaseFileName;
             Version = aVersion ?? "";
             Price = aPrice;
-            Licence = aLicence;
             WebSite = aWebSite;
-            Email = aEmail;
         }
 
         /// <summary>"3.23" for version 3.23.0.0.</summary>

@@ -24,11 +24,6 @@ namespace AppLib
 			return RegistryLib.Value.Read(AppData.SoftwareRegKey + "\\Config\\Servers", "Version", "http://localhost:8642/version");
 		}
 
-		public static string CurrentVersion()
-		{
-			return System.Diagnostics.FileVersionInfo.GetVersionInfo(typeof(Update).Assembly.Location).FileVersion;
-		}
-
 		/// <summary>Asks the version server; false when it cannot be reached or gives no version.</summary>
 		public static bool Read(Data AData)
 		{
@@ -37,7 +32,7 @@ namespace AppLib
 				using (WebClient wc = new WebClient())
 				{
 					wc.Encoding = System.Text.Encoding.UTF8;
-					string s = wc.DownloadString(ServerUrl() + "?soft=" + Uri.EscapeDataString(SoftwareDesc.SoftName) + "&version=" + Uri.EscapeDataString(CurrentVersion()));
+					string s = wc.DownloadString(ServerUrl() + "?soft=" + Uri.EscapeDataString(SoftwareDesc.SoftName) + "&version=" + Uri.EscapeDataString(SoftwareDesc.Version));
 					foreach (string line in s.Split('\n'))
 					{
 						int i = line.IndexOf('=');
@@ -62,7 +57,7 @@ namespace AppLib
 		public static bool IsNewer(string AVersion)
 		{
 			Version v, c;
-			return Version.TryParse(AVersion, out v) && Version.TryParse(CurrentVersion(), out c) && v > c;
+			return Version.TryParse(AVersion, out v) && Version.TryParse(SoftwareDesc.Version, out c) && v > c;
 		}
 
 		/// <summary>True when the user wants to open the download page of a newer version (AData.Url).</summary>
@@ -78,10 +73,10 @@ namespace AppLib
 			}
 			if (!IsNewer(AData.Version))
 			{
-				MessageBox.Show("Votre version (" + CurrentVersion() + ") est à jour.", "Mises à jour", MessageBoxButtons.OK, MessageBoxIcon.Information);
+				MessageBox.Show("Votre version (" + SoftwareDesc.Version + ") est à jour.", "Mises à jour", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				return false;
 			}
-			return MessageBox.Show("La version " + AData.Version + " est disponible (votre version : " + CurrentVersion() + ").\r\n\r\nSouhaitez-vous ouvrir la page de téléchargement ? " + SoftwareDesc.SoftName + " sera fermé.",
+			return MessageBox.Show("La version " + AData.Version + " est disponible (votre version : " + SoftwareDesc.Version + ").\r\n\r\nSouhaitez-vous ouvrir la page de téléchargement ? " + SoftwareDesc.SoftName + " sera fermé.",
 				"Mises à jour", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 		}
 	}

@@ -29,7 +29,7 @@ namespace ChartCtrl
         }
     }
 
-    /// <summary>3-D pie chart drawn with GDI+, with title above and legend below.</summary>
+    /// <summary>3-D pie chart drawn with GDI+, with its legend below.</summary>
     public class PieChartControl : Control
     {
         public class BackgroundProperties
@@ -99,32 +99,17 @@ namespace ChartCtrl
         public SmoothingMode SmoothingMode { get; set; } = SmoothingMode.AntiAlias;
         public TextRenderingHint TextRendering { get; set; } = TextRenderingHint.AntiAliasGridFit;
 
-        private bool _Rotation;
-        private float _Turned;
-        private readonly Timer _RotationTimer = new Timer();
         private readonly ToolTip _ToolTip = new ToolTip();
         private Data.PieValue _ToolTipSlice;
         private RectangleF _PieRect;
 
         public bool OnlyOneRotation { get; set; }
-        public int RotationInterval { get { return _RotationTimer.Interval; } set { _RotationTimer.Interval = Math.Max(1, value); } }
-        public bool Rotation
-        {
-            get { return _Rotation; }
-            set { _Rotation = value; _Turned = 0; _RotationTimer.Enabled = value; }
-        }
+        public int RotationInterval { get; set; } = 100;
+        public bool Rotation { get; set; }
 
         public PieChartControl()
         {
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
-            _RotationTimer.Interval = 100;
-            _RotationTimer.Tick += (s, e) =>
-            {
-                InitialAngle = (InitialAngle + 5F) % 360F;
-                _Turned += 5F;
-                if (OnlyOneRotation && _Turned >= 360F) Rotation = false;
-                Invalidate();
-            };
         }
 
         public void RefreshPie()
@@ -151,21 +136,6 @@ namespace ChartCtrl
             g.InterpolationMode = InterpolationMode;
             Rectangle area = Deflate(ClientRectangle, ContentMargin);
             if (area.Width <= 0 || area.Height <= 0) return;
-            if (!Background.Transparent)
-                using (LinearGradientBrush b = new LinearGradientBrush(ClientRectangle, Background.Color1, Background.Color2, Background.GradientMode))
-                    g.FillRectangle(b, ClientRectangle);
-
-            if (Title.Visible && !string.IsNullOrEmpty(Title.Text))
-            {
-                int h = (int)Math.Ceiling(g.MeasureString(Title.Text, Title.Font, area.Width).Height) + Title.Margin.Vertical;
-                Rectangle tr = Deflate(new Rectangle(area.X, area.Y, area.Width, h), Title.Margin);
-                g.TextRenderingHint = Title.TextRendering;
-                using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center, Trimming = Title.TextTrimming })
-                    DrawShadowText(g, Title.Text, Title.Font, Title.TextColor, Title.ShadowColor, Title.ShadowDepth, tr, sf);
-                area.Y += h + Title.GraphMargin;
-                area.Height -= h + Title.GraphMargin;
-            }
-
             if (Legend.Visible && PieData.Count > 0)
             {
                 int itemW = Math.Max(20, Math.Min(Legend.ItemWidth, area.Width - Legend.Margin.Horizontal));
@@ -191,7 +161,7 @@ namespace ChartCtrl
                             g.FillRectangle(b, ir.X + 2, ir.Y + 3, box, box);
                         g.DrawRectangle(Pens.Gray, ir.X + 2, ir.Y + 3, box, box);
                         Rectangle txt = new Rectangle(ir.X + box + 6, ir.Y, ir.Width - box - 8, ir.Height);
-                        DrawShadowText(g, FormatText(Legend.TextFormatString, PieData[i]), Legend.Font, Legend.TextColor, Legend.TextShadowColor, Legend.TextShadowDepth, txt, sf);
+                        MiscCtrl.CtrlPaint.Text(g, FormatText(Legend.TextFormatString, PieData[i]), Legend.Font, Legend.TextColor, txt, sf, Legend.TextShadowColor, Legend.TextShadowDepth);
                     }
                 area.Height -= h + Legend.GraphMargin;
             }
@@ -285,15 +255,6 @@ namespace ChartCtrl
             return new Rectangle(r.X + p.Left, r.Y + p.Top, r.Width - p.Horizontal, r.Height - p.Vertical);
         }
 
-        private static void DrawShadowText(Graphics g, string text, Font font, Color color, Color shadow, int depth, Rectangle r, StringFormat sf)
-        {
-            if (depth > 0 && shadow.A > 0)
-                using (SolidBrush b = new SolidBrush(shadow))
-                    g.DrawString(text, font, b, new RectangleF(r.X + depth, r.Y + depth, r.Width, r.Height), sf);
-            using (SolidBrush b = new SolidBrush(color))
-                g.DrawString(text, font, b, r, sf);
-        }
-
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
@@ -328,7 +289,7 @@ namespace ChartCtrl
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { _RotationTimer.Dispose(); _ToolTip.Dispose(); }
+            if (disposing) _ToolTip.Dispose();
             base.Dispose(disposing);
         }
     }

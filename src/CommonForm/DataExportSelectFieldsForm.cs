@@ -56,20 +56,16 @@ namespace CommonForm
             set
             {
                 HashSet<string> names = new HashSet<string>();
-                try
-                {
-                    XmlDocument doc = new XmlDocument();
-                    doc.LoadXml(value ?? "");
-                    foreach (XmlNode n in doc.SelectNodes("//@name | //@Name | //*[not(*)]"))
-                        names.Add(n.NodeType == XmlNodeType.Attribute ? n.Value : n.InnerText.Trim());
-                }
-                catch (XmlException) { }
+                XmlDocument doc = new XmlDocument();
+                doc.LoadXml(value);
+                foreach (XmlNode n in doc.SelectNodes("//@name | //@Name | //*[not(*)]"))
+                    names.Add(n.NodeType == XmlNodeType.Attribute ? n.Value : n.InnerText.Trim());
                 if (names.Count == 0) return;
                 for (int i = 0; i < Fields.Count; i++) CLB_Fields.SetItemChecked(i, names.Contains(Fields[i].GetAttribute("Name")));
             }
         }
 
-        public string FileName
+        private string FileName
         {
             get { return Ed_FileName.Text; }
             set { Ed_FileName.Text = value; }
@@ -88,7 +84,7 @@ namespace CommonForm
         }
 
         /// <summary>Writes the checked fields of the records to FileName; returns the number of records.</summary>
-        public int Export()
+        private int Export()
         {
             string separator = Separators[Cb_Separator.SelectedIndex];
             List<XmlElement> chosen = new List<XmlElement>();

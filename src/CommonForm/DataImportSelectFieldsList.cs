@@ -51,7 +51,7 @@ namespace CommonForm
         }
 
         /// <summary>Reads the file's lines (UTF-8, else Windows-1252), without the trailing empty lines.</summary>
-        public static string[] ReadLines(string file)
+        private static string[] ReadLines(string file)
         {
             byte[] bytes = File.ReadAllBytes(file);
             string text;

@@ -19,7 +19,7 @@ namespace CommonForm
         /// The number in words; with currency, in euros and cents ("mille deux cent trente-quatre
         /// euros et cinquante centimes"), else with "virgule" before the decimals. "" when value is no number.
         /// </summary>
-        public static string Convert(string value, bool currency)
+        private static string Convert(string value, bool currency)
         {
             string v = (value ?? "").Trim().Replace(" ", "").Replace("\u00A0", "").Replace("\u202F", "").Replace('.', ',');
             bool negative = v.StartsWith("-");
@@ -55,7 +55,7 @@ namespace CommonForm
         }
 
         /// <summary>A whole number in words (traditional spelling: hyphens below one hundred only).</summary>
-        public static string Words(long n)
+        private static string Words(long n)
         {
             if (n == 0) return Units[0];
             string result = "";

@@ -21,7 +21,7 @@ namespace CommonForm
         private readonly string Table;
 
         /// <summary>Ids of the nodes deleted (with their children), written when OK is pressed.</summary>
-        public readonly List<int> DeletedIds = new List<int>();
+        private readonly List<int> DeletedIds = new List<int>();
         public int SelectedId = -1;
         public string SelectedFullPath = "";
 

@@ -11,8 +11,7 @@ namespace CommonLib
 			InitializeComponent();
 			Text = "A propos de " + AppLib.SoftwareDesc.SoftName;
 			Lab_Name.Text = AppLib.SoftwareDesc.SoftName;
-			Lab_Version.Text = "Version " + AppLib.SoftwareDesc.GetShortVersionString() + " (" +
-				System.Diagnostics.FileVersionInfo.GetVersionInfo(typeof(AboutBoxForm).Assembly.Location).FileVersion + ")";
+			Lab_Version.Text = "Version " + AppLib.SoftwareDesc.GetShortVersionString() + " (" + AppLib.SoftwareDesc.Version + ")";
 			Lab_Copyright.Text = AppLib.SoftwareDesc.GetCopyrightString();
 			Link_WebSite.Text = AppLib.SoftwareDesc.WebSite;
 			Btn_Ok.Text = Dialog.BtnText;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.IO;
 using System.IO.Compression;
 using System.Text;
@@ -30,8 +29,9 @@ namespace DataBaseLib
                 Directory.CreateDirectory(System.IO.Path.GetDirectoryName(backupFile));
                 List<string> images = FileList(Location.DataImagesPath());
                 List<string> files = FileList(Location.DataFilesPath());
-                id = Log(backupFile, images.Count.ToString() + " image(s), " + files.Count.ToString() + " document(s)");
-                Exec("VACUUM INTO @f", "@f", snapshot);
+                id = Convert.ToInt64(DB.Scalar("INSERT INTO [BACKUP] ([BackupDate], [FileName], [Comment]) VALUES (@p0, @p1, @p2); SELECT last_insert_rowid();",
+                    DateTime.Now, backupFile, images.Count.ToString() + " image(s), " + files.Count.ToString() + " document(s)"));
+                DB.NonQuery("VACUUM INTO @p0", snapshot);
 
                 using (FileStream fs = new FileStream(backupFile, FileMode.Create))
                 using (GZipStream gz = new GZipStream(fs, CompressionMode.Compress))
@@ -49,7 +49,7 @@ namespace DataBaseLib
             catch (Exception e)
             {
                 Cursor.Current = Cursors.Default;
-                if (id != -1) Exec("DELETE FROM [BACKUP] WHERE [Id]=@id", "@id", id);
+                if (id != -1) DB.NonQuery("DELETE FROM [BACKUP] WHERE [Id]=@p0", id);
                 if (File.Exists(backupFile)) File.Delete(backupFile);
                 MessageBox.Show("La sauvegarde a échoué.\r\n\r\n" + e.Message, "Sauvegarde", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -124,46 +124,32 @@ namespace DataBaseLib
 
         static void RestoreTables(string db)
         {
-            SQLiteConnection cnx = DB.Connection.DBConnection;
-            Exec("ATTACH DATABASE @f AS [bkp]", "@f", db);
+            DB.NonQuery("ATTACH DATABASE @p0 AS [bkp]", db);
             try
             {
-                List<string> tables = new List<string>();
-                using (SQLiteCommand cmd = new SQLiteCommand("SELECT [name] FROM [bkp].[sqlite_master] WHERE [type]='table' AND [name] NOT LIKE 'sqlite_%' AND [name] IN (SELECT [name] FROM [main].[sqlite_master] WHERE [type]='table')", cnx))
-                using (SQLiteDataReader dr = cmd.ExecuteReader())
-                    while (dr.Read()) tables.Add(dr.GetString(0));
-                Exec("BEGIN", null, null);
+                List<object> tables = DB.Values("SELECT [name] FROM [bkp].[sqlite_master] WHERE [type]='table' AND [name] NOT LIKE 'sqlite_%' AND [name] IN (SELECT [name] FROM [main].[sqlite_master] WHERE [type]='table')");
+                DB.NonQuery("BEGIN");
                 try
                 {
                     foreach (string t in tables)
                     {
-                        List<string> main = Columns("main", t), columns = new List<string>();
-                        foreach (string c in Columns("bkp", t)) if (main.Contains(c)) columns.Add("[" + c + "]");
-                        string list = string.Join(", ", columns);
-                        Exec("DELETE FROM [main].[" + t + "]", null, null);
-                        Exec("INSERT INTO [main].[" + t + "] (" + list + ") SELECT " + list + " FROM [bkp].[" + t + "]", null, null);
+                        List<string> main = Schema.ColumnsOf(t);
+                        string list = "[" + string.Join("], [", Schema.ColumnsOf(t, "bkp").FindAll(main.Contains)) + "]";
+                        DB.NonQuery("DELETE FROM [main].[" + t + "]");
+                        DB.NonQuery("INSERT INTO [main].[" + t + "] (" + list + ") SELECT " + list + " FROM [bkp].[" + t + "]");
                     }
-                    Exec("COMMIT", null, null);
+                    DB.NonQuery("COMMIT");
                 }
                 catch (Exception)
                 {
-                    Exec("ROLLBACK", null, null);
+                    DB.NonQuery("ROLLBACK");
                     throw;
                 }
             }
             finally
             {
-                Exec("DETACH DATABASE [bkp]", null, null);
+                DB.NonQuery("DETACH DATABASE [bkp]");
             }
-        }
-
-        static List<string> Columns(string schema, string table)
-        {
-            List<string> list = new List<string>();
-            using (SQLiteCommand cmd = new SQLiteCommand("PRAGMA [" + schema + "].table_info([" + table + "])", DB.Connection.DBConnection))
-            using (SQLiteDataReader dr = cmd.ExecuteReader())
-                while (dr.Read()) list.Add(dr["name"].ToString());
-            return list;
         }
 
         static void ReplaceFiles(string source, string target)
@@ -185,28 +171,6 @@ namespace DataBaseLib
             w.Write(name);
             w.Write(data.Length);
             w.Write(data);
-        }
-
-        static long Log(string backupFile, string comment)
-        {
-            using (SQLiteCommand cmd = new SQLiteCommand("INSERT INTO [BACKUP] ([BackupDate], [FileName], [Comment]) VALUES (@d, @f, @c)", DB.Connection.DBConnection))
-            {
-                cmd.Parameters.AddWithValue("@d", DateTime.Now);
-                cmd.Parameters.AddWithValue("@f", backupFile);
-                cmd.Parameters.AddWithValue("@c", comment);
-                cmd.ExecuteNonQuery();
-            }
-            using (SQLiteCommand cmd = new SQLiteCommand("SELECT last_insert_rowid()", DB.Connection.DBConnection))
-                return Convert.ToInt64(cmd.ExecuteScalar());
-        }
-
-        static void Exec(string sql, string name, object value)
-        {
-            using (SQLiteCommand cmd = new SQLiteCommand(sql, DB.Connection.DBConnection))
-            {
-                if (name != null) cmd.Parameters.AddWithValue(name, value);
-                cmd.ExecuteNonQuery();
-            }
         }
     }
 }

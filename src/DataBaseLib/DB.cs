@@ -56,6 +56,16 @@ namespace DataBaseLib
             using (SQLiteCommand cmd = NewCommand(sql, values)) return cmd.ExecuteScalar();
         }
 
+        /// <summary>The first column of every row.</summary>
+        internal static List<object> Values(string sql, params object[] values)
+        {
+            List<object> list = new List<object>();
+            using (SQLiteCommand cmd = NewCommand(sql, values))
+            using (SQLiteDataReader r = cmd.ExecuteReader())
+                while (r.Read()) list.Add(r.GetValue(0));
+            return list;
+        }
+
         internal static int ToId(object value) => value == null || value == DBNull.Value ? -1 : Convert.ToInt32(value);
 
         internal static string Clause(string keyword, string text)
@@ -135,9 +145,7 @@ namespace DataBaseLib
             /// <summary>DBNull.Value when the row does not exist or the field is NULL.</summary>
             public static object GetField(string aTable, string aField, int aId)
             {
-                using (SQLiteCommand cmd = NewCommand("SELECT [" + aField + "] FROM " + Table(aTable) + " WHERE [Id]=@p0", aId))
-                using (SQLiteDataReader r = cmd.ExecuteReader())
-                    return r.Read() ? r.GetValue(0) : DBNull.Value;
+                return Scalar("SELECT [" + aField + "] FROM " + Table(aTable) + " WHERE [Id]=@p0", aId) ?? DBNull.Value;
             }
 
             public static void SetField(string aTable, string aField, int aId, object aValue)
@@ -159,12 +167,8 @@ namespace DataBaseLib
             /// <summary>Copies every column but Id of the row aId into a new row and returns its Id.</summary>
             public static int DuplicateRecord(string aTable, int aId)
             {
-                List<string> cols = new List<string>();
-                using (SQLiteCommand cmd = NewCommand("PRAGMA table_info(" + Table(aTable) + ")"))
-                using (SQLiteDataReader r = cmd.ExecuteReader())
-                    while (r.Read())
-                        if (!string.Equals(r["name"].ToString(), "Id", StringComparison.OrdinalIgnoreCase)) cols.Add("[" + r["name"] + "]");
-                string list = string.Join(", ", cols);
+                List<string> cols = Schema.ColumnsOf(aTable).FindAll(c => !string.Equals(c, "Id", StringComparison.OrdinalIgnoreCase));
+                string list = "[" + string.Join("], [", cols) + "]";
                 return Convert.ToInt32(Scalar("INSERT INTO " + Table(aTable) + " (" + list + ") SELECT " + list + " FROM " + Table(aTable) + " WHERE [Id]=@p0; SELECT last_insert_rowid();", aId));
             }
 
@@ -173,9 +177,8 @@ namespace DataBaseLib
             /// <summary>Rebuilds the database file (VACUUM); aWaitCursor shows the wait cursor meanwhile.</summary>
             public static void CompactSQLiteDataBase(bool aWaitCursor)
             {
-                if (!aWaitCursor) { NonQuery("VACUUM"); return; }
                 System.Windows.Forms.Cursor previous = System.Windows.Forms.Cursor.Current;
-                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+                if (aWaitCursor) System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
                 try { NonQuery("VACUUM"); }
                 finally { System.Windows.Forms.Cursor.Current = previous; }
             }

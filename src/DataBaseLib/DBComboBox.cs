@@ -68,15 +68,13 @@ namespace DataBaseLib
 
         private static int Count(int idFile)
         {
-            return Convert.ToInt32(SqlParam.Scalar("SELECT COUNT(*) FROM [COMBOITEMS] WHERE [Id_File]=@p0", idFile));
+            return Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [COMBOITEMS] WHERE [Id_File]=@p0", idFile));
         }
 
         /// <summary>Names of the lists (the columns of COMBOITEMS).</summary>
         public static List<string> Lists()
         {
-            List<string> l = new List<string>();
-            SqlParam.Read("PRAGMA table_info([COMBOITEMS])", dr => { string n = dr["name"].ToString(); if (n != "Id" && n != "Id_File") l.Add(n); });
-            return l;
+            return Schema.ColumnsOf("COMBOITEMS").FindAll(n => n != "Id" && n != "Id_File");
         }
 
         private static string Column(string list)
@@ -88,12 +86,9 @@ namespace DataBaseLib
         /// <summary>Values of a list in a folder, sorted; empty for a list that does not exist.</summary>
         public static List<string> GetItems(string list, int idFile)
         {
-            List<string> items = new List<string>();
             string col = Column(list);
-            if (col == null || !DB.Connection.DBIsOpen()) return items;
-            SqlParam.Read("SELECT DISTINCT [" + col + "] FROM [COMBOITEMS] WHERE [Id_File]=@p0 AND [" + col + "] IS NOT NULL AND TRIM([" + col + "])<>'' ORDER BY [" + col + "] COLLATE NOCASE",
-                dr => items.Add(dr[0].ToString()), idFile);
-            return items;
+            if (col == null || !DB.Connection.DBIsOpen()) return new List<string>();
+            return DB.Values("SELECT DISTINCT [" + col + "] FROM [COMBOITEMS] WHERE [Id_File]=@p0 AND [" + col + "] IS NOT NULL AND TRIM([" + col + "])<>'' ORDER BY [" + col + "] COLLATE NOCASE", idFile).ConvertAll(Convert.ToString);
         }
 
         /// <summary>Adds a value to a list once; false when it is empty, already there, or the list does not exist.</summary>
@@ -102,15 +97,15 @@ namespace DataBaseLib
             string col = Column(list);
             value = (value ?? "").Trim();
             if (col == null || value == "") return false;
-            if (Convert.ToInt32(SqlParam.Scalar("SELECT COUNT(*) FROM [COMBOITEMS] WHERE [Id_File]=@p0 AND [" + col + "]=@p1", idFile, value)) > 0) return false;
-            SqlParam.Exec("INSERT INTO [COMBOITEMS] ([Id_File], [" + col + "]) VALUES (@p0, @p1)", idFile, value);
+            if (Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [COMBOITEMS] WHERE [Id_File]=@p0 AND [" + col + "]=@p1", idFile, value)) > 0) return false;
+            DB.NonQuery("INSERT INTO [COMBOITEMS] ([Id_File], [" + col + "]) VALUES (@p0, @p1)", idFile, value);
             return true;
         }
 
         public static void DeleteItem(string list, int idFile, string value)
         {
             string col = Column(list);
-            if (col != null) SqlParam.Exec("DELETE FROM [COMBOITEMS] WHERE [Id_File]=@p0 AND [" + col + "]=@p1", idFile, value ?? "");
+            if (col != null) DB.NonQuery("DELETE FROM [COMBOITEMS] WHERE [Id_File]=@p0 AND [" + col + "]=@p1", idFile, value ?? "");
         }
 
         /// <summary>Replaces a value of a list by another; false when the new one is empty or already there.</summary>
@@ -119,21 +114,19 @@ namespace DataBaseLib
             string col = Column(list);
             newValue = (newValue ?? "").Trim();
             if (col == null || newValue == "" || GetItems(list, idFile).Contains(newValue)) return false;
-            SqlParam.Exec("UPDATE [COMBOITEMS] SET [" + col + "]=@p0 WHERE [Id_File]=@p1 AND [" + col + "]=@p2", newValue, idFile, oldValue ?? "");
+            DB.NonQuery("UPDATE [COMBOITEMS] SET [" + col + "]=@p0 WHERE [Id_File]=@p1 AND [" + col + "]=@p2", newValue, idFile, oldValue ?? "");
             return true;
         }
 
         /// <summary>Distinct values of a column ("[ITEM].[Brand]") of the folder's records, sorted.</summary>
         public static List<string> GetUsedValues(string sqlField, int idFile)
         {
-            List<string> items = new List<string>();
             Match m = Regex.Match(sqlField ?? "", @"^\s*\[(\w+)\]\s*\.\s*\[(\w+)\]\s*$");
-            if (!m.Success || !DB.Connection.DBIsOpen()) return items;
+            if (!m.Success || !DB.Connection.DBIsOpen()) return new List<string>();
             string t = m.Groups[1].Value, c = m.Groups[2].Value;
             string where = idFile == -1 ? "" : "[Id_File]=@p0 AND ";
-            SqlParam.Read("SELECT DISTINCT [" + c + "] FROM [" + t + "] WHERE " + where + "[" + c + "] IS NOT NULL AND TRIM([" + c + "])<>'' ORDER BY [" + c + "] COLLATE NOCASE",
-                dr => items.Add(dr[0].ToString()), idFile == -1 ? new object[0] : new object[] { idFile });
-            return items;
+            return DB.Values("SELECT DISTINCT [" + c + "] FROM [" + t + "] WHERE " + where + "[" + c + "] IS NOT NULL AND TRIM([" + c + "])<>'' ORDER BY [" + c + "] COLLATE NOCASE",
+                idFile == -1 ? new object[0] : new object[] { idFile }).ConvertAll(Convert.ToString);
         }
     }
 }

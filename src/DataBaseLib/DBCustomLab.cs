@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using MiscCtrl;
 
 namespace DataBaseLib
 {
@@ -16,8 +15,8 @@ namespace DataBaseLib
         /// <summary>Gives the folder its CUSTOMLAB row when it has none.</summary>
         public static void AddDefault(int idFile)
         {
-            if (Convert.ToInt32(SqlParam.Scalar("SELECT COUNT(*) FROM [CUSTOMLAB] WHERE [Id_File]=@p0", idFile)) == 0)
-                SqlParam.Exec("INSERT INTO [CUSTOMLAB] ([Id_File]) VALUES (@p0)", idFile);
+            if (Convert.ToInt32(DB.Scalar("SELECT COUNT(*) FROM [CUSTOMLAB] WHERE [Id_File]=@p0", idFile)) == 0)
+                DB.NonQuery("INSERT INTO [CUSTOMLAB] ([Id_File]) VALUES (@p0)", idFile);
         }
 
         public static string DefaultLabel(int n)
@@ -35,7 +34,7 @@ namespace DataBaseLib
         /// <summary>Label of field n (1..12) of a kind of record; the default label when none is kept.</summary>
         public static string GetLabel(int idFile, string tag, int n)
         {
-            string s = SqlParam.ToStr(SqlParam.Scalar("SELECT [" + Column(tag, n) + "] FROM [CUSTOMLAB] WHERE [Id_File]=@p0", idFile));
+            string s = Convert.ToString(DB.Scalar("SELECT [" + Column(tag, n) + "] FROM [CUSTOMLAB] WHERE [Id_File]=@p0", idFile));
             return s.Trim() == "" ? DefaultLabel(n) : s;
         }
 
@@ -43,7 +42,7 @@ namespace DataBaseLib
         {
             string col = Column(tag, n);
             AddDefault(idFile);
-            SqlParam.Exec("UPDATE [CUSTOMLAB] SET [" + col + "]=@p0 WHERE [Id_File]=@p1", label, idFile);
+            DB.NonQuery("UPDATE [CUSTOMLAB] SET [" + col + "]=@p0 WHERE [Id_File]=@p1", label, idFile);
         }
     }
 }

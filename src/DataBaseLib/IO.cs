@@ -19,16 +19,6 @@ namespace DataBaseLib
             return m.Success ? m.Groups[1].Value : "";
         }
 
-        internal static string ModelAttr(string xmlModel, string name, string attr)
-        {
-            if (string.IsNullOrEmpty(xmlModel) || string.IsNullOrEmpty(name)) return "";
-            XmlDocument doc = new XmlDocument();
-            doc.LoadXml(xmlModel);
-            foreach (XmlElement e in doc.SelectNodes("//*[@Name]"))
-                if (e.GetAttribute("Name") == name) return e.GetAttribute(attr);
-            return "";
-        }
-
         public static class Text
         {
             public static class Import
@@ -64,9 +54,9 @@ namespace DataBaseLib
                     foreach (string field in fieldNames)
                     {
                         XmlNode value = doc.SelectSingleNode("Columns/Column[@name='" + field + "']/Value");
-                        string sql = ModelAttr(xmlDbFieldsModel, field, "Sql");
+                        string sql = XmlLib.DataBaseModel.GetData(xmlDbFieldsModel, "Name", "Sql", field);
                         if (value == null || !IsColumn(sql)) continue;
-                        parts.Add(Compare(sql, ModelAttr(xmlDbFieldsModel, field, "DataType"), value.InnerText));
+                        parts.Add(Compare(sql, XmlLib.DataBaseModel.GetData(xmlDbFieldsModel, "Name", "DataType", field), value.InnerText));
                     }
                     return string.Join(" AND ", parts);
                 }
@@ -85,10 +75,10 @@ namespace DataBaseLib
                     {
                         string field = column.SelectSingleNode("FieldName")?.InnerText ?? "";
                         string title = column.SelectSingleNode("ImportColumnTitle")?.InnerText ?? "";
-                        string sql = ModelAttr(xmlDbFieldsModel, field, "Sql");
+                        string sql = XmlLib.DataBaseModel.GetData(xmlDbFieldsModel, "Name", "Sql", field);
                         int index = GetColIndxInSource(lines[0], title, separator);
                         if (index < 0 || index >= values.Length || !IsColumn(sql)) continue;
-                        parts.Add(Compare(sql, ModelAttr(xmlDbFieldsModel, field, "DataType"), values[index]));
+                        parts.Add(Compare(sql, XmlLib.DataBaseModel.GetData(xmlDbFieldsModel, "Name", "DataType", field), values[index]));
                     }
                     return string.Join(" AND ", parts);
                 }

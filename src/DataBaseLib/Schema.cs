@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Linq;
 
 namespace DataBaseLib
@@ -75,14 +74,10 @@ namespace DataBaseLib
             DB.NonQuery(sql + Others);
         }
 
-        /// <summary>Names of the columns the table has in the open database.</summary>
-        internal static List<string> ColumnsOf(string aTable)
+        /// <summary>Names of the columns the table has in the open database (or in the attached aSchema).</summary>
+        internal static List<string> ColumnsOf(string aTable, string aSchema = "main")
         {
-            List<string> cols = new List<string>();
-            using (SQLiteCommand cmd = DB.NewCommand("PRAGMA table_info(" + DB.Table(aTable) + ")"))
-            using (SQLiteDataReader r = cmd.ExecuteReader())
-                while (r.Read()) cols.Add(r["name"].ToString());
-            return cols;
+            return DB.Values("SELECT [name] FROM pragma_table_info(@p0, @p1)", aTable.Trim().Trim('[', ']'), aSchema).ConvertAll(Convert.ToString);
         }
 
         /// <summary>Splits a column list at the commas that are outside parentheses.</summary>

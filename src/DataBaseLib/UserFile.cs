@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Windows.Forms;
 
@@ -51,27 +50,13 @@ namespace DataBaseLib
         public static void Delete(int aId)
         {
             foreach (string tag in new[] { "Item", "People", "Company", "Contract" })
-            {
-                string table = tag.ToUpper();
-                using (SQLiteCommand cmd = DB.NewCommand("SELECT [Id] FROM [" + table + "] WHERE [Id_File]=@p0", aId))
-                using (SQLiteDataReader r = cmd.ExecuteReader())
-                    while (r.Read()) CommonLib.Files.DeleteExistingFile(Location.ImageFileName(tag, Convert.ToInt32(r[0]), false));
-            }
+                foreach (object id in DB.Values("SELECT [Id] FROM [" + tag.ToUpper() + "] WHERE [Id_File]=@p0", aId))
+                    CommonLib.Files.DeleteExistingFile(Location.ImageFileName(tag, Convert.ToInt32(id), false));
             foreach (MiscCtrl.GedStore store in new[] { MiscCtrl.Ged_Files.Store, MiscCtrl.Ged_Images.Store })
-            {
-                List<int> ids = new List<int>();
-                using (SQLiteCommand cmd = DB.NewCommand("SELECT [Id] FROM [" + store.Table + "] WHERE [Id_File]=@p0", aId))
-                using (SQLiteDataReader r = cmd.ExecuteReader())
-                    while (r.Read()) ids.Add(Convert.ToInt32(r[0]));
-                ids.ForEach(store.DeleteOne);
-            }
+                DB.Values("SELECT [Id] FROM [" + store.Table + "] WHERE [Id_File]=@p0", aId).ForEach(id => store.DeleteOne(Convert.ToInt32(id)));
             BDObject.DeleteAll(aId);
-            List<string> tables = new List<string>();
-            using (SQLiteCommand cmd = DB.NewCommand("SELECT [name] FROM [sqlite_master] WHERE [type]='table'"))
-            using (SQLiteDataReader r = cmd.ExecuteReader())
-                while (r.Read()) tables.Add(r[0].ToString());
-            foreach (string t in tables)
-                if (Schema.ColumnsOf(t).Exists(c => string.Equals(c, "Id_File", StringComparison.OrdinalIgnoreCase)))
+            foreach (object t in DB.Values("SELECT [name] FROM [sqlite_master] WHERE [type]='table'"))
+                if (Schema.ColumnsOf(t.ToString()).Exists(c => string.Equals(c, "Id_File", StringComparison.OrdinalIgnoreCase)))
                     DB.NonQuery("DELETE FROM [" + t + "] WHERE [Id_File]=@p0", aId);
             DB.Command.DeleteRecord("USERFILE", aId);
         }

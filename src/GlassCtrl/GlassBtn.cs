@@ -7,7 +7,7 @@ namespace GlassCtrl
     /// <summary>
     /// Owner-drawn button. At rest it draws what DefaultRendering says, under the mouse the whole
     /// glass (with a glow for DrawGlow), pressed the glass with its halves swapped. When unchecked
-    /// it shows UnChekedImage and UnCheckedToolTip; disabled, DisableImage or a grey image.
+    /// it shows UnChekedImage; disabled, DisableImage or a grey image.
     /// WebFlat draws a flat surface in the same colours instead of the glass.
     /// </summary>
     public class GlassBtn : GlassSurface
@@ -18,8 +18,6 @@ namespace GlassCtrl
             WebFlat
         }
 
-        private bool _Over, _Pressed;
-        private ToolTip _ToolTip;
         private Image _GreySource, _Grey;
 
         public GlassBtn()
@@ -35,50 +33,16 @@ namespace GlassCtrl
         public TOverRendering OverRendering { get { return _OverRendering; } set { Set(ref _OverRendering, value); } }
         private Color _GlowColor = Color.AliceBlue;
         public Color GlowColor { get { return _GlowColor; } set { Set(ref _GlowColor, value); } }
-        private Color _SubTextShadowColor = Color.FromArgb(50, 0, 0, 0);
-        public Color SubTextShadowColor { get { return _SubTextShadowColor; } set { Set(ref _SubTextShadowColor, value); } }
-        private int _SubTextShadowDepth = 0;
-        public int SubTextShadowDepth { get { return _SubTextShadowDepth; } set { Set(ref _SubTextShadowDepth, value); } }
+        public Color SubTextShadowColor { get; set; } = Color.FromArgb(50, 0, 0, 0);
+        public int SubTextShadowDepth { get; set; }
         private Image _DisableImage, _UnChekedImage;
         public Image DisableImage { get { return _DisableImage; } set { Set(ref _DisableImage, value); } }
         public Image UnChekedImage { get { return _UnChekedImage; } set { Set(ref _UnChekedImage, value); } }
 
         private bool _Checked = true;
-        public bool Checked { get { return _Checked; } set { _Checked = value; UpdateToolTip(); Invalidate(); } }
-        private string _CheckedToolTip = "", _UnCheckedToolTip = "";
-        public string CheckedToolTip { get { return _CheckedToolTip; } set { _CheckedToolTip = value ?? ""; UpdateToolTip(); } }
-        public string UnCheckedToolTip { get { return _UnCheckedToolTip; } set { _UnCheckedToolTip = value ?? ""; UpdateToolTip(); } }
-
-        private void UpdateToolTip()
-        {
-            string tip = _Checked ? _CheckedToolTip : _UnCheckedToolTip;
-            if (tip.Length == 0 && _ToolTip == null) return;
-            if (_ToolTip == null) _ToolTip = new ToolTip();
-            _ToolTip.SetToolTip(this, tip);
-        }
-
-        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); _Over = true; Invalidate(); }
-        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); _Over = false; _Pressed = false; Invalidate(); }
-
-        protected override void OnMouseDown(MouseEventArgs e)
-        {
-            base.OnMouseDown(e);
-            if (e.Button == MouseButtons.Left) { _Pressed = true; Invalidate(); }
-        }
-
-        protected override void OnMouseUp(MouseEventArgs e)
-        {
-            base.OnMouseUp(e);
-            _Pressed = false;
-            Invalidate();
-        }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            _Over = _Pressed = false;
-            Invalidate();
-        }
+        public bool Checked { get { return _Checked; } set { Set(ref _Checked, value); } }
+        public string CheckedToolTip { get; set; } = "";
+        public string UnCheckedToolTip { get; set; } = "";
 
         private Image CurrentImage()
         {
@@ -94,29 +58,29 @@ namespace GlassCtrl
             base.OnPaint(e);
             Graphics g = e.Graphics;
             PrepareGraphics(g);
-            bool active = Enabled && (_Over || _Pressed);
+            bool active = Enabled && (Over || Pressed);
             bool back = active || _DefaultRendering == TDefaultRendering.DrawAll;
             bool border = active || _DefaultRendering != TDefaultRendering.ImageText;
             if (_Appearance == Appearances.WebFlat)
             {
                 Rectangle r = new Rectangle(0, 0, Width - 1, Height - 1);
                 if (back)
-                    using (SolidBrush b = new SolidBrush(_Pressed ? BottomColor1 : active ? TopColor2 : TopColor1))
-                    using (var p = ShapePath(r))
+                    using (SolidBrush b = new SolidBrush(Pressed ? BottomColor1 : active ? TopColor2 : TopColor1))
+                    using (var p = MiscCtrl.CtrlPaint.RoundRect(r, CornerAngle))
                         g.FillPath(b, p);
                 if (border && BorderOuterWidth > 0)
                     using (Pen p = new Pen(active ? BorderOuterColor2 : Color.FromArgb(BorderOuterColor2.A / 2, BorderOuterColor2), BorderOuterWidth))
-                    using (var path = ShapePath(r))
+                    using (var path = MiscCtrl.CtrlPaint.RoundRect(r, CornerAngle))
                         g.DrawPath(p, path);
             }
             else
-                PaintGlass(g, back, border, _Pressed, active && _OverRendering == TOverRendering.DrawGlow ? _GlowColor : Color.Empty);
-            PaintContent(g, CurrentImage(), Enabled ? ForeColor : SystemColors.GrayText, _Pressed, _SubTextShadowColor, _SubTextShadowDepth);
+                PaintGlass(g, back, border, Pressed, active && _OverRendering == TOverRendering.DrawGlow ? _GlowColor : Color.Empty);
+            PaintContent(g, CurrentImage(), Enabled ? ForeColor : SystemColors.GrayText, Pressed);
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing) { _ToolTip?.Dispose(); _Grey?.Dispose(); }
+            if (disposing) _Grey?.Dispose();
             base.Dispose(disposing);
         }
     }

@@ -25,7 +25,6 @@ namespace GlassCtrl
             base.OnPaint(e);
             PrepareGraphics(e.Graphics);
             PaintGlass(e.Graphics, true, true, false, Color.Empty);
-            PaintContent(e.Graphics, Image, ForeColor, false, TextShadowColor, TextShadowDepth);
         }
     }
 }

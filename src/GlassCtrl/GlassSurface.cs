@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Windows.Forms;
 
@@ -10,10 +9,10 @@ namespace GlassCtrl
 {
     /// <summary>
     /// Shared look of GlassBtn and GlassPanel: a rounded "Vista glass" surface split in two
-    /// gradient halves, an outer and an inner border, and an image + text (+ sub text) block.
+    /// gradient halves, an outer and an inner border, and an image + text block.
     /// </summary>
     [ToolboxItem(false)]
-    public abstract class GlassSurface : Control
+    public abstract class GlassSurface : MiscCtrl.HotControl
     {
         private Timer _BlinkTimer;
         protected bool BlinkHidden = false;
@@ -30,12 +29,9 @@ namespace GlassCtrl
             Invalidate();
         }
 
-        private TAlignment _Alignment = TAlignment.MiddleCenter;
-        public TAlignment Alignment { get { return _Alignment; } set { Set(ref _Alignment, value); } }
-        private TOrientation _Orientation = TOrientation.Horizontal;
-        public TOrientation Orientation { get { return _Orientation; } set { Set(ref _Orientation, value); } }
-        private TStyle _Style = TStyle.Vista;
-        public TStyle Style { get { return _Style; } set { Set(ref _Style, value); } }
+        public TAlignment Alignment { get; set; } = TAlignment.MiddleCenter;
+        public TOrientation Orientation { get; set; } = TOrientation.Horizontal;
+        public TStyle Style { get; set; } = TStyle.Vista;
 
         private Color _TopColor1 = Color.WhiteSmoke, _TopColor2 = Color.LightGray, _BottomColor1 = Color.Silver, _BottomColor2 = Color.Gainsboro;
         public Color TopColor1 { get { return _TopColor1; } set { Set(ref _TopColor1, value); } }
@@ -56,9 +52,8 @@ namespace GlassCtrl
         public int BorderMargin { get { return _BorderMargin; } set { Set(ref _BorderMargin, value); } }
         /// <summary>Radius of the rounded corners.</summary>
         public int CornerAngle { get { return _CornerAngle; } set { Set(ref _CornerAngle, value); } }
-        private bool _TopRound = true, _BottomRound = true;
-        public bool TopRound { get { return _TopRound; } set { Set(ref _TopRound, value); } }
-        public bool BottomRound { get { return _BottomRound; } set { Set(ref _BottomRound, value); } }
+        public bool TopRound { get; set; } = true;
+        public bool BottomRound { get; set; } = true;
 
         private Image _Image;
         public Image Image { get { return _Image; } set { Set(ref _Image, value); } }
@@ -67,14 +62,10 @@ namespace GlassCtrl
         private TextImageRelation _TextImageRelation = TextImageRelation.ImageBeforeText;
         public TextImageRelation TextImageRelation { get { return _TextImageRelation; } set { Set(ref _TextImageRelation, value); } }
 
-        private string _SubText = "";
-        public string SubText { get { return _SubText; } set { Set(ref _SubText, value ?? ""); } }
-        private Font _SubTextFont = new Font("Arial", 10F);
-        public Font SubTextFont { get { return _SubTextFont; } set { Set(ref _SubTextFont, value); } }
-        private Color _SubTextColor = Color.Black;
-        public Color SubTextColor { get { return _SubTextColor; } set { Set(ref _SubTextColor, value); } }
-        private int _Text2SubTextSpacing = 0;
-        public int Text2SubTextSpacing { get { return _Text2SubTextSpacing; } set { Set(ref _Text2SubTextSpacing, value); } }
+        public string SubText { get; set; } = "";
+        public Font SubTextFont { get; set; }
+        public Color SubTextColor { get; set; } = Color.Black;
+        public int Text2SubTextSpacing { get; set; }
         private Color _TextShadowColor = Color.FromArgb(50, 0, 0, 0);
         public Color TextShadowColor { get { return _TextShadowColor; } set { Set(ref _TextShadowColor, value); } }
         private int _TextShadowDepth = 0;
@@ -86,26 +77,24 @@ namespace GlassCtrl
         private SmoothingMode _SmoothingMode = SmoothingMode.AntiAlias;
         public SmoothingMode SmoothingMode { get { return _SmoothingMode; } set { Set(ref _SmoothingMode, value); } }
 
-        private bool _ImageBlink, _TextBlink;
-        private int _ImageBlinkInterval = 700, _TextBlinkInterval = 700;
+        private bool _ImageBlink;
+        private int _ImageBlinkInterval = 700;
         public bool ImageBlink { get { return _ImageBlink; } set { _ImageBlink = value; UpdateBlink(); } }
-        public bool TextBlink { get { return _TextBlink; } set { _TextBlink = value; UpdateBlink(); } }
+        public bool TextBlink { get; set; }
         public int ImageBlinkInterval { get { return _ImageBlinkInterval; } set { _ImageBlinkInterval = value; UpdateBlink(); } }
-        public int TextBlinkInterval { get { return _TextBlinkInterval; } set { _TextBlinkInterval = value; UpdateBlink(); } }
+        public int TextBlinkInterval { get; set; } = 700;
 
-        /// <summary>One timer blinks image and/or text; it runs at the image interval when the image blinks.</summary>
         private void UpdateBlink()
         {
-            bool on = _ImageBlink || _TextBlink;
-            if (on && _BlinkTimer == null)
+            if (_ImageBlink && _BlinkTimer == null)
             {
                 _BlinkTimer = new Timer();
                 _BlinkTimer.Tick += (s, e) => { BlinkHidden = !BlinkHidden; Invalidate(); };
             }
             if (_BlinkTimer == null) return;
-            _BlinkTimer.Interval = Math.Max(1, _ImageBlink ? _ImageBlinkInterval : _TextBlinkInterval);
-            _BlinkTimer.Enabled = on;
-            if (!on) { BlinkHidden = false; Invalidate(); }
+            _BlinkTimer.Interval = Math.Max(1, _ImageBlinkInterval);
+            _BlinkTimer.Enabled = _ImageBlink;
+            if (!_ImageBlink) { BlinkHidden = false; Invalidate(); }
         }
 
         protected override void Dispose(bool disposing)
@@ -120,44 +109,26 @@ namespace GlassCtrl
             Invalidate();
         }
 
-        protected GraphicsPath ShapePath(RectangleF r)
-        {
-            GraphicsPath p = new GraphicsPath();
-            float d = Math.Min(_CornerAngle * 2, Math.Min(r.Width, r.Height));
-            if (d <= 1) { p.AddRectangle(r); return p; }
-            if (_TopRound) p.AddArc(r.X, r.Y, d, d, 180, 90); else p.AddLine(r.X, r.Y, r.X, r.Y);
-            if (_TopRound) p.AddArc(r.Right - d, r.Y, d, d, 270, 90); else p.AddLine(r.Right, r.Y, r.Right, r.Y);
-            if (_BottomRound) p.AddArc(r.Right - d, r.Bottom - d, d, d, 0, 90); else p.AddLine(r.Right, r.Bottom, r.Right, r.Bottom);
-            if (_BottomRound) p.AddArc(r.X, r.Bottom - d, d, d, 90, 90); else p.AddLine(r.X, r.Bottom, r.X, r.Bottom);
-            p.CloseFigure();
-            return p;
-        }
-
         /// <summary>Glass background (two gradient halves, pressed = halves swapped), glow and borders.</summary>
         protected void PaintGlass(Graphics g, bool back, bool border, bool pressed, Color glow)
         {
             RectangleF r = new RectangleF(0, 0, Width - 1, Height - 1);
             if (r.Width < 2 || r.Height < 2) return;
-            using (GraphicsPath path = ShapePath(r))
+            using (GraphicsPath path = MiscCtrl.CtrlPaint.RoundRect(r, _CornerAngle))
             {
                 if (back)
                 {
-                    bool h = _Orientation == TOrientation.Horizontal;
-                    RectangleF first = h ? new RectangleF(0, 0, Width, Height / 2F) : new RectangleF(0, 0, Width / 2F, Height);
-                    RectangleF second = h ? new RectangleF(0, Height / 2F, Width, Height - Height / 2F) : new RectangleF(Width / 2F, 0, Width - Width / 2F, Height);
-                    LinearGradientMode mode = h ? LinearGradientMode.Vertical : LinearGradientMode.Horizontal;
+                    RectangleF first = new RectangleF(0, 0, Width, Height / 2F), second = new RectangleF(0, Height / 2F, Width, Height - Height / 2F);
                     Region old = g.Clip;
                     g.SetClip(path, CombineMode.Intersect);
-                    using (LinearGradientBrush b1 = new LinearGradientBrush(Grow(first), pressed ? _BottomColor2 : _TopColor1, pressed ? _BottomColor1 : _TopColor2, mode))
+                    using (LinearGradientBrush b1 = new LinearGradientBrush(Grow(first), pressed ? _BottomColor2 : _TopColor1, pressed ? _BottomColor1 : _TopColor2, LinearGradientMode.Vertical))
                         g.FillRectangle(b1, first);
-                    using (LinearGradientBrush b2 = new LinearGradientBrush(Grow(second), pressed ? _TopColor2 : _BottomColor1, pressed ? _TopColor1 : _BottomColor2, mode))
+                    using (LinearGradientBrush b2 = new LinearGradientBrush(Grow(second), pressed ? _TopColor2 : _BottomColor1, pressed ? _TopColor1 : _BottomColor2, LinearGradientMode.Vertical))
                         g.FillRectangle(b2, second);
                     if (glow.A > 0)
                         using (GraphicsPath gp = new GraphicsPath())
                         {
-                            RectangleF e = h ? new RectangleF(-Width * 0.25F, Height * 0.4F, Width * 1.5F, Height * 1.2F)
-                                             : new RectangleF(Width * 0.4F, -Height * 0.25F, Width * 1.2F, Height * 1.5F);
-                            gp.AddEllipse(e);
+                            gp.AddEllipse(-Width * 0.25F, Height * 0.4F, Width * 1.5F, Height * 1.2F);
                             using (PathGradientBrush pb = new PathGradientBrush(gp))
                             {
                                 pb.CenterColor = glow;
@@ -178,7 +149,7 @@ namespace GlassCtrl
                         float o = _BorderOuterWidth + _BorderInnerWidth / 2F;
                         RectangleF ri = RectangleF.Inflate(r, -o, -o);
                         if (ri.Width > 1 && ri.Height > 1)
-                            using (GraphicsPath ip = ShapePath(ri))
+                            using (GraphicsPath ip = MiscCtrl.CtrlPaint.RoundRect(ri, _CornerAngle))
                             using (LinearGradientBrush b = new LinearGradientBrush(Grow(ri), _BorderInnerColor1, _BorderInnerColor2, LinearGradientMode.Vertical))
                             using (Pen p = new Pen(b, _BorderInnerWidth))
                                 g.DrawPath(p, ip);
@@ -192,83 +163,49 @@ namespace GlassCtrl
             return new RectangleF(r.X - 1, r.Y - 1, Math.Max(2, r.Width + 2), Math.Max(2, r.Height + 2));
         }
 
-        /// <summary>Image and text (with sub text below) laid out as TextImageRelation says, centred.</summary>
-        protected void PaintContent(Graphics g, Image image, Color textColor, bool pressed, Color subShadowColor, int subShadowDepth)
+        /// <summary>Image and text laid out as TextImageRelation says, centred.</summary>
+        protected void PaintContent(Graphics g, Image image, Color textColor, bool pressed)
         {
             Rectangle area = new Rectangle(Padding.Left + _BorderMargin, Padding.Top, Width - Padding.Horizontal - 2 * _BorderMargin, Height - Padding.Vertical);
             if (area.Width <= 0 || area.Height <= 0) { area = ClientRectangle; }
             if (pressed) area.Offset(1, 1);
             g.TextRenderingHint = _TextRendering;
             string text = Text ?? "";
-            bool hideText = BlinkHidden && _TextBlink, hideImage = BlinkHidden && _ImageBlink;
             Size ts = text.Length > 0 ? Size.Ceiling(g.MeasureString(text, Font)) : Size.Empty;
-            Size ss = _SubText.Length > 0 ? Size.Ceiling(g.MeasureString(_SubText, _SubTextFont)) : Size.Empty;
-            Size block = new Size(Math.Max(ts.Width, ss.Width), ts.Height + (ss.Height > 0 ? ss.Height + _Text2SubTextSpacing : 0));
             Size isz = image != null ? image.Size : Size.Empty;
-            int sp = (image != null && block.Width > 0) ? _Image2TextSpacing : 0;
-            bool sideBySide = _TextImageRelation == TextImageRelation.ImageBeforeText || _TextImageRelation == TextImageRelation.TextBeforeImage;
-            bool overlay = _TextImageRelation == TextImageRelation.Overlay;
-            Size all = overlay ? new Size(Math.Max(isz.Width, block.Width), Math.Max(isz.Height, block.Height))
-                     : sideBySide ? new Size(isz.Width + sp + block.Width, Math.Max(isz.Height, block.Height))
-                     : new Size(Math.Max(isz.Width, block.Width), isz.Height + sp + block.Height);
+            int sp = (image != null && ts.Width > 0) ? _Image2TextSpacing : 0;
+            bool above = _TextImageRelation == TextImageRelation.ImageAboveText;
+            Size all = above ? new Size(Math.Max(isz.Width, ts.Width), isz.Height + sp + ts.Height) : new Size(isz.Width + sp + ts.Width, Math.Max(isz.Height, ts.Height));
             // MiddleCenter: the whole block is centred in the area.
             Point o = new Point(area.X + (area.Width - all.Width) / 2, area.Y + (area.Height - all.Height) / 2);
             Point ip, tp;
-            switch (_TextImageRelation)
+            if (above)
             {
-                case TextImageRelation.TextBeforeImage:
-                    tp = new Point(o.X, o.Y + (all.Height - block.Height) / 2);
-                    ip = new Point(o.X + block.Width + sp, o.Y + (all.Height - isz.Height) / 2);
-                    break;
-                case TextImageRelation.ImageAboveText:
-                    ip = new Point(o.X + (all.Width - isz.Width) / 2, o.Y);
-                    tp = new Point(o.X + (all.Width - block.Width) / 2, o.Y + isz.Height + sp);
-                    break;
-                case TextImageRelation.TextAboveImage:
-                    tp = new Point(o.X + (all.Width - block.Width) / 2, o.Y);
-                    ip = new Point(o.X + (all.Width - isz.Width) / 2, o.Y + block.Height + sp);
-                    break;
-                case TextImageRelation.Overlay:
-                    ip = new Point(o.X + (all.Width - isz.Width) / 2, o.Y + (all.Height - isz.Height) / 2);
-                    tp = new Point(o.X + (all.Width - block.Width) / 2, o.Y + (all.Height - block.Height) / 2);
-                    break;
-                default:
-                    ip = new Point(o.X, o.Y + (all.Height - isz.Height) / 2);
-                    tp = new Point(o.X + isz.Width + sp, o.Y + (all.Height - block.Height) / 2);
-                    break;
+                ip = new Point(o.X + (all.Width - isz.Width) / 2, o.Y);
+                tp = new Point(o.X + (all.Width - ts.Width) / 2, o.Y + isz.Height + sp);
             }
-            if (image != null && !hideImage) g.DrawImage(image, new Rectangle(ip, isz));
-            if (hideText) return;
+            else if (_TextImageRelation == TextImageRelation.TextBeforeImage)
+            {
+                tp = new Point(o.X, o.Y + (all.Height - ts.Height) / 2);
+                ip = new Point(o.X + ts.Width + sp, o.Y + (all.Height - isz.Height) / 2);
+            }
+            else
+            {
+                ip = new Point(o.X, o.Y + (all.Height - isz.Height) / 2);
+                tp = new Point(o.X + isz.Width + sp, o.Y + (all.Height - ts.Height) / 2);
+            }
+            if (image != null && !(BlinkHidden && _ImageBlink)) g.DrawImage(image, new Rectangle(ip, isz));
             if (ts.Width > 0)
-                DrawText(g, text, Font, textColor, _TextShadowColor, _TextShadowDepth, new Point(tp.X + (block.Width - ts.Width) / 2, tp.Y));
-            if (ss.Width > 0)
-                DrawText(g, _SubText, _SubTextFont, _SubTextColor, subShadowColor, subShadowDepth,
-                         new Point(tp.X + (block.Width - ss.Width) / 2, tp.Y + ts.Height + _Text2SubTextSpacing));
+                using (StringFormat sf = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
+                    MiscCtrl.CtrlPaint.Text(g, text, Font, textColor, new Rectangle(tp, ts), sf, _TextShadowColor, _TextShadowDepth);
         }
 
-        private static void DrawText(Graphics g, string s, Font f, Color c, Color shadow, int depth, Point p)
-        {
-            if (depth > 0 && shadow.A > 0)
-                using (SolidBrush b = new SolidBrush(shadow))
-                    g.DrawString(s, f, b, p.X + depth, p.Y + depth);
-            using (SolidBrush b = new SolidBrush(c))
-                g.DrawString(s, f, b, p.X, p.Y);
-        }
-
-        /// <summary>Grey copy of an image, used when the control is disabled and has no disabled image.</summary>
+        /// <summary>Grey half-transparent copy of an image, used when the control is disabled.</summary>
         protected static Image GreyImage(Image img)
         {
             Bitmap bmp = new Bitmap(img.Width, img.Height);
             using (Graphics g = Graphics.FromImage(bmp))
-            using (ImageAttributes ia = new ImageAttributes())
-            {
-                ia.SetColorMatrix(new ColorMatrix(new[]
-                {
-                    new[] { 0.3F, 0.3F, 0.3F, 0, 0 }, new[] { 0.59F, 0.59F, 0.59F, 0, 0 }, new[] { 0.11F, 0.11F, 0.11F, 0, 0 },
-                    new[] { 0F, 0, 0, 0.5F, 0 }, new[] { 0F, 0, 0, 0, 1 }
-                }));
-                g.DrawImage(img, new Rectangle(0, 0, img.Width, img.Height), 0, 0, img.Width, img.Height, GraphicsUnit.Pixel, ia);
-            }
+                MiscCtrl.CtrlPaint.Image(g, img, new Rectangle(0, 0, img.Width, img.Height), -128, true);
             return bmp;
         }
 

@@ -22,52 +22,29 @@ namespace MiscCtrl
 
         public bool Checked { get { return Check.Checked; } set { Check.Checked = value; ApplyChecked(); } }
 
-        public string Title
-        {
-            get { return Check.Text; }
-            set { Check.Text = value; base.Text = CheckVisible ? "" : value; FitCheckBox(); }
-        }
-
-        private bool _TitleVisible = true;
-        public bool TitleVisible { get { return _TitleVisible; } set { _TitleVisible = value; Check.Visible = value && _CheckVisible; base.Text = value && !_CheckVisible ? Title : ""; } }
-
-        private bool _CheckVisible = true;
-        /// <summary>Without the check box the title is plain text and the content is always enabled.</summary>
-        public bool CheckVisible
-        {
-            get { return _CheckVisible; }
-            set { _CheckVisible = value; Check.Visible = value && _TitleVisible; base.Text = value || !_TitleVisible ? "" : Title; ApplyChecked(); }
-        }
-
-        public Font TitleFont { get { return Check.Font; } set { Check.Font = value; FitCheckBox(); } }
-        public bool CheckBoxAutoSize { get { return Check.AutoSize; } set { Check.AutoSize = value; FitCheckBox(); } }
-        /// <summary>Stretches the check box over the whole width of the box.</summary>
-        private bool _CheckBoxAutoWidth;
-        public bool CheckBoxAutoWidth { get { return _CheckBoxAutoWidth; } set { _CheckBoxAutoWidth = value; FitCheckBox(); } }
-        public Size CheckBoxSize { get { return Check.Size; } set { Check.Size = value; FitCheckBox(); } }
+        public string Title { get { return Check.Text; } set { Check.Text = value; } }
+        public bool TitleVisible { get { return Check.Visible; } set { Check.Visible = value; } }
+        public bool CheckVisible { get; set; } = true;
+        public Font TitleFont { get { return Check.Font; } set { Check.Font = value; } }
+        public bool CheckBoxAutoSize { get { return Check.AutoSize; } set { Check.AutoSize = value; } }
+        public bool CheckBoxAutoWidth { get; set; }
+        public Size CheckBoxSize { get { return Check.Size; } set { Check.Size = value; } }
 
         private bool _ReadOnly;
         /// <summary>A read-only box keeps its state: the check box cannot be changed.</summary>
         public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; Check.AutoCheck = !value; } }
 
-        private void FitCheckBox()
-        {
-            if (_CheckBoxAutoWidth) { Check.AutoSize = false; Check.Width = Width - 16; }
-        }
-
         private void ApplyChecked()
         {
-            bool on = !_CheckVisible || Check.Checked;
-            foreach (Control c in Controls) if (c != Check) c.Enabled = on;
+            foreach (Control c in Controls) if (c != Check) c.Enabled = Check.Checked;
         }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (e.Control != Check) { e.Control.Enabled = !_CheckVisible || Check.Checked; Check.BringToFront(); }
+            if (e.Control != Check) { e.Control.Enabled = Check.Checked; Check.BringToFront(); }
         }
 
-        protected override void OnResize(EventArgs e) { base.OnResize(e); FitCheckBox(); }
         protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); Check.BackColor = BackColor; }
         protected override void OnParentBackColorChanged(EventArgs e) { base.OnParentBackColorChanged(e); Check.BackColor = BackColor; }
         protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); Check.BackColor = BackColor; }

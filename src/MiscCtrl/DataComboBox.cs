@@ -21,7 +21,6 @@ namespace MiscCtrl
 
         private readonly Label Lab_Title = new Label { Dock = DockStyle.Top, Height = 15, Font = new Font("Arial", 8.25F), TextAlign = ContentAlignment.MiddleLeft };
         private readonly ModComboBox Cb_List = new ModComboBox { Dock = DockStyle.Top, Font = new Font("Arial", 8.25F), FormattingEnabled = true };
-        private readonly TextBox Ed_ReadOnly = new TextBox { Dock = DockStyle.Top, ReadOnly = true, TabStop = false, Visible = false, BackColor = Color.WhiteSmoke };
         private readonly ToolTip Tip = new ToolTip();
         private bool _Loading, _Loaded;
 
@@ -30,8 +29,6 @@ namespace MiscCtrl
             Cb_List.TextChanged += Cb_List_TextChanged;
             Cb_List.DropDown += (s, e) => RefreshDropDownList();
             Cb_List.Leave += (s, e) => AddTypedValue();
-            Cb_List.DrawItem += Cb_List_DrawItem;
-            Controls.Add(Ed_ReadOnly);
             Controls.Add(Cb_List);
             Controls.Add(Lab_Title);
             Size = new Size(150, 35);
@@ -52,14 +49,14 @@ namespace MiscCtrl
         /// <summary>Shows the whole text as a tooltip (for texts wider than the box).</summary>
         public bool ActiveToolTip { get; set; }
         public string NoSelectionText { get; set; } = "";
-        public Color NoSelectionTextColor { get; set; } = Color.Gray;
+        public Color NoSelectionTextColor { get; set; }
         public bool NoSelectionVisible { get; set; }
 
         public ComboBoxStyle ComboBoxDropDownStyle { get { return Cb_List.DropDownStyle; } set { Cb_List.DropDownStyle = value; } }
         public DrawMode ComboBoxDrawMode { get { return Cb_List.DrawMode; } set { Cb_List.DrawMode = value; } }
         public int ComboBoxItemHeight { get { return Cb_List.ItemHeight; } set { Cb_List.ItemHeight = value; } }
         public FlatStyle ComboBoxFlatStyle { get { return Cb_List.FlatStyle; } set { Cb_List.FlatStyle = value; } }
-        public Font ComboBoxFont { get { return Cb_List.Font; } set { Cb_List.Font = value; Ed_ReadOnly.Font = value; } }
+        public Font ComboBoxFont { get { return Cb_List.Font; } set { Cb_List.Font = value; } }
         private bool _IsFlat;
         public bool IsFlat { get { return _IsFlat; } set { _IsFlat = value; Cb_List.FlatStyle = value ? FlatStyle.Flat : FlatStyle.Standard; } }
 
@@ -71,12 +68,7 @@ namespace MiscCtrl
             set { _Appearance = value; if (value == Appearances.OwnerDraw) { Cb_List.DrawMode = DrawMode.OwnerDrawFixed; Cb_List.ItemHeight = 14; } else Cb_List.DrawMode = DrawMode.Normal; }
         }
 
-        private bool _ReadOnly;
-        public bool ReadOnly
-        {
-            get { return _ReadOnly; }
-            set { _ReadOnly = value; Cb_List.Visible = !value; Ed_ReadOnly.Visible = value; Ed_ReadOnly.Text = Cb_List.Text; }
-        }
+        public bool ReadOnly { get { return !Cb_List.Enabled; } set { Cb_List.Enabled = !value; } }
 
         public override string Text
         {
@@ -87,12 +79,11 @@ namespace MiscCtrl
                 if (Cb_List.DropDownStyle == ComboBoxStyle.DropDownList && value != "" && !Cb_List.Items.Contains(value)) Cb_List.Items.Add(value);
                 if (Cb_List.DropDownStyle == ComboBoxStyle.DropDownList) Cb_List.SelectedItem = value == "" ? null : value;
                 else Cb_List.Text = value;
-                Ed_ReadOnly.Text = value;
             }
         }
 
         /// <summary>The values the list offers, from the database.</summary>
-        public List<string> ListItems()
+        private List<string> ListItems()
         {
             int idFile = DBComboBox.FileId(UseFileId);
             return string.IsNullOrEmpty(DataBaseBuildListField) ? DBComboBox.GetItems(_DataFieldName, idFile) : DBComboBox.GetUsedValues(DataBaseBuildListField, idFile);
@@ -120,24 +111,17 @@ namespace MiscCtrl
         private void AddTypedValue()
         {
             string v = Cb_List.Text.Trim();
-            if (!CanEdit || _ReadOnly || v == "" || _DataFieldName == "" || !DB.Connection.DBIsOpen() || Cb_List.Items.Contains(v)) return;
+            if (!CanEdit || v == "" || _DataFieldName == "" || !DB.Connection.DBIsOpen() || Cb_List.Items.Contains(v)) return;
             if (DBComboBox.AddItem(_DataFieldName, DBComboBox.FileId(UseFileId), v)) { _Loading = true; Cb_List.Items.Add(v); _Loading = false; }
         }
 
         private void Cb_List_TextChanged(object sender, EventArgs e)
         {
             if (_Loading) return;
-            Ed_ReadOnly.Text = Cb_List.Text;
             if (ActiveToolTip) Tip.SetToolTip(Cb_List, Cb_List.Text);
             OnTextChanged(e);
             Change?.Invoke(this, e);
             ValueChanged?.Invoke(this, e);
-        }
-
-        private void Cb_List_DrawItem(object sender, DrawItemEventArgs e)
-        {
-            if (e.Index >= 0 || !NoSelectionVisible || (e.State & DrawItemState.ComboBoxEdit) == 0) return;
-            TextRenderer.DrawText(e.Graphics, NoSelectionText, e.Font ?? Font, e.Bounds, NoSelectionTextColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
         }
 
         protected override void OnLoad(EventArgs e)

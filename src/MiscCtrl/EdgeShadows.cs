@@ -5,9 +5,9 @@ using System.Drawing.Drawing2D;
 namespace MiscCtrl
 {
     /// <summary>
-    /// The shadow images of the four edges and their corners, as ModPanel and ShadowCtrl expose them.
-    /// Each edge image is stretched along its edge between its two corner images; the intensity is an
-    /// alpha offset (0 = the image as it is, -255 = invisible).
+    /// The shadow images of the four edges and their corners, as ModPanel exposes them (and the tab
+    /// controls as a Ctrls.Properties.Shadow). Each edge image is stretched along its edge between its
+    /// two corner images; the intensity is an alpha offset (0 = the image as it is, -255 = invisible).
     /// </summary>
     internal class EdgeShadows
     {
@@ -16,12 +16,31 @@ namespace MiscCtrl
 
         public void Paint(Graphics g, Rectangle r)
         {
-            g.InterpolationMode = InterpolationMode.NearestNeighbor;
-            g.PixelOffsetMode = PixelOffsetMode.Half;
+            GraphicsState st = Prepare(g);
             Edge(g, Top, TopLeft, TopRight, TopIntensity, r, true, false);
             Edge(g, Bottom, BottomLeft, BottomRight, BottomIntensity, r, true, true);
             Edge(g, Left, LeftTop, LeftBottom, LeftIntensity, r, false, false);
             Edge(g, Right, RightTop, RightBottom, RightIntensity, r, false, true);
+            g.Restore(st);
+        }
+
+        /// <summary>Paints the visible edges of a Ctrls.Properties.Shadow.</summary>
+        public static void Paint(Graphics g, Rectangle r, Ctrls.Properties.Shadow s)
+        {
+            GraphicsState st = Prepare(g);
+            if (s.TopVisible) Edge(g, s.TopImage, s.TopLeftImage, s.TopRightImage, s.TopIntensity, r, true, false);
+            if (s.BottomVisible) Edge(g, s.BottomImage, s.BottomLeftImage, s.BottomRightImage, s.BottomIntensity, r, true, true);
+            if (s.LeftVisible) Edge(g, s.LeftImage, s.LeftTopImage, s.LeftBottomImage, s.LeftIntensity, r, false, false);
+            if (s.RightVisible) Edge(g, s.RightImage, s.RightTopImage, s.RightBottomImage, s.RightIntensity, r, false, true);
+            g.Restore(st);
+        }
+
+        private static GraphicsState Prepare(Graphics g)
+        {
+            GraphicsState st = g.Save();
+            g.InterpolationMode = InterpolationMode.NearestNeighbor;
+            g.PixelOffsetMode = PixelOffsetMode.Half;
+            return st;
         }
 
         private static void Edge(Graphics g, Image img, Image c1, Image c2, int alpha, Rectangle r, bool horizontal, bool far)

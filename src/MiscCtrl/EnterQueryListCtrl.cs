@@ -21,8 +21,8 @@ namespace MiscCtrl
         public delegate void ChangedEventHandler(object sender, EventArgs e);
         public event ChangedEventHandler Changed;
 
-        internal static readonly string[] OperatorCodes = { "EQ", "NE", "GT", "GE", "LT", "LE", "BEGINS", "CONTAINS", "EMPTY", "NOTEMPTY" };
-        internal static readonly string[] OperatorLabels = { "est égal à", "est différent de", "est supérieur à", "est supérieur ou égal à", "est inférieur à", "est inférieur ou égal à", "commence par", "contient", "est vide", "n'est pas vide" };
+        private static readonly string[] OperatorCodes = { "EQ", "NE", "GT", "GE", "LT", "LE", "BEGINS", "CONTAINS", "EMPTY", "NOTEMPTY" };
+        private static readonly string[] OperatorLabels = { "est égal à", "est différent de", "est supérieur à", "est supérieur ou égal à", "est inférieur à", "est inférieur ou égal à", "commence par", "contient", "est vide", "n'est pas vide" };
 
         private List<QueryField> Fields = new List<QueryField>();
         private string _XmlFieldsDataSetString = "";

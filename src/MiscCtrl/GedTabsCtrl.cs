@@ -151,8 +151,7 @@ namespace MiscCtrl
             {
                 g.Clear(Color.White);
                 g.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                Image src = null;
-                try { if (img != null && img.Length > 0) src = Image.FromStream(new MemoryStream(img)); } catch (ArgumentException) { }
+                Image src = img != null && img.Length > 0 ? Image.FromStream(new MemoryStream(img)) : null;
                 if (src != null)
                 {
                     float f = Math.Min((float)sz.Width / src.Width, (float)sz.Height / src.Height);

@@ -12,8 +12,7 @@ namespace MiscCtrl
     /// of them is filled the button is disabled. Enabling it stays the window's rule (ControlsState),
     /// which may ask more, so this control never enables it against that rule. InfoControl (the
     /// "fields to fill" message) shows while the OK button is disabled.
-    /// Empty means: text equal to CheckStringValue; a decimal Value equal to CheckDecimalValue; a
-    /// Checked equal to CheckBooleanValue; an Id that is -1 or equal to CheckIntegerValue.
+    /// Empty means: an Id that is -1 or equal to CheckIntegerValue, else a text equal to CheckStringValue.
     /// </summary>
     public class MandatoryFieldsCtrl : Control
     {
@@ -54,27 +53,18 @@ namespace MiscCtrl
                 _ControlToCheck = value;
                 if (value == null) return;
                 value.TextChanged += (s, e) => Evaluate();
-                // Selection controls (a company, a person...) tell their changes through SelectionChanged.
-                foreach (string name in new[] { "SelectionChanged", "ValueChanged", "CheckedChanged" })
-                {
-                    EventInfo ev = value.GetType().GetEvent(name);
-                    if (ev == null) continue;
-                    try { ev.AddEventHandler(value, Delegate.CreateDelegate(ev.EventHandlerType, this, typeof(MandatoryFieldsCtrl).GetMethod("Watched_Changed", BindingFlags.NonPublic | BindingFlags.Instance))); }
-                    catch (ArgumentException) { }
-                }
+                // Selection controls (a company...) tell their changes through SelectionChanged.
+                EventInfo ev = value.GetType().GetEvent("SelectionChanged");
+                if (ev != null) ev.AddEventHandler(value, new EventHandler((s, e) => Evaluate()));
                 Evaluate();
             }
         }
 
-        private void Watched_Changed(object sender, EventArgs e) { Evaluate(); }
-
         /// <summary>True when the watched control holds a value.</summary>
-        public bool IsFilled()
+        private bool IsFilled()
         {
             Control c = _ControlToCheck;
             if (c == null) return true;
-            if (c is NumericTextBox) return ((NumericTextBox)c).Value != CheckDecimalValue;
-            if (c is CheckBox) return ((CheckBox)c).Checked != CheckBooleanValue;
             PropertyInfo id = c.GetType().GetProperty("Id", typeof(int));
             if (id != null)
             {
@@ -94,7 +84,7 @@ namespace MiscCtrl
         }
 
         /// <summary>Redraws the line and, once the current event is over, applies the rule of the mandatory fields to the OK button.</summary>
-        public void Evaluate()
+        private void Evaluate()
         {
             Invalidate();
             if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)ApplyGroup);
@@ -102,7 +92,7 @@ namespace MiscCtrl
         }
 
         /// <summary>True when one of the checked mandatory fields sharing the OK button is filled (or none is checked).</summary>
-        public bool GroupFilled()
+        private bool GroupFilled()
         {
             Control top = this;
             while (top.Parent != null) top = top.Parent;

@@ -6,9 +6,8 @@ namespace MiscCtrl
 {
     /// <summary>
     /// Text box holding a decimal Value, shown with DigitsCount decimals and an optional Symbol
-    /// (e.g. "1 234,50 €"). Only number characters can be typed; the value is kept within
-    /// Minimum..Maximum when MinMaxEnabled, made positive unless AcceptNegativeValue, negative when
-    /// ForceNegativeValue; the up and down keys add or remove Increment when UpDownKeyIncrement.
+    /// (e.g. "1 234,50 €"). Only number characters can be typed; the value is made positive unless
+    /// AcceptNegativeValue.
     /// </summary>
     public class NumericTextBox : TextBox
     {
@@ -35,7 +34,7 @@ namespace MiscCtrl
         private string _Symbol = "";
         public string Symbol { get { return _Symbol; } set { _Symbol = value ?? ""; ShowValue(); } }
 
-        /// <summary>The value of the text as it stands (also while it is typed), within the limits.</summary>
+        /// <summary>The value of the text as it stands (also while it is typed).</summary>
         public decimal Value
         {
             get { return Focused ? Check(Parse(base.Text)) : _Value; }
@@ -55,7 +54,7 @@ namespace MiscCtrl
         }
 
         /// <summary>Reads a number from a text: spaces, the symbol and group separators are ignored, ',' and '.' are both decimal separators.</summary>
-        public static decimal Parse(string text)
+        private static decimal Parse(string text)
         {
             if (string.IsNullOrEmpty(text)) return 0;
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
@@ -72,12 +71,10 @@ namespace MiscCtrl
             return negative ? -v : v;
         }
 
-        /// <summary>Applies the sign rules, the limits and the number of decimals.</summary>
-        public decimal Check(decimal v)
+        /// <summary>Applies the sign rule and the number of decimals.</summary>
+        private decimal Check(decimal v)
         {
-            if (ForceNegativeValue) v = -Math.Abs(v);
-            else if (!AcceptNegativeValue) v = Math.Abs(v);
-            if (MinMaxEnabled && Minimum <= Maximum) v = Math.Max(Minimum, Math.Min(Maximum, v));
+            if (!AcceptNegativeValue) v = Math.Abs(v);
             return Math.Round(v, _DigitsCount, MidpointRounding.AwayFromZero);
         }
 
@@ -115,20 +112,9 @@ namespace MiscCtrl
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             char c = e.KeyChar;
-            if (!(char.IsControl(c) || char.IsDigit(c) || c == ',' || c == '.' || (c == '-' && (AcceptNegativeValue || ForceNegativeValue))))
+            if (!(char.IsControl(c) || char.IsDigit(c) || c == ',' || c == '.' || (c == '-' && AcceptNegativeValue)))
                 e.Handled = true;
             base.OnKeyPress(e);
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (UpDownKeyIncrement && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down))
-            {
-                Value = Check(Parse(base.Text)) + (e.KeyCode == Keys.Up ? Increment : -Increment);
-                SelectionStart = base.Text.Length;
-                e.Handled = true;
-            }
-            base.OnKeyDown(e);
         }
     }
 }

@@ -31,12 +31,8 @@ namespace MiscCtrl
             TreePanelsCtrl owner = Parent as TreePanelsCtrl;
             if (!MustExpand || owner == null || string.IsNullOrEmpty(owner.MustExpandText)) return;
             using (Font f = new Font("Arial", 12F, FontStyle.Bold))
-            using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
-            {
-                Rectangle r = ClientRectangle;
-                using (SolidBrush b = new SolidBrush(Color.FromArgb(40, 0, 0, 0))) e.Graphics.DrawString(owner.MustExpandText, f, b, new Rectangle(r.X + 1, r.Y + 1, r.Width, r.Height), sf);
-                using (SolidBrush b = new SolidBrush(Color.Gray)) e.Graphics.DrawString(owner.MustExpandText, f, b, r, sf);
-            }
+            using (StringFormat sf = CtrlPaint.Format(ContentAlignment.MiddleCenter, StringTrimming.None))
+                CtrlPaint.Text(e.Graphics, owner.MustExpandText, f, Color.Gray, ClientRectangle, sf, Color.FromArgb(40, 0, 0, 0), 1);
         }
     }
 }

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace MiscCtrl
 {
     /// <summary>
-    /// Check list of the fields of an XML field model (those flagged by AvailableValidityColumn,
-    /// within GroupsList when set). XmlSelectedColumnsString holds the checked field names as a
+    /// Check list of the fields of an XML field model (those flagged by AvailableValidityColumn).
+    /// XmlSelectedColumnsString holds the checked field names as a
     /// column list (XmlLib.DataModel.FromStringList, "FieldName").
     /// </summary>
     public partial class SelectQueryColumnsListCtrl : UserControl
@@ -27,7 +27,6 @@ namespace MiscCtrl
         public void Set()
         {
             List<QueryField> Fields = QueryField.Parse(XmlFieldsDataSetString, AvailableValidityColumn);
-            if (GroupsList != null) Fields = Fields.FindAll(f => Array.IndexOf(GroupsList, f.Attr("Group")) >= 0);
             List<string> Selected = QueryField.NameList(XmlSelectedColumnsString);
             bool NoneSelected = !Fields.Exists(f => Selected.Contains(f.Name));
             List_Fields.Items.Clear();

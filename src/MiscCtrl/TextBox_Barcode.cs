@@ -41,7 +41,7 @@ namespace MiscCtrl
         public override string Text { get { return Ed_Code.Text; } set { Ed_Code.Text = value ?? ""; } }
 
         /// <summary>True when every character of the text can be written in Code 39.</summary>
-        public static bool IsValid(string text)
+        private static bool IsValid(string text)
         {
             foreach (char c in text.ToUpperInvariant()) if (c == '*' || !Code39.ContainsKey(c)) return false;
             return true;

@@ -127,7 +127,7 @@ namespace MiscCtrl
             ImageChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public void LoadFromFile()
+        protected void LoadFromFile()
         {
             using (OpenFileDialog dlg = new OpenFileDialog { Title = "Choisir une image", Filter = "Images|*.jpg;*.jpeg;*.png;*.bmp;*.gif;*.tif;*.tiff|Tous les fichiers|*.*" })
             {
@@ -153,7 +153,7 @@ namespace MiscCtrl
             OnImageChanged();
         }
 
-        public void RemoveImage()
+        protected void RemoveImage()
         {
             if (_Image == null) return;
             Image = null;
@@ -162,12 +162,16 @@ namespace MiscCtrl
         }
 
         /// <summary>Shows the full-size picture (the pending file, else the record's file, else the thumbnail).</summary>
-        public void ShowFullSize()
+        private void ShowFullSize()
         {
             if (_Image == null) return;
             string file = Tag.ToString().Length > 1 ? Tag.ToString() : FullSizeFile();
             Image img = null;
-            try { if (file != "" && File.Exists(file)) img = ReadImage(file); } catch (ArgumentException) { }
+            try { if (file != "" && File.Exists(file)) img = ReadImage(file); }
+            catch (ArgumentException)
+            {
+                MessageBox.Show("Impossible de lire l'image \"" + file + "\" : la vignette est affichée.", "Image", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
             if (img == null) img = new Bitmap(_Image);
             Form f = new Form { Text = _ImgText, Size = new Size(Math.Min(900, img.Width + 40), Math.Min(700, img.Height + 60)), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
             f.Controls.Add(new PictureBox { Dock = DockStyle.Fill, Image = img, SizeMode = PictureBoxSizeMode.Zoom, BackColor = Color.Black });

@@ -90,7 +90,7 @@ namespace MiscCtrl
         }
 
         /// <summary>Turns the picture a quarter, the full-size file ImgFileName too when it exists.</summary>
-        public void Rotate(bool right)
+        private void Rotate(bool right)
         {
             if (Image == null || !_CanImageRotation) return;
             BeforeRotation?.Invoke(this, EventArgs.Empty);

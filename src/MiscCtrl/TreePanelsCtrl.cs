@@ -1,7 +1,5 @@
 using System;
-using System.Collections.ObjectModel;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace MiscCtrl
@@ -14,21 +12,12 @@ namespace MiscCtrl
     {
         public enum ControleType { TreeView }
 
-        public class PageCollection : Collection<PageContainer>
-        {
-            private readonly TreePanelsCtrl Owner;
-            internal PageCollection(TreePanelsCtrl owner) { Owner = owner; }
-            protected override void InsertItem(int index, PageContainer item) { base.InsertItem(index, item); Owner.PagesChanged(item); }
-            protected override void RemoveItem(int index) { base.RemoveItem(index); Owner.PagesChanged(null); }
-        }
-
         private readonly TreeView Tree = new TreeView();
-        private readonly Panel ShadowPan = new Panel { Dock = DockStyle.Left, Width = 4 };
         private bool _Dirty = true, _Selecting, _Loaded;
 
         public TreePanelsCtrl()
         {
-            Pages = new PageCollection(this);
+            Pages = new SmartTabsControls.OwnedCollection<PageContainer>(PageAdded);
             Tree.Dock = DockStyle.Left;
             Tree.Width = 220;
             Tree.BorderStyle = BorderStyle.None;
@@ -38,19 +27,16 @@ namespace MiscCtrl
             Tree.ItemHeight = 20;
             Tree.VistaStyle = true;
             Tree.AfterSelect += Tree_AfterSelect;
-            ShadowPan.Paint += (s, e) => CtrlPaint.ShadowBand(e.Graphics, ShadowPan.ClientRectangle, LinearGradientMode.Horizontal, false, 50);
-            ShadowPan.Visible = false;
-            Controls.Add(ShadowPan);
             Controls.Add(Tree);
         }
 
-        public PageCollection Pages { get; private set; }
+        public SmartTabsControls.OwnedCollection<PageContainer> Pages { get; private set; }
         public ControleType SelectControleType { get; set; } = ControleType.TreeView;
         public string MustExpandText { get; set; } = "";
         public bool TreeExpanded { get; set; } = true;
         public int TreeWidth { get { return Tree.Width; } set { Tree.Width = value; LayoutPages(); } }
         public Color TreeBackColor { get { return Tree.BackColor; } set { Tree.BackColor = value; } }
-        public bool TreeRightShadowVisible { get { return ShadowPan.Visible; } set { ShadowPan.Visible = value; } }
+        public bool TreeRightShadowVisible { get; set; }
         private bool _Active = true;
         /// <summary>While inactive the tree is hidden and the current page stays as it is.</summary>
         public bool Active { get { return _Active; } set { _Active = value; Tree.Visible = value; LayoutPages(); } }
@@ -75,9 +61,9 @@ namespace MiscCtrl
                 if (p.Name == name) { ShowPage(p); return; }
         }
 
-        internal void PagesChanged(PageContainer added)
+        private void PageAdded(PageContainer added)
         {
-            if (added != null && added.Parent != this) Controls.Add(added);
+            if (added.Parent != this) Controls.Add(added);
             _Dirty = true;
             LayoutPages();
         }
@@ -143,7 +129,7 @@ namespace MiscCtrl
 
         private void LayoutPages()
         {
-            int left = (_Active ? Tree.Width : 0) + (ShadowPan.Visible ? ShadowPan.Width : 0);
+            int left = _Active ? Tree.Width : 0;
             foreach (PageContainer p in Pages)
                 p.SetBounds(left, 0, Math.Max(0, ClientSize.Width - left), ClientSize.Height);
         }

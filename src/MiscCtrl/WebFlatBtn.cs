@@ -8,11 +8,11 @@ namespace MiscCtrl
 {
     /// <summary>
     /// Flat "web" button of the main tool bars: a back colour, borders, an image and a text per state
-    /// (normal, mouse over, click, disabled), an optional second text, and blinking.
+    /// (normal, mouse over, click, disabled), and blinking.
     /// </summary>
-    public class WebFlatBtn : Control
+    public class WebFlatBtn : HotControl
     {
-        private bool _Over, _Down, _BlinkOn;
+        private bool _BlinkOn;
         private readonly Timer BlinkTimer = new Timer { Interval = 700 };
 
         public WebFlatBtn()
@@ -62,7 +62,7 @@ namespace MiscCtrl
         public int TextShadowDepth { get; set; }
 
         public string Text2 { get; set; } = "";
-        public Font Text2Font { get; set; } = new Font("Arial", 10F);
+        public Font Text2Font { get; set; }
         public Color Text2Color { get; set; } = Color.SteelBlue;
         public ContentAlignment Text2Alignment { get; set; } = ContentAlignment.MiddleLeft;
         public Rectangle Text2Bound { get; set; }
@@ -87,11 +87,6 @@ namespace MiscCtrl
             Invalidate();
         }
 
-        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); _Over = true; Invalidate(); }
-        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); _Over = _Down = false; Invalidate(); }
-        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); if (e.Button == MouseButtons.Left) { _Down = true; Invalidate(); } }
-        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); _Down = false; Invalidate(); }
-        protected override void OnEnabledChanged(EventArgs e) { base.OnEnabledChanged(e); _Over = _Down = false; Invalidate(); }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -110,12 +105,12 @@ namespace MiscCtrl
                 fore = Color.FromArgb(Math.Max(0, Math.Min(255, DisabledTextOpacity * 255 / 100)), ForeColor);
                 opacity = Math.Max(20, Math.Min(100, Math.Abs(DisabledImageGrayScale)));
             }
-            else if (_Down)
+            else if (Pressed)
             {
                 back = ClickBackColor; fore = ClickTextColor; border = ClickBorders; font = ClickTextFont ?? Font;
                 img = ClickImage ?? OverImage ?? Image; isz = ClickImageSize; iloc = ClickImageLocation; tloc = ClickTextLocation; opacity = ClickImageOpacity;
             }
-            else if (_Over)
+            else if (Over)
             {
                 back = OverBackColor; fore = OverTextColor; border = OverBorders; font = OverTextFont ?? Font;
                 img = OverImage ?? Image; isz = OverImageSize; iloc = OverImageLocation; tloc = OverTextLocation; opacity = OverImageOpacity;
@@ -152,13 +147,6 @@ namespace MiscCtrl
                     f.FormatFlags |= StringFormatFlags.NoWrap;
                     CtrlPaint.Text(g, Text, font, fore, tr, f, TextShadowColor, TextShadowDepth);
                 }
-            }
-            if (!string.IsNullOrEmpty(Text2))
-            {
-                g.TextRenderingHint = Text2Rendering;
-                Rectangle r2 = Text2Bound.Width > 0 ? Text2Bound : ClientRectangle;
-                using (StringFormat f = CtrlPaint.Format(Text2Alignment, StringTrimming.EllipsisCharacter))
-                    CtrlPaint.Text(g, Text2, Text2Font, Text2Color, r2, f, Text2ShadowColor, Text2ShadowDepth);
             }
             CtrlPaint.Borders(g, ClientRectangle, border);
         }

@@ -10,8 +10,8 @@ namespace NJFLib.Controls
     }
 
     /// <summary>
-    /// Splitter with a grip in its middle: a click on the grip hides or shows ControlToHide
-    /// (sliding when UseAnimations), elsewhere it resizes as a plain splitter.
+    /// Splitter docked above or below ControlToHide, with a grip in its middle: a click on the grip
+    /// hides or shows ControlToHide (sliding when UseAnimations), elsewhere it resizes as a plain splitter.
     /// </summary>
     public class CollapsibleSplitter : Splitter
     {
@@ -34,22 +34,9 @@ namespace NJFLib.Controls
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
         }
 
-        private bool Horizontal { get { return Dock == DockStyle.Top || Dock == DockStyle.Bottom; } }
+        private Rectangle GripRect { get { return new Rectangle((Width - GripLength) / 2, 0, GripLength, Height); } }
 
-        private Rectangle GripRect
-        {
-            get
-            {
-                if (Horizontal) return new Rectangle((Width - GripLength) / 2, 0, GripLength, Height);
-                return new Rectangle(0, (Height - GripLength) / 2, Width, GripLength);
-            }
-        }
-
-        private int HiddenSize
-        {
-            get { return Horizontal ? ControlToHide.Height : ControlToHide.Width; }
-            set { if (Horizontal) ControlToHide.Height = value; else ControlToHide.Width = value; }
-        }
+        private int HiddenSize { get { return ControlToHide.Height; } set { ControlToHide.Height = value; } }
 
         private void ToggleState()
         {
@@ -57,12 +44,6 @@ namespace NJFLib.Controls
             _Collapsed = !_Collapsed;
             if (_Collapsed) _SavedSize = HiddenSize;
             else ControlToHide.Visible = true;
-            if (ExpandParentForm && FindForm() != null)
-            {
-                Form f = FindForm();
-                int delta = _Collapsed ? -_SavedSize : _SavedSize;
-                if (Horizontal) f.Height += delta; else f.Width += delta;
-            }
             if (UseAnimations && AnimationStep > 0)
             {
                 if (!_Collapsed) HiddenSize = 0;
@@ -110,7 +91,7 @@ namespace NJFLib.Controls
                 Cursor = over ? Cursors.Hand : Cursors.Default;
             else
             {
-                Cursor = Horizontal ? Cursors.HSplit : Cursors.VSplit;
+                Cursor = Cursors.HSplit;
                 base.OnMouseMove(e);
             }
         }
@@ -150,28 +131,22 @@ namespace NJFLib.Controls
             using (Pen p = new Pen(ControlPaint.Dark(BackColor)))
                 g.DrawRectangle(p, r.X, r.Y, r.Width - 1, r.Height - 1);
             // Dotted grip between two arrows pointing where the hidden control will go.
-            int len = Horizontal ? r.Width : r.Height;
-            for (int i = 14; i < len - 14; i += 3)
+            int y = r.Y + r.Height / 2 - 1;
+            for (int x = r.X + 14; x < r.Right - 14; x += 3)
             {
-                Point pt = Horizontal ? new Point(r.X + i, r.Y + r.Height / 2 - 1) : new Point(r.X + r.Width / 2 - 1, r.Y + i);
-                g.FillRectangle(Brushes.White, pt.X + 1, pt.Y + 1, 1, 1);
-                g.FillRectangle(SystemBrushes.ControlDarkDark, pt.X, pt.Y, 1, 1);
+                g.FillRectangle(Brushes.White, x + 1, y + 1, 1, 1);
+                g.FillRectangle(SystemBrushes.ControlDarkDark, x, y, 1, 1);
             }
-            bool towardEnd = (Dock == DockStyle.Bottom || Dock == DockStyle.Right) ^ _Collapsed;
-            DrawArrow(g, r, 4, towardEnd);
-            DrawArrow(g, r, len - 10, towardEnd);
+            bool down = (Dock == DockStyle.Bottom) ^ _Collapsed;
+            DrawArrow(g, r, 4, down);
+            DrawArrow(g, r, r.Width - 10, down);
         }
 
-        private void DrawArrow(Graphics g, Rectangle r, int at, bool towardEnd)
+        private static void DrawArrow(Graphics g, Rectangle r, int at, bool down)
         {
-            Point[] pts;
-            int c = Horizontal ? r.Y + r.Height / 2 : r.X + r.Width / 2;
-            if (Horizontal)
-                pts = towardEnd ? new[] { new Point(r.X + at, c - 2), new Point(r.X + at + 6, c - 2), new Point(r.X + at + 3, c + 1) }
-                                : new[] { new Point(r.X + at, c + 1), new Point(r.X + at + 6, c + 1), new Point(r.X + at + 3, c - 2) };
-            else
-                pts = towardEnd ? new[] { new Point(c - 2, r.Y + at), new Point(c - 2, r.Y + at + 6), new Point(c + 1, r.Y + at + 3) }
-                                : new[] { new Point(c + 1, r.Y + at), new Point(c + 1, r.Y + at + 6), new Point(c - 2, r.Y + at + 3) };
+            int c = r.Y + r.Height / 2, x = r.X + at;
+            Point[] pts = down ? new[] { new Point(x, c - 2), new Point(x + 6, c - 2), new Point(x + 3, c + 1) }
+                               : new[] { new Point(x, c + 1), new Point(x + 6, c + 1), new Point(x + 3, c - 2) };
             g.FillPolygon(SystemBrushes.ControlDarkDark, pts);
         }
 

@@ -8,17 +8,7 @@ namespace SharewareLib
 		public static bool CanAdd()
 		{
 			foreach (LimitationStruct l in Data.Limitation)
-			{
-				System.Data.SQLite.SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand();
-				cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
-				cmd.CommandText = "SELECT COUNT(*) AS [Nb] FROM [" + l.TableName + "] WHERE [Id_File]=@IdFile";
-				cmd.Parameters.AddWithValue("@IdFile", AppLib.AppData.Id_File);
-				System.Data.SQLite.SQLiteDataReader dr = cmd.ExecuteReader();
-				long nb = dr.Read() ? System.Convert.ToInt64(dr["Nb"]) : 0;
-				dr.Close();
-				cmd.Dispose();
-				if (nb >= l.MaxRecord) return false;
-			}
+				if (System.Convert.ToInt64(DataBaseLib.DB.Scalar("SELECT COUNT(*) FROM [" + l.TableName + "] WHERE [Id_File]=@p0", AppLib.AppData.Id_File)) >= l.MaxRecord) return false;
 			return true;
 		}
 

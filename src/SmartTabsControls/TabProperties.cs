@@ -48,7 +48,6 @@ namespace SmartTabsControls
         string ITab.Text1 { get { return _TabText; } }
         string ITab.Text2 { get { return _TabText2; } }
         string ITab.Text3 { get { return _TabText3; } }
-        Color ITab.Color { get { return _TabColor; } }
         Color ITab.Color1 { get { return _TabTextColor; } }
         Color ITab.Color2 { get { return _TabText2Color; } }
         Color ITab.Color3 { get { return _TabText3Color; } }

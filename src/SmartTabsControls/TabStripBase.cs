@@ -8,6 +8,14 @@ using System.Windows.Forms;
 
 namespace SmartTabsControls
 {
+    /// <summary>Items of a control (tabs, pages) whose owner is told of each item added.</summary>
+    public class OwnedCollection<T> : System.Collections.ObjectModel.Collection<T>
+    {
+        private readonly Action<T> _Added;
+        internal OwnedCollection(Action<T> added) { _Added = added; }
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); _Added(item); }
+    }
+
     /// <summary>
     /// Tab strip mechanics shared by TabsPanels and TabsCtrl: tab rectangles along a band, hover
     /// tracking, click selection, scrolling when the tabs overflow, and the two tab looks
@@ -169,21 +177,23 @@ namespace SmartTabsControls
                 {
                     Rectangle ir = w.ImageRect;
                     ir.Offset(r.Location);
-                    DrawPicture(g, t, ir);
+                    TabProperties tp = (TabProperties)t;
+                    MiscCtrl.CtrlPaint.Fill(g, tp.ImageMainColor, ir);
+                    MiscCtrl.CtrlPaint.Image(g, tp.Image, ir, -Math.Max(0, Math.Min(100, tp.ImageOpacity)) * 255 / 100, tp.ImageGrey);
                 }
                 Rectangle b1 = t.Bound ?? w.TabTextBound, b2 = w.TabText2Bound, b3 = w.TabText3Bound;
                 b1.Offset(r.Location); b2.Offset(r.Location); b3.Offset(r.Location);
                 b1.Intersect(r); b2.Intersect(r); b3.Intersect(r);
                 Font f1 = (selected ? w.SelectedTabTextFont : over ? w.OverTabTextFont : w.TabTextFont) ?? t.Font1 ?? Font;
-                Color c1 = selected ? w.SelectedTabTextColor : over ? w.OverTabTextColor : t.Color1;
+                Color c1 = selected ? w.SelectedTabTextColor : over ? w.OverTabTextColor : w.TabTextColor;
                 using (StringFormat sf = TabPaint.Format(w.TabTextAlignment, _TextTrimming))
-                    TabPaint.Text(g, t.Text1, f1, c1, _ShadowColor, _ShadowDepth, b1, sf);
+                    MiscCtrl.CtrlPaint.Text(g, t.Text1, f1, c1, b1, sf, _ShadowColor, _ShadowDepth);
                 using (StringFormat sf = TabPaint.Format(w.TabText2Alignment, _TextTrimming))
-                    TabPaint.Text(g, t.Text2, (selected ? w.SelectedTabText2Font : over ? w.OverTabText2Font : null) ?? t.Font2 ?? Font,
-                                  selected ? w.SelectedTabText2Color : over ? w.OverTabText2Color : t.Color2, _ShadowColor, 0, b2, sf);
+                    MiscCtrl.CtrlPaint.Text(g, t.Text2, (selected ? w.SelectedTabText2Font : over ? w.OverTabText2Font : null) ?? t.Font2 ?? Font,
+                                  selected ? w.SelectedTabText2Color : over ? w.OverTabText2Color : t.Color2, b2, sf, _ShadowColor, 0);
                 using (StringFormat sf = TabPaint.Format(w.TabText3Alignment, _TextTrimming))
-                    TabPaint.Text(g, t.Text3, (selected ? w.SelectedTabText3Font : over ? w.OverTabText3Font : null) ?? t.Font3 ?? Font,
-                                  selected ? w.SelectedTabText3Color : over ? w.OverTabText3Color : t.Color3, _ShadowColor, 0, b3, sf);
+                    MiscCtrl.CtrlPaint.Text(g, t.Text3, (selected ? w.SelectedTabText3Font : over ? w.OverTabText3Font : null) ?? t.Font3 ?? Font,
+                                  selected ? w.SelectedTabText3Color : over ? w.OverTabText3Color : t.Color3, b3, sf, _ShadowColor, 0);
                 return;
             }
             g.SmoothingMode = SmoothingMode.AntiAlias;
@@ -207,15 +217,8 @@ namespace SmartTabsControls
             Rectangle tr = r;
             tr.Offset(textOffset);
             using (StringFormat sf = TabPaint.Format(ContentAlignment.MiddleCenter, _TextTrimming))
-                TabPaint.Text(g, t.Text1, selected && selTextFont != null ? selTextFont : t.Font1 ?? Font,
-                              selected && !selTextColor.IsEmpty ? selTextColor : t.Color1, _ShadowColor, _ShadowDepth, tr, sf);
-        }
-
-        private static void DrawPicture(Graphics g, ITab t, Rectangle r)
-        {
-            TabProperties tp = t as TabProperties;
-            if (tp != null) TabPaint.Image(g, tp.Image, r, tp.ImageGrey, tp.ImageOpacity, tp.ImageMainColor);
-            else g.DrawImage(t.Picture, r);
+                MiscCtrl.CtrlPaint.Text(g, t.Text1, selected && selTextFont != null ? selTextFont : t.Font1 ?? Font,
+                              selected && !selTextColor.IsEmpty ? selTextColor : t.Color1, tr, sf, _ShadowColor, _ShadowDepth);
         }
     }
 }

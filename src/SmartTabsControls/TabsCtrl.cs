@@ -1,5 +1,4 @@
 using System;
-using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,25 +22,12 @@ namespace SmartTabsControls
         public delegate void TabEventHandler(object sender, TabEventArgs e);
         public event TabEventHandler TabChanged;
 
-        public class TabCollection : Collection<TabProperties>
-        {
-            private readonly TabsCtrl _Owner;
-            internal TabCollection(TabsCtrl owner) { _Owner = owner; }
-
-            protected override void InsertItem(int index, TabProperties item)
-            {
-                base.InsertItem(index, item);
-                item.Owner = _Owner;
-                _Owner.Changed();
-            }
-        }
-
         public TabsCtrl()
         {
-            Tabs = new TabCollection(this);
+            Tabs = new OwnedCollection<TabProperties>(t => { t.Owner = this; Changed(); });
         }
 
-        public TabCollection Tabs { get; private set; }
+        public OwnedCollection<TabProperties> Tabs { get; private set; }
 
         public int FindTabName(string name)
         {
@@ -127,8 +113,8 @@ namespace SmartTabsControls
             if (WebFlat && WebFlatAppearance.ShadowBackColor.A > 0)
                 using (SolidBrush b = new SolidBrush(WebFlatAppearance.ShadowBackColor))
                     g.FillRectangle(b, 0, Band.Bottom, Width, Height - Band.Bottom);
-            TabPaint.Shadows(g, Shadow, ClientRectangle);
-            TabPaint.Borders(g, Border, ClientRectangle);
+            MiscCtrl.EdgeShadows.Paint(g, ClientRectangle, Shadow);
+            MiscCtrl.CtrlPaint.Borders(g, ClientRectangle, Border);
             ComputeTabs(g);
             int selK = -1;
             for (int k = 0; k < TabRects.Count; k++)

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Text;
@@ -28,38 +27,14 @@ namespace SmartTabsControls
         public delegate void PageEventHandler(object sender, PageEventArgs e);
         public event PageEventHandler PageChanged;
 
-        public class PageTabCollection : Collection<PageTab>
-        {
-            private readonly TabsPanels _Owner;
-            internal PageTabCollection(TabsPanels owner) { _Owner = owner; }
-
-            protected override void InsertItem(int index, PageTab item)
-            {
-                base.InsertItem(index, item);
-                if (!_Owner.Controls.Contains(item)) _Owner.Controls.Add(item);
-                _Owner.Changed();
-            }
-
-            protected override void RemoveItem(int index)
-            {
-                base.RemoveItem(index);
-                _Owner.Changed();
-            }
-        }
-
-        private readonly Timer _BlinkTimer = new Timer();
-        private bool _BlinkHidden;
-
         public TabsPanels()
         {
             SetStyle(ControlStyles.ContainerControl, true);
-            PagesTabs = new PageTabCollection(this);
-            _BlinkTimer.Interval = 700;
-            _BlinkTimer.Tick += (s, e) => { _BlinkHidden = !_BlinkHidden; Invalidate(); };
+            PagesTabs = new OwnedCollection<PageTab>(p => { if (!Controls.Contains(p)) Controls.Add(p); Changed(); });
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
-        public PageTabCollection PagesTabs { get; private set; }
+        public OwnedCollection<PageTab> PagesTabs { get; private set; }
 
         private int _PageIndex = 0;
         public int PageIndex
@@ -76,7 +51,7 @@ namespace SmartTabsControls
 
         private Appearances _Appearance = Appearances.Origin;
         private TTabsAlignment _TabsAlignment = TTabsAlignment.Top;
-        private bool _ShowTabs = true, _AutoTabsColor = true, _ForceFirstTab = true, _TextVisible = true, _BlinkText;
+        private bool _ShowTabs = true, _AutoTabsColor = true, _ForceFirstTab = true, _TextVisible = true;
         private Color _FirstTabColor = Color.FromArgb(180, 180, 255), _GlowColor = Color.White, _ShadowBackColor = Color.Transparent;
         private Color _TextColor = Color.Gray, _TextShadowColor = Color.Transparent;
         private int _TabColorInc = 5, _TextShadowDepth;
@@ -108,8 +83,8 @@ namespace SmartTabsControls
         public Color TextColor { get { return _TextColor; } set { _TextColor = value; Invalidate(); } }
         public Color TextShadowColor { get { return _TextShadowColor; } set { _TextShadowColor = value; Invalidate(); } }
         public int TextShadowDepth { get { return _TextShadowDepth; } set { _TextShadowDepth = value; Invalidate(); } }
-        public bool BlinkText { get { return _BlinkText; } set { _BlinkText = value; _BlinkTimer.Enabled = value; _BlinkHidden = false; Invalidate(); } }
-        public int BlinkInterval { get { return _BlinkTimer.Interval; } set { _BlinkTimer.Interval = Math.Max(1, value); } }
+        public bool BlinkText { get; set; }
+        public int BlinkInterval { get; set; } = 700;
 
         protected override int Count { get { return PagesTabs.Count; } }
         internal override ITab Tab(int i) { return PagesTabs[i]; }
@@ -189,13 +164,13 @@ namespace SmartTabsControls
             base.OnPaint(e);
             Graphics g = e.Graphics;
             Rectangle area = PageArea;
-            TabPaint.Shadows(g, Shadow, area);
-            TabPaint.Borders(g, Border, area);
-            if (_TextVisible && !(_BlinkText && _BlinkHidden) && !string.IsNullOrEmpty(Text))
+            MiscCtrl.EdgeShadows.Paint(g, area, Shadow);
+            MiscCtrl.CtrlPaint.Borders(g, area, Border);
+            if (_TextVisible && !string.IsNullOrEmpty(Text))
             {
                 g.TextRenderingHint = TextRendering;
                 using (StringFormat sf = TabPaint.Format(_TextAlignment, TextTrimming))
-                    TabPaint.Text(g, Text, _TextFont, _TextColor, _TextShadowColor, _TextShadowDepth, _TextBound, sf);
+                    MiscCtrl.CtrlPaint.Text(g, Text, _TextFont, _TextColor, _TextBound, sf, _TextShadowColor, _TextShadowDepth);
             }
             if (BandThickness <= 0) return;
             Rectangle band = Band;
@@ -212,12 +187,6 @@ namespace SmartTabsControls
             }
             int sk = TabIndexes.IndexOf(shown);
             if (sk >= 0) PaintTab(g, shown, TabRects[sk], true, TabColor(shown), PagesTabs[shown].BackColor, _GlowColor, Color.Empty, null, Point.Empty);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) _BlinkTimer.Dispose();
-            base.Dispose(disposing);
         }
     }
 }

@@ -15,8 +15,6 @@ namespace FastReport.Preview
         private readonly Label LabPage = new Label();
         private int PageIndex;
 
-        public Report Report { get { return Rpt; } }
-
         public PreviewForm(Report report)
         {
             Rpt = report;

@@ -300,21 +300,14 @@ namespace FastReport
 
         private Image LoadPicture(XmlElement o, RowContext ctx)
         {
-            try
-            {
-                string file;
-                if (PictureFiles.TryGetValue(o.GetAttribute("Name"), out file) && File.Exists(file))
-                    using (var ms = new MemoryStream(File.ReadAllBytes(file)))
-                        return new Bitmap(Image.FromStream(ms));
-                object v = Value(o.GetAttribute("DataColumn"), ctx);
-                if (v is byte[] data && data.Length > 0)
-                    using (var ms = new MemoryStream(data))
-                        return new Bitmap(Image.FromStream(ms));
-            }
-            catch (ArgumentException)
-            {
-                // Une image illisible n'est pas imprimée
-            }
+            string file;
+            if (PictureFiles.TryGetValue(o.GetAttribute("Name"), out file) && File.Exists(file))
+                using (var ms = new MemoryStream(File.ReadAllBytes(file)))
+                    return new Bitmap(Image.FromStream(ms));
+            object v = Value(o.GetAttribute("DataColumn"), ctx);
+            if (v is byte[] data && data.Length > 0)
+                using (var ms = new MemoryStream(data))
+                    return new Bitmap(Image.FromStream(ms));
             return null;
         }
 

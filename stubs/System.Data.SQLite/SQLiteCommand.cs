@@ -12,14 +12,10 @@ namespace System.Data.SQLite
     {
         internal readonly SqliteCommand Inner = new SqliteCommand();
         SQLiteConnection connection;
-        SQLiteTransaction transaction;
         readonly SQLiteParameterCollection parameters = new SQLiteParameterCollection();
 
         public SQLiteCommand() { }
-        public SQLiteCommand(string commandText) { CommandText = commandText; }
-        public SQLiteCommand(SQLiteConnection connection) { Connection = connection; }
-        public SQLiteCommand(string commandText, SQLiteConnection connection) : this(commandText) { Connection = connection; }
-        public SQLiteCommand(string commandText, SQLiteConnection connection, SQLiteTransaction transaction) : this(commandText, connection) { Transaction = transaction; }
+        public SQLiteCommand(string commandText, SQLiteConnection connection) { CommandText = commandText; Connection = connection; }
 
         public override string CommandText { get => Inner.CommandText; set => Inner.CommandText = value; }
         public override int CommandTimeout { get; set; } = 30;
@@ -34,15 +30,12 @@ namespace System.Data.SQLite
         }
         protected override DbConnection DbConnection { get => connection; set => Connection = (SQLiteConnection)value; }
 
-        // Mono's command throws when its Transaction is set to null without a connection, so
-        // the transaction is handed over only when the command runs.
-        public new SQLiteTransaction Transaction { get => transaction; set => transaction = value; }
-        protected override DbTransaction DbTransaction { get => transaction; set => transaction = (SQLiteTransaction)value; }
+        // SQLite transactions belong to the connection: a command runs inside the open one.
+        protected override DbTransaction DbTransaction { get; set; }
 
         public new SQLiteParameterCollection Parameters => parameters;
         protected override DbParameterCollection DbParameterCollection => parameters;
-        public new SQLiteParameter CreateParameter() => new SQLiteParameter();
-        protected override DbParameter CreateDbParameter() => CreateParameter();
+        protected override DbParameter CreateDbParameter() => new SQLiteParameter();
 
         public override void Cancel() => Inner.Cancel();
         public override void Prepare() { }
@@ -51,8 +44,6 @@ namespace System.Data.SQLite
         {
             Inner.Parameters.Clear();
             foreach (SQLiteParameter p in parameters) Inner.Parameters.Add(p.ToMono());
-            if (transaction != null) Inner.Transaction = transaction.Inner;
-            else if (Inner.Connection != null && Inner.Transaction != null) Inner.Transaction = null;
         }
 
         public override int ExecuteNonQuery() { Bind(); return Inner.ExecuteNonQuery(); }
@@ -74,7 +65,6 @@ namespace System.Data.SQLite
 
         public SQLiteParameter() { }
         public SQLiteParameter(string parameterName, object value) { ParameterName = parameterName; Value = value; }
-        public SQLiteParameter(string parameterName, DbType dbType) { ParameterName = parameterName; this.dbType = dbType; }
 
         public override DbType DbType { get => dbType ?? DbType.Object; set => dbType = value; }
         public override ParameterDirection Direction { get; set; } = ParameterDirection.Input;
@@ -101,11 +91,7 @@ namespace System.Data.SQLite
     {
         readonly List<SQLiteParameter> items = new List<SQLiteParameter>();
 
-        public SQLiteParameter AddWithValue(string parameterName, object value) => Add(new SQLiteParameter(parameterName, value));
-        public SQLiteParameter Add(SQLiteParameter parameter) { items.Add(parameter); return parameter; }
-        public SQLiteParameter Add(string parameterName, DbType dbType) => Add(new SQLiteParameter(parameterName, dbType));
-        public new SQLiteParameter this[int index] { get => items[index]; set => items[index] = value; }
-        public new SQLiteParameter this[string parameterName] { get => items[IndexOf(parameterName)]; set => items[IndexOf(parameterName)] = value; }
+        public SQLiteParameter AddWithValue(string parameterName, object value) { SQLiteParameter p = new SQLiteParameter(parameterName, value); items.Add(p); return p; }
 
         public override int Count => items.Count;
         public override object SyncRoot => ((ICollection)items).SyncRoot;

@@ -26,31 +26,9 @@ namespace System.Data.SQLite
         public override void Close() => Inner.Close();
         public override void ChangeDatabase(string databaseName) => Inner.ChangeDatabase(databaseName);
 
-        public new SQLiteTransaction BeginTransaction() => new SQLiteTransaction(this, Inner.BeginTransaction());
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => new SQLiteTransaction(this, Inner.BeginTransaction(isolationLevel));
-
-        public new SQLiteCommand CreateCommand() => new SQLiteCommand("", this);
-        protected override DbCommand CreateDbCommand() => CreateCommand();
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) Inner.Dispose();
-            base.Dispose(disposing);
-        }
-    }
-
-    public class SQLiteTransaction : DbTransaction
-    {
-        internal readonly SqliteTransaction Inner;
-        readonly SQLiteConnection connection;
-
-        internal SQLiteTransaction(SQLiteConnection connection, SqliteTransaction inner) { this.connection = connection; Inner = inner; }
-
-        public new SQLiteConnection Connection => connection;
-        protected override DbConnection DbConnection => connection;
-        public override IsolationLevel IsolationLevel => Inner.IsolationLevel;
-        public override void Commit() => Inner.Commit();
-        public override void Rollback() => Inner.Rollback();
+        // SQLite transactions belong to the connection, so Mono's own transaction serves.
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) => Inner.BeginTransaction(isolationLevel);
+        protected override DbCommand CreateDbCommand() => new SQLiteCommand("", this);
 
         protected override void Dispose(bool disposing)
         {

@@ -1,4 +1,4 @@
-// Stand-in for System.Data.SQLite's SQLiteDataReader and SQLiteDataAdapter: a facade over
+// Stand-in for System.Data.SQLite's SQLiteDataReader: a facade over
 // Mono.Data.Sqlite. As in System.Data.SQLite, the declared column type decides the .NET type
 // (DATETIME -> DateTime, BOOLEAN -> bool, BLOB -> byte[], INTEGER -> long, DECIMAL -> decimal).
 using System.Collections;
@@ -55,14 +55,5 @@ namespace System.Data.SQLite
             if (disposing) inner.Dispose();
             base.Dispose(disposing);
         }
-    }
-
-    public class SQLiteDataAdapter : DbDataAdapter
-    {
-        public SQLiteDataAdapter() { }
-        public SQLiteDataAdapter(SQLiteCommand selectCommand) { SelectCommand = selectCommand; }
-        public SQLiteDataAdapter(string commandText, SQLiteConnection connection) { SelectCommand = new SQLiteCommand(commandText, connection); }
-
-        public new SQLiteCommand SelectCommand { get => (SQLiteCommand)base.SelectCommand; set => base.SelectCommand = value; }
     }
 }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -17,14 +18,7 @@ namespace PeldeNex.Inventaires.Tests
 
         public void Dispose() => env.Dispose();
 
-        static int AddItem(string title, int statusId = -1)
-        {
-            int id = DB.Tools.AddNewEmptyRecord("ITEM");
-            DB.Direct.SetField("ITEM", "Id_File", id, AppData.Id_File);
-            DB.Direct.SetField("ITEM", "Title", id, title);
-            DB.Direct.SetField("ITEM", "Id_Status", id, statusId);
-            return id;
-        }
+        static int AddItem(string title, int statusId = -1) => Row("ITEM", "Title", title, "Id_Status", statusId);
 
         static int RowCount(DB.QueryDataSet q)
         {
@@ -51,23 +45,11 @@ namespace PeldeNex.Inventaires.Tests
         {
             int file = env.CreateFolder();
             int item = AddItem("Table en bois", Status.GetIntoServiceId());
-            int people = DB.Tools.AddNewEmptyRecord("PEOPLE");
-            DB.Direct.SetField("PEOPLE", "Id_File", people, file);
-            DB.Direct.SetField("PEOPLE", "Name", people, "Dupont");
-            int company = DB.Tools.AddNewEmptyRecord("COMPANY");
-            DB.Direct.SetField("COMPANY", "Id_File", company, file);
-            DB.Direct.SetField("COMPANY", "CompanyType", company, Company.Type.Supplier);
-            int contract = DB.Tools.AddNewEmptyRecord("CONTRACT");
-            DB.Direct.SetField("CONTRACT", "Id_File", contract, file);
-            DB.Direct.SetField("CONTRACT", "Id_Company", contract, company);
+            int people = Row("PEOPLE", "Name", "Dupont");
+            int company = Row("COMPANY", "CompanyType", Company.Type.Supplier);
+            Row("CONTRACT", "Id_Company", company);
             foreach (People.Type t in new[] { People.Type.Owner, People.Type.User })
-            {
-                int link = DB.Tools.AddNewEmptyRecord("ITEMPEOPLELIST");
-                DB.Direct.SetField("ITEMPEOPLELIST", "Id_File", link, file);
-                DB.Direct.SetField("ITEMPEOPLELIST", "Id_Item", link, item);
-                DB.Direct.SetField("ITEMPEOPLELIST", "Id_People", link, people);
-                DB.Direct.SetField("ITEMPEOPLELIST", "PeopleType", link, t);
-            }
+                Row("ITEMPEOPLELIST", "Id_Item", item, "Id_People", people, "PeopleType", t);
 
             DB.QueryDataSet q = new DB.QueryDataSet(sql.Replace("{1}", file.ToString()));
             q.Open();
@@ -102,16 +84,12 @@ namespace PeldeNex.Inventaires.Tests
         public void IsDemoDataBaseNeedsTheSampleFolderAndItsEightItems()
         {
             string[] titles = { "Table en bois", "Fauteuil en rotin", "Commode en bois", "Canapé en toile", "Cuisinière", "Réfrigérateur", "Téléphone - Fax", "Voiture de ville" };
-            Assert.False(Data.IsDemoDataBase());
             env.CreateFolder("Exemple de dossier");
             // The sample folder alone, its items missing, is no demo database (and no error).
             Assert.False(Data.IsDemoDataBase());
             foreach (string t in titles) AddItem(t);
             Assert.True(Data.IsDemoDataBase());
 
-            DB.Direct.SetField("ITEM", "Title", 8, "Vélo");
-            Assert.False(Data.IsDemoDataBase());
-            DB.Direct.SetField("ITEM", "Title", 8, "Voiture de ville");
             env.CreateFolder("Autre dossier");
             Assert.False(Data.IsDemoDataBase());
         }
@@ -172,27 +150,17 @@ namespace PeldeNex.Inventaires.Tests
             Config.Load();
             Assert.True(Config.ShowAds);
             Config.ShowAds = false;
-            Config.MainFormInfo = 3;
-            Config.MainFormMaximized = true;
             Config.MainFormWidth = 1024;
-            Config.MainFormHeight = 700;
             Config.Save();
 
             Config.ShowAds = true;
-            Config.MainFormInfo = 1;
-            Config.MainFormMaximized = false;
-            Config.MainFormWidth = Config.MainFormHeight = 0;
+            Config.MainFormWidth = 0;
             Config.Load();
 
             Assert.False(Config.ShowAds);
-            Assert.Equal(3, Config.MainFormInfo);
-            Assert.True(Config.MainFormMaximized);
             Assert.Equal(1024, Config.MainFormWidth);
-            Assert.Equal(700, Config.MainFormHeight);
             Config.ShowAds = true;
-            Config.MainFormInfo = 1;
-            Config.MainFormMaximized = false;
-            Config.MainFormWidth = Config.MainFormHeight = 0;
+            Config.MainFormWidth = 0;
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -9,6 +10,7 @@ using DataBaseLib;
 using MiscCtrl;
 using PeldeNex.Inventaires.Components;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -17,14 +19,6 @@ namespace PeldeNex.Inventaires.Tests
         readonly TestEnvironment env = new TestEnvironment();
 
         public void Dispose() => env.Dispose();
-
-        static int AddRow(string table, params object[] fields)
-        {
-            int id = DB.Tools.AddNewEmptyRecord(table);
-            DB.Direct.SetField(table, "Id_File", id, AppData.Id_File);
-            for (int i = 0; i < fields.Length; i += 2) DB.Direct.SetField(table, (string)fields[i], id, fields[i + 1]);
-            return id;
-        }
 
         string TempFile(string name, Action<string> write)
         {
@@ -42,10 +36,29 @@ namespace PeldeNex.Inventaires.Tests
             Ged_Images.Store.Ids(refId, tag).Concat(Ged_Pdf.Store.Ids(refId, tag)).Concat(Ged_Files.Store.Ids(refId, tag)).ToArray();
 
         [Fact]
+        public void PictureAttachedInThePaneIsStoredAndTurnsWithItsThumbnail()
+        {
+            env.CreateFolder();
+            int item = Row("ITEM", "Title", "Vélo");
+            EnterItemCtrl pane = Pane();
+            pane.Set(item, false);
+            Thumbs thumbs = Field<Thumbs>(pane, "Thumbs_Image");
+            thumbs.SetFromFile(Jpg("velo.jpg"));
+            Call(pane, "Menu_Post_Click");
+            string full = Location.ImageFileName(Item.ToString(), item, false);
+            Assert.True(File.Exists(full));
+
+            Press(Field<Button>(thumbs, "Btn_RotateRight"));
+            using (Image stored = Image.FromFile(full))
+            using (Image thumb = Image.FromStream(new MemoryStream((byte[])DB.Direct.GetField("ITEM", "Img", item))))
+                Assert.True(stored.Height > stored.Width && thumb.Height > thumb.Width);
+        }
+
+        [Fact]
         public void DuplicateCopiesThePictureAndDocumentsAndDeletingTheCopyLeavesTheSource()
         {
             int file = env.CreateFolder();
-            int item = AddRow("ITEM", "Title", "Lampe");
+            int item = Row("ITEM", "Title", "Lampe");
             string img = Jpg("photo.jpg");
             Ged_Images.Store.Add(file, item, Item.Tag(), img, GedTabsCtrl.MakeThumb(img, new Size(140, 140)));
             Ged_Pdf.Store.Add(file, item, Item.Tag(), TempFile("notice.pdf", f => File.WriteAllText(f, "%PDF-1.4")), null);
@@ -53,7 +66,8 @@ namespace PeldeNex.Inventaires.Tests
             File.Copy(img, Location.ImageFileName(Item.ToString(), item, false));
             BDObject.SetBoolValue(file, "ConfirmMsg", "Duplicate_Item", false);
 
-            int copy = Item.Data.Duplicate.Start(item, Item.Data.Duplicate.XmlItemModel, 1, false).Single();
+            int copy = -1;
+            Assert.Empty(Run(() => copy = Item.Data.Duplicate.Start(item, Item.Data.Duplicate.XmlItemModel, 1, false).Single()));
 
             int[] copied = Docs(copy, Item.Tag());
             Assert.Equal(3, copied.Length);
@@ -76,8 +90,8 @@ namespace PeldeNex.Inventaires.Tests
         public void DocumentsAttachedInTheContractCardGoWithTheContractOnly()
         {
             int file = env.CreateFolder();
-            int company = AddRow("COMPANY", "CompanyType", Company.Type.Maintenance, "CompanyName", "Dépannage SA");
-            int contract = AddRow("CONTRACT", "ContractType", Contract.Type.Maintenance, "Id_Company", company, "ContractNo", "C-1");
+            int company = Row("COMPANY", "CompanyType", Company.Type.Maintenance, "CompanyName", "Dépannage SA");
+            int contract = Row("CONTRACT", "ContractType", Contract.Type.Maintenance, "Id_Company", company, "ContractNo", "C-1");
             string pdf = TempFile("contrat.pdf", f => File.WriteAllText(f, "%PDF-1.4"));
             // A company whose id is the contract's keeps its own documents.
             Ged_Pdf.Store.Add(file, contract, Company.Tag(), pdf, null);
@@ -98,50 +112,68 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
-        public void MarketValuesListAndChartFollowTheRows()
+        public void MarketValuesAddedEditedAndDeletedInTheHistoryMoveTheChart()
         {
             env.CreateFolder();
-            int item = AddRow("ITEM", "Title", "Tableau");
-            int other = AddRow("ITEM", "Title", "Vase");
-            int v1 = AddRow("MARKETVALUE", "Id_Item", item, "ValueDate", new DateTime(2020, 1, 1), "Amount", 100m);
-            int v2 = AddRow("MARKETVALUE", "Id_Item", item, "ValueDate", new DateTime(2023, 6, 1), "Amount", 250m);
-            AddRow("MARKETVALUE", "Id_Item", other, "ValueDate", new DateTime(2024, 1, 1), "Amount", 9m);
+            int item = Row("ITEM", "Title", "Tableau");
+            Row("MARKETVALUE", "Id_Item", Row("ITEM", "Title", "Vase"), "ValueDate", new DateTime(2024, 1, 1), "Amount", 9m);
+            using (EnterMarketValueList form = new EnterMarketValueList { Id_Item = item })
+            {
+                form.Show();
+                var chart = Field<List<KeyValuePair<DateTime, decimal>>>(Field<Control>(form, "MarketValueChartEvolutionCtrl"), "Values");
+                EnterValue(Field<Control>(form, "Btn_Add"), new DateTime(2020, 1, 1), "100");
+                EnterValue(Field<Control>(form, "Btn_Add"), new DateTime(2023, 6, 1), "250");
+                Assert.Equal(new[] { 100m, 250m }, chart.Select(p => p.Value));
 
-            MarketValueListCtrl list = new MarketValueListCtrl { VisibleColumns = new[] { "ValueDate", "Amount", "Comment" }, Dock = DockStyle.Fill };
-            ItemMarketValueChartEvolutionCtrl chart = new ItemMarketValueChartEvolutionCtrl();
-            Form form = new Form();
-            form.Controls.Add(list);
-            form.Show();
-            int refreshed = 0;
-            list.RefreshGrid += (s, e) => { refreshed++; chart.RefreshChart(); };
-            list.CreateDataSet();
-            list.ItemId = item;
-            chart.ItemId = item;
-            list.RefreshList(-1);
+                EnterValue(Field<Control>(form, "Btn_Edit"), new DateTime(2023, 6, 1), "300");
+                Assert.Equal(300m, Item.MarketValue.GetLastAmount(item));
+                Run(() => Press(Field<Control>(form, "Btn_Delete")), Yes, true);
 
-            Assert.Equal(2, list.GetRowCount());
-            Assert.Equal(v2, list.Id);
-            Assert.Equal(new[] { 100m, 250m }, chart.Points.Select(p => p.Value));
-            Assert.Equal(250m, Item.MarketValue.GetLastAmount(item));
-
-            Item.MarketValue.Delete(v2);
-            list.RefreshList(-1);
-
-            Assert.Equal(2, refreshed);
-            Assert.Equal(1, list.GetRowCount());
-            Assert.Equal(v1, list.Id);
-            Assert.Equal(new DateTime(2020, 1, 1), chart.Points.Single().Key);
+                Assert.Equal(1, Field<MarketValueListCtrl>(form, "MarketValueListCtrl").GetRowCount());
+                Assert.Equal(new DateTime(2020, 1, 1), chart.Single().Key);
+                Assert.Equal("Historique des valeurs marchandes (1)", form.Text);
+            }
             Assert.Equal(100m, Item.MarketValue.GetLastAmount(item));
-            form.Dispose();
+        }
+
+        /// <summary>Enters a date and an amount in the value card that the button opens.</summary>
+        static void EnterValue(Control button, DateTime date, string amount) => Run(() => Press(button), f =>
+        {
+            Field<ModDateTimePicker>(f, "DateTime_ValueDate").Value = date;
+            Field<NumericTextBox>(f, "Ed_Amount").Text = amount;
+            Call(f, "Btn_Ok_Click", Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+        });
+
+        [Fact]
+        public void JournalEventIsAddedEditedAndDeletedFromTheItemPane()
+        {
+            env.CreateFolder();
+            int item = Row("ITEM", "Title", "Chaudière");
+            EnterItemCtrl pane = Pane();
+            pane.Set(item, false);
+            EventJournalListCtrl journal = Field<EventJournalListCtrl>(pane, "EventJournalListCtrl");
+
+            foreach (string button in new[] { "Btn_Add", "Btn_Edit" })
+                Run(() => Press(Field<Control>(journal, button)), f =>
+                {
+                    Field<TextBox>(f, "Ed_Desc").Text = button == "Btn_Add" ? "Révision" : "Révision annuelle";
+                    Press(Field<Control>(f, "Btn_Ok"));
+                });
+            Assert.Equal("Révision annuelle", DB.Command.ExeScalar("[EventDesc]", "[EVENTJOURNAL]", "[Id_Ref]=" + item, ""));
+            Assert.Equal(1, journal.GetRowCount());
+
+            Run(() => Press(Field<Control>(journal, "Btn_Delete")), Yes, true);
+            Assert.Equal(0, DB.Command.RecordCount("EVENTJOURNAL"));
+            Assert.Equal(0, journal.GetRowCount());
         }
 
         [Fact]
         public void CustomFieldLabelsAreKeptPerFolderWithoutDoublingTheItemRows()
         {
             int file = env.CreateFolder("A");
-            AddRow("ITEM", "Title", "Lampe");
-            AddRow("ITEM", "Title", "Table");
-            env.OpenFolder(file);
+            Row("ITEM", "Title", "Lampe");
+            Row("ITEM", "Title", "Table");
+            env.OpenFolder(file);                // reopening gives the folder no second label row
             DBCustomLab.SetLabel(file, Item.ToString(), 1, "Couleur");
             int other = env.CreateFolder("B");
 

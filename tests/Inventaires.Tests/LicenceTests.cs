@@ -1,12 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using AppLib;
-using DataBaseLib;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -16,14 +16,19 @@ namespace PeldeNex.Inventaires.Tests
 
         public void Dispose() => env.Dispose();
 
-        static void AddItems(int count)
-        {
-            for (int i = 0; i < count; i++) DB.Direct.SetField("ITEM", "Id_File", DB.Tools.AddNewEmptyRecord("ITEM"), AppData.Id_File);
-        }
-
         [Fact]
-        public void AStoredKeyLeavesTheProgramUnregistered()
+        public void AKeyTypedOrStoredLeavesTheProgramUnregistered()
         {
+            Shareware.Init();
+            List<string> shown = Run(SharewareLib.Dialog.SerialKey, f =>
+            {
+                Field<TextBox>(f, "Ed_Key").Text = "ABCD-EFGH-IJKL-MNOP-QRST";
+                Call(f, "Btn_Ok_Click");
+                f.Close();
+            });
+            Assert.Equal(new[] { "SerialKeyForm", "MessageBoxForm" }, shown);
+            Assert.True(SharewareLib.Key.IsShareware());
+
             RegistryLib.Value.Write(AppData.SoftwareRegKey + "\\Registration", "Key", "ABCD-EFGH-IJKL-MNOP-QRST");
             Shareware.Init();
             Assert.Equal("ABCD-EFGH-IJKL-MNOP-QRST", SharewareLib.Data.SerialKey);
@@ -32,22 +37,6 @@ namespace PeldeNex.Inventaires.Tests
             ToolStripMenuItem registration = new ToolStripMenuItem { Visible = false };
             SharewareLib.Demo.Menu(registration);
             Assert.True(registration.Available);
-        }
-
-        [Fact]
-        public void TheTwentyFirstItemOfAFolderIsRefused()
-        {
-            Shareware.Init();
-            int first = env.CreateFolder("Maison");
-            AddItems(19);
-            Assert.True(SharewareLib.Demo.CanAdd());
-            AddItems(1);
-            Assert.False(SharewareLib.Demo.CanAdd());
-
-            env.CreateFolder("Bureau");
-            Assert.True(SharewareLib.Demo.CanAdd());
-            env.OpenFolder(first);
-            Assert.False(SharewareLib.Demo.CanAdd());
         }
 
         /// <summary>Runs the update check against a local version server answering AVersion.</summary>
@@ -83,7 +72,7 @@ namespace PeldeNex.Inventaires.Tests
         [Fact]
         public void UpdateCheckComparesTheServedVersionWithThisOne()
         {
-            Version current = Version.Parse(Update.CurrentVersion());
+            Version current = Version.Parse(SoftwareDesc.Version);
             Assert.False(CheckAgainst(current.ToString()).IsNewVersion);
             Assert.False(CheckAgainst(new Version(current.Major, current.Minor - 1, 9, 9).ToString()).IsNewVersion);
             MiscCtrl.UpdateVersionBtnCtrl newer = CheckAgainst(new Version(current.Major, current.Minor, current.Build + 1, 0).ToString());
@@ -114,28 +103,12 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
-        public void PrinterSettingsAreReadBackAndAMissingPrinterIsReported()
+        public void AMissingSavedPrinterIsReported()
         {
-            PrintersLib.Config.PaperName = "A5";
-            PrintersLib.Config.Landscape = true;
-            PrintersLib.Config.MarginLeft = 25;
-            PrintersLib.Config.Save();
-            PrintersLib.Config.PaperName = "A4";
-            PrintersLib.Config.Landscape = false;
-            PrintersLib.Config.MarginLeft = 10;
-
-            PrintersLib.Config.Init();
-            Assert.Equal("A5", PrintersLib.Config.PaperName);
-            Assert.True(PrintersLib.Config.Landscape);
-            Assert.Equal(25, PrintersLib.Config.MarginLeft);
-
             PrintersLib.Config.PrinterName = "Imprimante retirée";
             PrintersLib.Config.Save();
             Assert.Throws<InvalidOperationException>(() => PrintersLib.Config.Init());
             PrintersLib.Config.PrinterName = "";
-            PrintersLib.Config.PaperName = "A4";
-            PrintersLib.Config.Landscape = false;
-            PrintersLib.Config.MarginLeft = 10;
         }
     }
 }

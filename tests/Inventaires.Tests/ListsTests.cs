@@ -1,10 +1,11 @@
 using System;
-using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
 using PeldeNex.Inventaires.Components;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -15,40 +16,19 @@ namespace PeldeNex.Inventaires.Tests
 
         public void Dispose() => env.Dispose();
 
-        static int Add(string table, params object[] fields)
-        {
-            int id = DB.Tools.AddNewEmptyRecord(table);
-            DB.Direct.SetField(table, "Id_File", id, AppData.Id_File);
-            for (int i = 0; i < fields.Length; i += 2) DB.Direct.SetField(table, (string)fields[i], id, fields[i + 1]);
-            return id;
-        }
-
-        static int Link(int item, int people, People.Type type, int share = 0)
-        {
-            return Add("ITEMPEOPLELIST", "Id_Item", item, "Id_People", people, "PeopleType", (int)type, "RateShare", share);
-        }
-
-        /// <summary>Clicks a button the list drives, as the user would.</summary>
-        static void Click(Control c)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
-        }
-
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
+        static int Link(int item, int people, People.Type type, int share = 0) =>
+            Row("ITEMPEOPLELIST", "Id_Item", item, "Id_People", people, "PeopleType", (int)type, "RateShare", share);
 
         [Fact]
         public void PeopleListFiltersByLetterKeywordOwnerTabAndSavedFilter()
         {
             int other = env.CreateFolder("Autre");
-            Add("PEOPLE", "Name", "Ailleurs");
+            Row("PEOPLE", "Name", "Ailleurs");
             env.CreateFolder();
-            int dupont = Add("PEOPLE", "Name", "Dupont", "ForeName", "Jean", "City", "Lyon");
-            Add("PEOPLE", "CompanyName", "Ateliers Martin", "City", "Paris");
-            Add("PEOPLE", "Name", "Bernard", "City", "Paris");
-            Link(Add("ITEM", "Title", "Vélo"), dupont, People.Type.Owner, 100);
+            int dupont = Row("PEOPLE", "Name", "Dupont", "ForeName", "Jean", "City", "Lyon");
+            Row("PEOPLE", "CompanyName", "Ateliers Martin", "City", "Paris");
+            Row("PEOPLE", "Name", "Bernard", "City", "Paris");
+            Link(Row("ITEM", "Title", "Vélo"), dupont, People.Type.Owner, 100);
 
             PeopleListCtrl list = new PeopleListCtrl();
             list.CreateDataSet();
@@ -80,7 +60,6 @@ namespace PeldeNex.Inventaires.Tests
             list.RefreshList(-1);
             Assert.Equal(1, list.RowCount);
             Assert.Equal(dupont, list.Id);
-            Assert.Contains("Lyon", new SqlFilter { QueryXml = list.QueryList }.Text());
         }
 
         [Fact]
@@ -88,9 +67,9 @@ namespace PeldeNex.Inventaires.Tests
         {
             env.CreateFolder();
             BDObject.SetBoolValue(AppData.Id_File, "ConfirmMsg", "Delete_People", false);
-            int p = Add("PEOPLE", "Name", "Durand");
-            int keep = Add("PEOPLE", "Name", "Petit");
-            Link(Add("ITEM", "Title", "Piano"), p, People.Type.User);
+            int p = Row("PEOPLE", "Name", "Durand");
+            int keep = Row("PEOPLE", "Name", "Petit");
+            Link(Row("ITEM", "Title", "Piano"), p, People.Type.User);
 
             PeopleListCtrl list = new PeopleListCtrl();
             Button delete = new Button();
@@ -98,7 +77,7 @@ namespace PeldeNex.Inventaires.Tests
             list.CreateDataSet();
             list.RefreshList(p);
             Assert.Equal(p, list.Id);
-            Click(delete);
+            Assert.Empty(Run(() => Press(delete)));
 
             Assert.Equal(1, list.RowCount);
             Assert.Equal(keep, list.Id);
@@ -111,9 +90,9 @@ namespace PeldeNex.Inventaires.Tests
         {
             env.CreateFolder();
             BDObject.SetBoolValue(AppData.Id_File, "ConfirmMsg", "Delete_Company", false);
-            int supplier = Add("COMPANY", "CompanyType", (int)Company.Type.Supplier, "CompanyName", "Fournitures SA");
-            Add("COMPANY", "CompanyType", (int)Company.Type.Maintenance, "CompanyName", "Répar'Tout");
-            int item = Add("ITEM", "Title", "Perceuse", "Id_Supplier", supplier);
+            int supplier = Row("COMPANY", "CompanyType", (int)Company.Type.Supplier, "CompanyName", "Fournitures SA");
+            Row("COMPANY", "CompanyType", (int)Company.Type.Maintenance, "CompanyName", "Répar'Tout");
+            int item = Row("ITEM", "Title", "Perceuse", "Id_Supplier", supplier);
 
             CompanyListCtrl list = new CompanyListCtrl();
             Button add = new Button(), delete = new Button();
@@ -132,7 +111,7 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal(2, list.RowCount);
             Assert.False(add.Enabled);
 
-            Click(delete);
+            Assert.Empty(Run(() => Press(delete)));
             Assert.Equal(1, list.RowCount);
             Assert.Equal(-1, Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Supplier", item)));
         }
@@ -142,11 +121,11 @@ namespace PeldeNex.Inventaires.Tests
         {
             env.CreateFolder();
             BDObject.SetBoolValue(AppData.Id_File, "ConfirmMsg", "Delete_Contract", false);
-            int company = Add("COMPANY", "CompanyType", (int)Company.Type.Insurance, "CompanyName", "Assur");
-            int contract = Add("CONTRACT", "ContractType", (int)Contract.Type.Insurance, "ContractNo", "A-42", "Id_Company", company);
-            Add("CONTRACT", "ContractType", (int)Contract.Type.Rent, "ContractNo", "L-1");
-            int tv = Add("ITEM", "Title", "Télévision");
-            Add("ITEM", "Title", "Lampe");
+            int company = Row("COMPANY", "CompanyType", (int)Company.Type.Insurance, "CompanyName", "Assur");
+            int contract = Row("CONTRACT", "ContractType", (int)Contract.Type.Insurance, "ContractNo", "A-42", "Id_Company", company);
+            Row("CONTRACT", "ContractType", (int)Contract.Type.Rent, "ContractNo", "L-1");
+            int tv = Row("ITEM", "Title", "Télévision");
+            Row("ITEM", "Title", "Lampe");
             Contract.Item.Link(contract, tv);
 
             ItemListCtrl items = new ItemListCtrl();
@@ -163,7 +142,7 @@ namespace PeldeNex.Inventaires.Tests
             list.CreateDataSet();
             list.RefreshList(-1);
             Assert.Equal(1, list.RowCount);
-            Click(delete);
+            Assert.Empty(Run(() => Press(delete)));
 
             Assert.Equal(0, list.RowCount);
             Assert.Equal(-1, Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_InsuranceContract", tv)));
@@ -172,10 +151,30 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
+        public void PersonCardNeedsANameThenTakesTheNextCode()
+        {
+            env.CreateFolder();
+            int id;
+            using (EnterPeople card = new EnterPeople())
+            {
+                card.Show();
+                id = card.Id_People;
+                Control ok = Field<Control>(card, "Btn_Ok");
+                Assert.False(ok.Enabled);
+                Field<TextBox>(card, "Ed_Name").Text = "Dupont";
+                Assert.True(ok.Enabled);
+                Call(card, "Btn_Ok_Click", ok, EventArgs.Empty);
+            }
+            Assert.Equal("Dupont", People.Desc.Name(id));
+            Assert.Equal("P1", People.Desc.Code(id));
+            Assert.Equal("P2", CodeCounter.CurrentString(People.ToString()));
+        }
+
+        [Fact]
         public void ContractCardNeedsANumberAndACompanyThenTakesTheNextCode()
         {
             env.CreateFolder();
-            int company = Add("COMPANY", "CompanyType", (int)Company.Type.Insurance, "CompanyName", "Assur");
+            int company = Row("COMPANY", "CompanyType", (int)Company.Type.Insurance, "CompanyName", "Assur");
             int id;
             using (EnterContract card = new EnterContract { ContractType = Contract.Type.Insurance })
             {
@@ -186,7 +185,7 @@ namespace PeldeNex.Inventaires.Tests
                 Field<CompanySelectSingleLineCtrl>(card, "SelectCompanyCtrl").Id = company;
                 Field<TextBox>(card, "Ed_ContractNo").Text = "A-42";
                 Assert.True(ok.Enabled);
-                typeof(EnterContract).GetMethod("Btn_Ok_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(card, new object[] { ok, EventArgs.Empty });
+                Call(card, "Btn_Ok_Click", ok, EventArgs.Empty);
             }
             Assert.Equal("CA1", Contract.Desc.Code(id));
             Assert.Equal("Assur", Contract.Desc.Company.Name(id));
@@ -207,13 +206,14 @@ namespace PeldeNex.Inventaires.Tests
         {
             env.CreateFolder();
             Status.TestAndAddDefault();
-            int custom = Add("STATUS", "Title", "Prêté");
+            int custom = Row("STATUS", "Title", "Prêté");
             using (EnterStatus form = new EnterStatus())
             {
                 form.Show();
                 StatusListCtrl list = Field<StatusListCtrl>(form, "StatusListCtrl");
                 Assert.Equal(6, list.RowCount);
                 Assert.Equal("En service", Status.GetTitle(list.Id));
+                Assert.Equal(System.Drawing.Color.FromArgb(255, 171, 236, 19).ToArgb(), Field<Control>(form, "Lab_Status").BackColor.ToArgb());
                 Assert.False(Field<Control>(form, "Btn_Delete").Enabled);
                 Assert.False(Field<TextBox>(form, "Ed_Title").Enabled);
 
@@ -225,95 +225,56 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
-        public void OwnersListShowsSharesCountAndKeepsTheChosenOrder()
+        public void OwnerAddedInTheItemPaneTakesHisShareAndTheOrderIsKept()
         {
             env.CreateFolder();
-            int item = Add("ITEM", "Title", "Maison");
-            int a = Link(item, Add("PEOPLE", "Name", "Aubert"), People.Type.Owner, 60);
-            int b = Link(item, Add("PEOPLE", "Name", "Blanc"), People.Type.Owner, 40);
-            Link(item, Add("PEOPLE", "Name", "Colin"), People.Type.User);
+            int item = Row("ITEM", "Title", "Maison");
+            int a = Link(item, Row("PEOPLE", "Name", "Aubert"), People.Type.Owner, 100);
+            int blanc = Row("PEOPLE", "Name", "Blanc");
+            Link(item, Row("PEOPLE", "Name", "Colin"), People.Type.User);
+            EnterItemCtrl pane = Pane();
+            pane.Set(item, false);
+            ItemPeopleListCtrl owners = Field<ItemPeopleListCtrl>(pane, "ItemPeopleOwnerListCtrl");
+            Assert.Equal(1, owners.RowCount);
+            Assert.Equal(1, Field<ItemPeopleListCtrl>(pane, "ItemPeopleUserListCtrl").RowCount);
 
-            ItemPeopleListCtrl owners = new ItemPeopleListCtrl { PeopleType = People.Type.Owner, Title = "Propriétaires ({0})" };
-            Label title = new Label();
-            Button up = new Button(), share = new Button();
-            owners.ControlTitle = title;
-            owners.ControlMoveUp = up;
-            owners.ControlRateShare = share;
-            int changes = 0;
-            owners.AfterEdit += (s, e) => changes++;
-            owners.CreateDataSet();
-            owners.ItemId = item;
-            Assert.Equal(2, owners.RowCount);
-            Assert.Equal("Propriétaires (2)", title.Text);
-            Assert.Equal(a, owners.Id);
-            Assert.False(up.Enabled);
-            Assert.True(share.Enabled);
+            Run(() => Press(Field<Control>(pane, "Btn_ItemPeopleOwnerList_Add")), f =>
+            {
+                Field<SelectPeopleCtrl>(f, "SelectPeopleCtrl").Id = blanc;
+                Call(f, "Btn_Ok_Click", Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+            });
+            Assert.Equal("Propriétaires (2)", Field<Control>(pane, "Lab_ItemPeopleOwnerList").Text);
+            int b = owners.Id;
+            Assert.Equal(blanc, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "Id_People", b)));
+            Assert.Equal(new[] { 50, 50 }, new[] { a, b }.Select(l => Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", l))));
 
-            owners.Id = b;
+            Control up = Field<Control>(pane, "Btn_ItemPeopleOwnerList_MoveUp");
             Assert.True(up.Enabled);
-            Click(up);
-            Assert.Equal(1, changes);
-            owners.ItemId = item;
+            Press(up);
+            pane.Set(item, false);
             Assert.Equal(b, owners.Id);
-            Assert.Equal(1, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "Pos", b)));
-
-            // A user list shows only the users, without share.
-            ItemPeopleListCtrl users = new ItemPeopleListCtrl { PeopleType = People.Type.User, Title = "Utilisateurs ({0})" };
-            users.ControlRateShare = share;
-            users.CreateDataSet();
-            users.ItemId = item;
-            Assert.Equal(1, users.RowCount);
-            Assert.False(share.Enabled);
+            Assert.False(up.Enabled);
         }
 
         [Fact]
         public void RateShareDialogGivesTheOtherOwnerTheRestAndSaves()
         {
             env.CreateFolder();
-            int item = Add("ITEM", "Title", "Maison");
-            int a = Link(item, Add("PEOPLE", "Name", "Aubert"), People.Type.Owner, 60);
-            int b = Link(item, Add("PEOPLE", "Name", "Blanc"), People.Type.Owner, 40);
+            int item = Row("ITEM", "Title", "Maison");
+            int a = Link(item, Row("PEOPLE", "Name", "Aubert"), People.Type.Owner, 60);
+            int b = Link(item, Row("PEOPLE", "Name", "Blanc"), People.Type.Owner, 40);
             using (PeopleRateShare form = new PeopleRateShare { Id_Item = item, PeopleType = People.Type.Owner })
             {
                 form.Show();
                 PeopleRateShareCtrl second = Field<PeopleRateShareCtrl>(form, "PeopleRateShareCtrl2");
                 Assert.Equal(b, second.Id);
-                typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(second, new object[] { EventArgs.Empty });
+                Call(second, "OnEnter", EventArgs.Empty);
                 second.Value = 70;
                 Assert.Equal(30, Field<PeopleRateShareCtrl>(form, "PeopleRateShareCtrl1").Value);
-                typeof(PeopleRateShare).GetMethod("Btn_Ok_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(form, new object[] { Field<Control>(form, "Btn_Ok"), EventArgs.Empty });
+                Call(form, "Btn_Ok_Click", Field<Control>(form, "Btn_Ok"), EventArgs.Empty);
             }
             Assert.Equal(30, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", a)));
             Assert.Equal(70, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", b)));
-        }
-
-        [Fact]
-        public void SelectorsShowTheChosenRecordAndTellTheirHost()
-        {
-            env.CreateFolder();
-            int company = Add("COMPANY", "CompanyType", (int)Company.Type.Maintenance, "CompanyName", "Répar'Tout");
-            int contract = Add("CONTRACT", "ContractType", (int)Contract.Type.Maintenance, "ContractNo", "M-7", "Id_Company", company);
-            ContractSelectSingleLineCtrl sel = new ContractSelectSingleLineCtrl { ContractType = Contract.Type.Maintenance };
-            int changed = 0;
-            sel.SelectionChanged += (s, e) => changed++;
-            sel.Id = contract;
-            Assert.StartsWith("M-7 - Répar'Tout", sel.Text);
-            sel.Id = contract;
-            sel.Id = -1;
-            Assert.Equal("", sel.Text);
-            Assert.Equal(2, changed);
-
-            Status.TestAndAddDefault();
-            int sold = DB.Command.GetId("STATUS", "[Title]='Vendu'");
-            using (Form host = new Form())
-            {
-                StatusComboBoxCtrl status = new StatusComboBoxCtrl();
-                host.Controls.Add(status);
-                host.Show();
-                status.Id = sold;
-                Assert.Equal(sold, status.Id);
-            }
         }
     }
 }

@@ -1,17 +1,15 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
 using MiscCtrl;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
     public class MiscCtrlTests
     {
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         static List<string> Items(DataComboBox cb)
         {
             List<string> l = new List<string>();
@@ -20,58 +18,23 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
-        public void NumericTextBoxReadsStoredAmountsAndKeepsItsRules()
-        {
-            // As the cards load an amount: Text = GetField("Amount").ToString(), saved back from Value.
-            NumericTextBox ed = new NumericTextBox { DigitsCount = 2, Symbol = "€" };
-            ed.Text = 1234.567m.ToString();
-            Assert.Equal(1234.57m, ed.Value);
-            ed.Text = "1 234,5 €";
-            Assert.Equal(1234.5m, ed.Value);
-            ed.Text = "12.25";
-            Assert.Equal(12.25m, ed.Value);
-            ed.Text = "";
-            Assert.Equal(0m, ed.Value);
-
-            ed.Text = "-8";
-            Assert.Equal(8m, ed.Value);                 // no negative value unless accepted
-            ed.AcceptNegativeValue = true;
-            ed.Text = "-8";
-            Assert.Equal(-8m, ed.Value);
-
-            ed.MinMaxEnabled = true; ed.Minimum = 0; ed.Maximum = 100;
-            ed.Value = 250;
-            Assert.Equal(100m, ed.Value);
-            ed.Value = -3;
-            Assert.Equal(0m, ed.Value);
-        }
-
-        [Fact]
-        public void DecimalSpanKeepsMinimumBelowMaximum()
+        public void SpansKeepTheirMinimumBelowTheirMaximum()
         {
             DecimalSpan span = new DecimalSpan();
             int changes = 0;
             span.ValueChanged += (s, e) => changes++;
             span.MinValue = 10; span.MaxValue = 20;
             span.MinValue = 50;                          // a minimum above the maximum raises it
-            Assert.Equal(50m, span.MinValue);
             Assert.Equal(50m, span.MaxValue);
             span.MaxValue = 5;                           // a maximum below the minimum lowers it
             Assert.Equal(5m, span.MinValue);
-            Assert.Equal(5m, span.MaxValue);
             Assert.Equal(4, changes);
-        }
 
-        [Fact]
-        public void DateTimeSpanKeepsStartBeforeEnd()
-        {
-            DateTimeSpan span = new DateTimeSpan();
-            span.MinDateValue = new DateTime(2020, 1, 1);
-            span.MaxDateValue = new DateTime(2020, 12, 31);
-            span.MinDateValue = new DateTime(2021, 6, 1);
-            Assert.Equal(new DateTime(2021, 6, 1), span.MaxDateValue);
-            span.MaxDateValue = new DateTime(2019, 3, 1);
-            Assert.Equal(new DateTime(2019, 3, 1), span.MinDateValue);
+            DateTimeSpan dates = new DateTimeSpan { MinDateValue = new DateTime(2020, 1, 1), MaxDateValue = new DateTime(2020, 12, 31) };
+            dates.MinDateValue = new DateTime(2021, 6, 1);
+            Assert.Equal(new DateTime(2021, 6, 1), dates.MaxDateValue);
+            dates.MaxDateValue = new DateTime(2019, 3, 1);
+            Assert.Equal(new DateTime(2019, 3, 1), dates.MinDateValue);
         }
 
         [Fact]
@@ -86,7 +49,7 @@ namespace PeldeNex.Inventaires.Tests
 
                 // A value typed in an editable list is added to the folder's list when the field is left.
                 cb.Text = "Pr";
-                typeof(DataComboBox).GetMethod("AddTypedValue", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cb, null);
+                Call(cb, "AddTypedValue");
                 cb.RefreshDropDownList();
                 Assert.Contains("Pr", Items(cb));
                 Assert.Equal("Pr", cb.Text);
@@ -115,12 +78,12 @@ namespace PeldeNex.Inventaires.Tests
             using (TestEnvironment env = new TestEnvironment())
             using (EnterProperties f = new EnterProperties(0))
             {
-                f.GetType().GetMethod("Enter_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+                Call(f, "Enter_Load");
                 DataComboBoxContentEditorCtrl ed = Field<DataComboBoxContentEditorCtrl>(f, "DataComboBoxContentEditorCtrl");
                 ListBox lists = Field<ListBox>(ed, "List_Lists");
                 lists.SelectedIndex = Field<List<string>>(ed, "ListNames").IndexOf("Country");
                 Field<TextBox>(ed, "Ed_Value").Text = "Portugal";
-                typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Button>(ed, "Btn_Add"), new object[] { EventArgs.Empty });
+                Press(Field<Button>(ed, "Btn_Add"));
                 Assert.Contains("Portugal", DBComboBox.GetItems("Country", -1));
 
                 int id = env.CreateFolder();

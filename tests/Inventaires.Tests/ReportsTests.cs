@@ -4,10 +4,10 @@ using System.Drawing;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -28,55 +28,41 @@ namespace PeldeNex.Inventaires.Tests
 
         public void Dispose() => env.Dispose();
 
-        static int Add(string table, params object[] fields)
-        {
-            int id = DB.Tools.AddNewEmptyRecord(table);
-            DB.Direct.SetField(table, "Id_File", id, AppData.Id_File);
-            for (int i = 0; i < fields.Length; i += 2) DB.Direct.SetField(table, (string)fields[i], id, fields[i + 1]);
-            return id;
-        }
-
         /// <summary>Runs a report that opens its preview and returns the texts of its pages.</summary>
         static List<string> Preview(Action show)
         {
             var texts = new List<string>();
-            string unexpected = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
+            Assert.Equal(new[] { "PreviewForm" }, Run(show, f =>
             {
-                foreach (Form f in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList())
-                {
-                    timer.Stop();
-                    if (f is FastReport.Preview.PreviewForm p)
-                        texts.AddRange(p.Report.PreparedPages.SelectMany(pg => pg.Objects).Where(o => o.Text != null).Select(o => o.Text));
-                    else
-                        unexpected = f.Text;
-                    f.Close();
-                    return;
-                }
-            };
-            timer.Start();
-            show();
-            timer.Dispose();
-            Assert.Null(unexpected);
+                texts.AddRange(Field<FastReport.Report>(f, "Rpt").PreparedPages.SelectMany(pg => pg.Objects).Where(o => o.Text != null).Select(o => o.Text));
+                f.Close();
+            }));
             return texts;
+        }
+
+        /// <summary>Writes the item sheet in the export folder; a failure would show a message.</summary>
+        string Export(int item, ReportLib.Export.Format format)
+        {
+            string name = null;
+            Assert.Empty(Run(() => name = Reports.Item.Fich(item, dir, format, false)));
+            return name;
         }
 
         [Fact]
         public void ItemSheetIsExportedToPdfImageAndExcelWithItsOwners()
         {
-            int item = Add("ITEM", "Code", "BI1", "Title", "Vélo rouge", "PurchasePrice", 250.5m);
-            int owner = Add("PEOPLE", "Name", "Dupont", "ForeName", "Jean");
-            Add("ITEMPEOPLELIST", "Id_Item", item, "Id_People", owner, "PeopleType", (int)People.Type.Owner, "RateShare", 100);
+            int item = Row("ITEM", "Code", "BI1", "Title", "Vélo rouge", "PurchasePrice", 250.5m);
+            int owner = Row("PEOPLE", "Name", "Dupont", "ForeName", "Jean");
+            Row("ITEMPEOPLELIST", "Id_Item", item, "Id_People", owner, "PeopleType", (int)People.Type.Owner, "RateShare", 100);
 
-            string name = Reports.Item.Fich(item, dir, ReportLib.Export.Format.Pdf, false);
+            string name = Export(item, ReportLib.Export.Format.Pdf);
             Assert.Equal("%PDF", File.ReadAllText(dir + name + ".pdf").Substring(0, 4));
 
-            Reports.Item.Fich(item, dir, ReportLib.Export.Format.Image, false);
+            Export(item, ReportLib.Export.Format.Image);
             using (var img = Image.FromFile(dir + name + ".jpg"))
                 Assert.True(img.Height > img.Width);
 
-            Reports.Item.Fich(item, dir, ReportLib.Export.Format.Excel, false);
+            Export(item, ReportLib.Export.Format.Excel);
             using (ZipArchive zip = ZipFile.OpenRead(dir + name + ".xlsx"))
             using (var r = new StreamReader(zip.GetEntry("xl/worksheets/sheet1.xml").Open()))
             {
@@ -89,10 +75,10 @@ namespace PeldeNex.Inventaires.Tests
         [Fact]
         public void CompanyAndContractListsShowOnlyTheirKind()
         {
-            int supplier = Add("COMPANY", "CompanyName", "Fournitures Durand", "CompanyType", (int)Company.Type.Supplier);
-            int insurer = Add("COMPANY", "CompanyName", "Assurances Morel", "CompanyType", (int)Company.Type.Insurance);
-            Add("CONTRACT", "ContractNo", "G-001", "ContractType", (int)Contract.Type.Guarantee, "Id_Company", supplier);
-            Add("CONTRACT", "ContractNo", "A-002", "ContractType", (int)Contract.Type.Insurance, "Id_Company", insurer);
+            int supplier = Row("COMPANY", "CompanyName", "Fournitures Durand", "CompanyType", (int)Company.Type.Supplier);
+            int insurer = Row("COMPANY", "CompanyName", "Assurances Morel", "CompanyType", (int)Company.Type.Insurance);
+            Row("CONTRACT", "ContractNo", "G-001", "ContractType", (int)Contract.Type.Guarantee, "Id_Company", supplier);
+            Row("CONTRACT", "ContractNo", "A-002", "ContractType", (int)Contract.Type.Insurance, "Id_Company", insurer);
 
             List<string> suppliers = Preview(() => Reports.Company.List(Company.Type.Supplier, "", ""));
             Assert.Contains("Fournitures Durand", suppliers);
@@ -108,7 +94,7 @@ namespace PeldeNex.Inventaires.Tests
         {
             Assert.Contains("Aucun enregistrement", Preview(() => Reports.Item.List("", "", Reports.Item.ListType.Light)));
 
-            Add("ITEM", "Code", "BI1", "Title", "Lampe", "Brand", "Lumos");
+            Row("ITEM", "Code", "BI1", "Title", "Lampe", "Brand", "Lumos");
             List<string> light = Preview(() => Reports.Item.List("", "", Reports.Item.ListType.Light));
             List<string> full = Preview(() => Reports.Item.List("", "", Reports.Item.ListType.Full));
             Assert.Contains("Lampe", light);

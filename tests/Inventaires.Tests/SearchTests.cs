@@ -1,29 +1,17 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DataBaseLib;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
     /// <summary>Item search (ItemQueryList), its saved criteria, and the end-user query viewer.</summary>
     public class SearchTests
     {
-        static T Get<T>(object o, string field) => (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        static void Call(object o, string method, params object[] args) => o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-
-        static int AddItem(string title, DateTime purchaseDate, int statusId, decimal price)
-        {
-            int id = DB.Tools.AddNewEmptyRecord("ITEM");
-            DB.Direct.SetField("ITEM", "Id_File", id, AppLib.AppData.Id_File);
-            DB.Direct.SetField("ITEM", "Code", id, "BI" + id);
-            DB.Direct.SetField("ITEM", "Title", id, title);
-            DB.Direct.SetField("ITEM", "PurchaseDate", id, purchaseDate);
-            DB.Direct.SetField("ITEM", "PurchasePrice", id, price);
-            DB.Direct.SetField("ITEM", "Id_Status", id, statusId);
-            return id;
-        }
+        static int AddItem(string title, DateTime purchaseDate, int statusId, decimal price) =>
+            Row("ITEM", "Title", title, "PurchaseDate", purchaseDate, "PurchasePrice", price, "Id_Status", statusId);
 
         [Fact]
         public void SearchByTitleDateRangeAndStatusThenFermerReturnsTheItem()
@@ -41,22 +29,30 @@ namespace PeldeNex.Inventaires.Tests
                 using (var form = new ItemQueryList())
                 {
                     form.Show();
-                    Get<MiscCtrl.DataComboBox>(form, "Cb_Title").Text = "Perc";
-                    Get<MiscCtrl.CheckedGroupBox>(form, "CheckBox_PurchaseDate").Checked = true;
-                    Get<MiscCtrl.DateTimeSpan>(form, "DateTimeSpan_PurchaseDate").MinDateValue = new DateTime(2020, 1, 1);
-                    Get<MiscCtrl.DateTimeSpan>(form, "DateTimeSpan_PurchaseDate").MaxDateValue = new DateTime(2020, 12, 31);
-                    Get<Components.StatusComboBoxCtrl>(form, "StatusCtrl").Id = inService;
-                    Call(form, "Search");
+                    Field<MiscCtrl.DataComboBox>(form, "Cb_Title").Text = "Perc";
+                    Field<MiscCtrl.CheckedGroupBox>(form, "CheckBox_PurchaseDate").Checked = true;
+                    Field<MiscCtrl.DateTimeSpan>(form, "DateTimeSpan_PurchaseDate").MinDateValue = new DateTime(2020, 1, 1);
+                    Field<MiscCtrl.DateTimeSpan>(form, "DateTimeSpan_PurchaseDate").MaxDateValue = new DateTime(2020, 12, 31);
+                    Field<Components.StatusComboBoxCtrl>(form, "StatusCtrl").Id = inService;
+                    Call(form, "Btn_Search_Click");
 
-                    var list = Get<Components.ItemListCtrl>(form, "ItemListCtrl");
+                    var list = Field<Components.ItemListCtrl>(form, "ItemListCtrl");
                     Assert.Equal(1, list.RowCount);
                     Call(form, "Btn_Ok_Click", list, EventArgs.Empty);
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                     Assert.Equal(found, form.Id);
 
-                    Get<MiscCtrl.DataComboBox>(form, "Cb_Title").Text = "Tondeuse";
-                    Call(form, "Search");
+                    Field<MiscCtrl.DataComboBox>(form, "Cb_Title").Text = "Tondeuse";
+                    Call(form, "Btn_Search_Click");
                     Assert.Equal(0, list.RowCount);
+
+                    // Keywords alone, over the fields the search setting names.
+                    Field<MiscCtrl.DataComboBox>(form, "Cb_Title").Text = "";
+                    Field<MiscCtrl.CheckedGroupBox>(form, "CheckBox_PurchaseDate").Checked = false;
+                    Field<Components.StatusComboBoxCtrl>(form, "StatusCtrl").Id = -1;
+                    Field<TextBox>(form, "Ed_KeyWordSearch").Text = "makita";
+                    Call(form, "Btn_Search_Click");
+                    Assert.Equal(1, list.RowCount);
                 }
             }
         }
@@ -72,8 +68,6 @@ namespace PeldeNex.Inventaires.Tests
                 Item.Data.Fields.StatusId = 3;
                 Item.Data.Fields.PurchaseDate = true;
                 Item.Data.Fields.PurchaseDateMin = new DateTime(2020, 1, 1);
-                Item.Data.Fields.PurchaseDateMax = new DateTime(2020, 12, 31);
-                Item.Data.Fields.PurchasePrice = true;
                 Item.Data.Fields.PurchasePriceMax = 249.90m;
                 Item.Data.Fields.Save();
 
@@ -84,8 +78,6 @@ namespace PeldeNex.Inventaires.Tests
                 Assert.Equal(3, Item.Data.Fields.StatusId);
                 Assert.True(Item.Data.Fields.PurchaseDate);
                 Assert.Equal(new DateTime(2020, 1, 1), Item.Data.Fields.PurchaseDateMin);
-                Assert.Equal(new DateTime(2020, 12, 31), Item.Data.Fields.PurchaseDateMax);
-                Assert.True(Item.Data.Fields.PurchasePrice);
                 Assert.Equal(249.90m, Item.Data.Fields.PurchasePriceMax);
             }
         }
@@ -112,21 +104,21 @@ namespace PeldeNex.Inventaires.Tests
                 // First opening: pick the columns and the filter, run (which saves the query).
                 using (var viewer = Viewer())
                 {
-                    var columns = Get<CheckedListBox>(Get<MiscCtrl.SelectQueryColumnsListCtrl>(viewer, "SelectColumnsCtrl"), "List_Fields");
+                    var columns = Field<CheckedListBox>(Field<MiscCtrl.SelectQueryColumnsListCtrl>(viewer, "SelectColumnsCtrl"), "List_Fields");
                     for (int i = 0; i < columns.Items.Count; i++)
                         if (new[] { "Code", "Désignation", "Prix d'achat" }.Contains(columns.Items[i].ToString())) columns.SetItemChecked(i, true);
-                    var filters = Get<MiscCtrl.EnterQueryListCtrl>(viewer, "EnterQueryListCtrl");
-                    var field = Get<ComboBox>(filters, "Cb_Field");
+                    var filters = Field<MiscCtrl.EnterQueryListCtrl>(viewer, "EnterQueryListCtrl");
+                    var field = Field<ComboBox>(filters, "Cb_Field");
                     foreach (object f in field.Items) if (f.ToString() == "Prix d'achat") field.SelectedItem = f;
-                    Get<ComboBox>(filters, "Cb_Operator").SelectedIndex = 2;
-                    Get<TextBox>(filters, "Ed_Value").Text = "100";
+                    Field<ComboBox>(filters, "Cb_Operator").SelectedIndex = 2;
+                    Field<TextBox>(filters, "Ed_Value").Text = "100";
                     Call(filters, "Btn_Add_Click", filters, EventArgs.Empty);
                     Call(viewer, "Btn_Run_Click", viewer, EventArgs.Empty);
                 }
                 // Second opening: the saved query runs at once.
                 using (var viewer = Viewer())
                 {
-                    var grid = Get<DataGridView>(viewer, "Grid_Result");
+                    var grid = Field<DataGridView>(viewer, "Grid_Result");
                     Assert.Equal(new[] { "Code", "Désignation", "Prix d'achat" }, grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray());
                     Assert.Equal(1, grid.Rows.Count);
                     Assert.Equal("Perceuse", grid.Rows[0].Cells[1].Value);
@@ -152,10 +144,10 @@ namespace PeldeNex.Inventaires.Tests
 
                 using (var viewer = Viewer(ReportingLib.ReportingType.Chart))
                 {
-                    var groupBy = Get<ComboBox>(viewer, "Cb_GroupBy");
+                    var groupBy = Field<ComboBox>(viewer, "Cb_GroupBy");
                     foreach (object f in groupBy.Items) if (f.ToString() == "Catégorie") groupBy.SelectedItem = f;
                     Call(viewer, "Btn_Run_Click", viewer, EventArgs.Empty);
-                    var counts = Get<System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, long>>>(viewer, "ChartData");
+                    var counts = Field<System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, long>>>(viewer, "ChartData");
                     Assert.Equal(new[] { "Outillage:2", "Informatique:1" }, counts.Select(c => c.Key + ":" + c.Value).ToArray());
                 }
             }

@@ -1,10 +1,10 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -13,10 +13,6 @@ namespace PeldeNex.Inventaires.Tests
         readonly TestEnvironment env = new TestEnvironment();
 
         public void Dispose() => env.Dispose();
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static void Call(object o, string name) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
 
         [Fact]
         public void NewHomeGetsItsDatabaseAndDefaultListsOnceOnly()
@@ -40,6 +36,10 @@ namespace PeldeNex.Inventaires.Tests
             int id = -1;
             using (CommonForm.EnterUserFile f = new CommonForm.EnterUserFile { Id = id })
             {
+                // An empty title is refused with a message.
+                Field<TextBox>(f, "Ed_Title").Text = "  ";
+                Assert.Equal(new[] { "MessageBoxForm" }, Run(() => Call(f, "Btn_Ok_Click")));
+                Assert.Equal(0, UserFile.Count());
                 Field<TextBox>(f, "Ed_Title").Text = "  Maison  ";
                 Call(f, "Btn_Ok_Click");
                 Assert.Equal(DialogResult.OK, f.DialogResult);
@@ -81,7 +81,9 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal("[Title], [Code]", BDObject.GetStringValue(folder, "Item", "TreeOrder", ""));
             Assert.StartsWith("INV", CodeCounter.CurrentString("Item"));
             // With its confirmation switched off, deleting a status is confirmed without a question.
-            Assert.True(CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de ce statut ?", "Delete_Status"));
+            bool confirmed = false;
+            Assert.Empty(Run(() => confirmed = CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de ce statut ?", "Delete_Status")));
+            Assert.True(confirmed);
 
             using (EnterProperties f = new EnterProperties(1))
             {

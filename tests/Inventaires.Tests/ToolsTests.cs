@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
 using Xunit;
-using Application = System.Windows.Forms.Application;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -16,30 +15,6 @@ namespace PeldeNex.Inventaires.Tests
         readonly TestEnvironment env = new TestEnvironment();
 
         public void Dispose() => env.Dispose();
-
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        /// <summary>
-        /// Runs action while answering the modal windows it opens: message boxes are closed, any
-        /// other window is given to answer (from the message loop, so it may open windows too).
-        /// </summary>
-        static void Run(Action action, Action<Form> answer = null)
-        {
-            HashSet<Form> seen = new HashSet<Form>();
-            using (Timer t = new Timer { Interval = 50 })
-            {
-                t.Tick += (s, e) =>
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && seen.Add(f)).ToList())
-                        f.BeginInvoke(new Action(() => { if (f.GetType().Name == "MessageBoxForm" || answer == null) f.Close(); else answer(f); }));
-                };
-                t.Start();
-                action();
-                t.Stop();
-            }
-        }
-
-        static string Model(string file) => File.ReadAllText(AppLib.Path.DataModel() + file);
 
         static string ImportModel(params string[] fieldTitle)
         {
@@ -59,15 +34,7 @@ namespace PeldeNex.Inventaires.Tests
             return list;
         }
 
-        static int AddPeople(string name, string companyName, string city)
-        {
-            int id = DB.Tools.AddNewEmptyRecord("PEOPLE");
-            DB.Direct.SetField("PEOPLE", "Id_File", id, AppData.Id_File);
-            DB.Direct.SetField("PEOPLE", "Name", id, name);
-            DB.Direct.SetField("PEOPLE", "CompanyName", id, companyName);
-            DB.Direct.SetField("PEOPLE", "City", id, city);
-            return id;
-        }
+        static int AddPeople(string name, string companyName, string city) => Row("PEOPLE", "Name", name, "CompanyName", companyName, "City", city);
 
         [Fact]
         public void RestoringABackupBringsBackItsDataAndPictures()

@@ -2,96 +2,94 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using AppLib;
 using CommonForm;
 using DataBaseLib;
 using MiscCtrl;
 using PeldeNex.Inventaires.Components;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 using TreeView = System.Windows.Forms.TreeView;
 
 namespace PeldeNex.Inventaires.Tests
 {
+    /// <summary>Categories and locations edited in their tree editors, as the Paramètres menu opens them.</summary>
     public class TreesTests : IDisposable
     {
         readonly TestEnvironment env = new TestEnvironment();
 
         public void Dispose() => env.Dispose();
 
-        static TreeNode Node(TreeNodeCollection parent, string text)
+        /// <summary>Opens an editor, lets edit work in it, presses OK (questions answered Yes); returns the deleted ids.</summary>
+        static List<int> Edit(bool category, Action<TreeManagerForm> edit)
         {
-            TreeNode n = parent.Add(text);
-            n.Tag = new TreeTable.Row();
-            return n;
+            List<int> deleted = new List<int>();
+            bool saved = false;
+            Run(() => saved = category ? CategoryManagerTreeMethode.ShowDialog(ref deleted) : LocationManagerTreeMethode.ShowDialog(ref deleted), f =>
+            {
+                if (!(f is TreeManagerForm t)) { Yes(f); return; }
+                edit(t);
+                Call(t, "Btn_Ok_Click");
+            }, true);
+            Assert.True(saved);
+            return deleted;
         }
 
-        static int Id(TreeNode n) => ((TreeTable.Row)n.Tag).Id;
-
-        static int AddItem(string field, int nodeId)
+        /// <summary>Types a name and presses one of the editor's buttons.</summary>
+        static void Type(TreeManagerForm f, string button, string name)
         {
-            int id = DB.Tools.AddNewEmptyRecord("ITEM");
-            DB.Direct.SetField("ITEM", "Id_File", id, AppData.Id_File);
-            DB.Direct.SetField("ITEM", field, id, nodeId);
-            return id;
+            Field<TextBox>(f, "Ed_Name").Text = name;
+            Call(f, button);
         }
+
+        static TreeView Tree(Control c) => Field<TreeView>(c, "Tree");
+
+        static TreeNode Header(MainTreeCtrl main, string tag) =>
+            ((TreeView)main.Controls.Find("TreeView", true).Single()).Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == tag);
 
         [Fact]
-        public void MainTreeShowsTheSavedTreesAndFollowsARename()
+        public void TreesBuiltInTheEditorsShowInTheMainTreeAndFollowARename()
         {
             env.CreateFolder();
-            TreeView loc = new TreeView();
-            TreeNode house = Node(loc.Nodes, "Maison");
-            Node(house.Nodes, "Salon");
-            TreeNode cupboard = Node(Node(house.Nodes, "Cuisine").Nodes, "Placard");
-            TreeTable.Save("TREE_LOCATION", loc.Nodes, new List<int>());
-            TreeView cat = new TreeView();
-            TreeNode chairs = Node(Node(cat.Nodes, "Meubles").Nodes, "Chaises");
-            TreeTable.Save("TREE_CATEGORY", cat.Nodes, new List<int>());
+            Edit(false, f => { Type(f, "Btn_AddRoot_Click", "Maison"); Type(f, "Btn_AddChild_Click", "Cuisine"); Type(f, "Btn_AddChild_Click", "Placard"); });
+            // An empty name is refused with a message.
+            Edit(true, f => { Type(f, "Btn_AddRoot_Click", " "); Type(f, "Btn_AddRoot_Click", "Meubles"); Type(f, "Btn_AddChild_Click", "Chaises"); });
 
             MainTreeCtrl main = new MainTreeCtrl();
             main.CreateTree();
-            TreeView tree = (TreeView)main.Controls.Find("TreeView", true).Single();
-            TreeNode locations = tree.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "location");
-            TreeNode categories = tree.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == "category");
+            TreeNode locations = Header(main, "location");
+            Assert.Equal("Maison", locations.Nodes.Cast<TreeNode>().Single().Text);
+            Assert.Equal("Placard", locations.Nodes[0].Nodes[0].Nodes[0].Text);
+            Assert.Equal("Catégories\\Meubles\\Chaises", Header(main, "category").Nodes.Cast<TreeNode>().Single().Nodes[0].FullPath);
 
-            Assert.Equal(new[] { "Maison" }, locations.Nodes.Cast<TreeNode>().Select(n => n.Text));
-            Assert.Equal(new[] { "Salon", "Cuisine" }, locations.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
-            Assert.Equal(Id(cupboard).ToString(), locations.Nodes[0].Nodes[1].Nodes[0].Name);
-            Assert.Equal("Chaises", categories.Nodes[0].Nodes[0].Text);
-
-            house.Text = "Appartement";
-            TreeTable.Save("TREE_LOCATION", loc.Nodes, new List<int>());
+            Edit(false, f => { Tree(f).SelectedNode = Tree(f).Nodes[0]; Type(f, "Btn_Rename_Click", "Appartement"); });
             main.UpdateLocationNodes();
 
             Assert.Equal("Appartement", locations.Nodes[0].Text);
-            Assert.Equal("Appartement\\Cuisine\\Placard", new SelectLocationCtrl { Id = Id(cupboard) }.FullPath);
-            Assert.Equal("Meubles\\Chaises", new SelectCategoryCtrl { Id = Id(chairs) }.FullPath);
+            int cupboard = int.Parse(locations.Nodes[0].Nodes[0].Nodes[0].Name);
+            Assert.Equal("Appartement\\Cuisine\\Placard", new SelectLocationCtrl { Id = cupboard }.FullPath);
         }
 
         [Fact]
         public void DeletingANodeWithItsChildrenResetsTheItemsThatUsedThem()
         {
             env.CreateFolder();
-            TreeView cat = new TreeView();
-            TreeNode furniture = Node(cat.Nodes, "Meubles");
-            TreeNode chairs = Node(furniture.Nodes, "Chaises");
-            TreeNode tables = Node(furniture.Nodes, "Tables");
-            TreeNode deco = Node(cat.Nodes, "Déco");
-            TreeTable.Save("TREE_CATEGORY", cat.Nodes, new List<int>());
-            int a = AddItem("Id_Category", Id(chairs)), b = AddItem("Id_Category", Id(tables)), c = AddItem("Id_Category", Id(deco));
+            Edit(true, f =>
+            {
+                Type(f, "Btn_AddRoot_Click", "Meubles");
+                Type(f, "Btn_AddChild_Click", "Chaises");
+                Tree(f).SelectedNode = Tree(f).Nodes[0];
+                Type(f, "Btn_AddChild_Click", "Tables");
+                Type(f, "Btn_AddRoot_Click", "Déco");
+            });
+            int[] ids = new[] { "Meubles", "Chaises", "Tables", "Déco" }.Select(t => DB.Command.GetId("TREE_CATEGORY", "[NodeTitle]='" + t + "'")).ToArray();
+            int[] items = ids.Skip(1).Select(id => Row("ITEM", "Id_Category", id)).ToArray();
 
-            // What the editor does when "Meubles" is deleted and OK pressed.
-            List<int> deleted = new List<int>();
-            TreeTable.CollectIds(furniture, deleted);
-            furniture.Remove();
-            TreeTable.Save("TREE_CATEGORY", cat.Nodes, deleted);
+            List<int> deleted = Edit(true, f => { Tree(f).SelectedNode = Tree(f).Nodes[0]; Call(f, "Btn_Delete_Click"); });
             Item.UpdateDeletedCategories(deleted);
 
-            Assert.Equal(new[] { Id(furniture), Id(chairs), Id(tables) }.OrderBy(i => i), deleted.OrderBy(i => i));
+            Assert.Equal(ids.Take(3), deleted.OrderBy(i => i));
             Assert.Equal(1, DB.Command.RecordCount("TREE_CATEGORY"));
-            Assert.Equal(-1, Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Category", a)));
-            Assert.Equal(-1, Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Category", b)));
-            Assert.Equal(Id(deco), Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Category", c)));
+            Assert.Equal(new[] { -1, -1, ids[3] }, items.Select(i => Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Category", i))));
         }
     }
 }

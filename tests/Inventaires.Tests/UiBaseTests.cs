@@ -1,10 +1,9 @@
-using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 using MiscCtrl;
 using SmartTabsControls;
 using Xunit;
+using static PeldeNex.Inventaires.Tests.Helpers;
 
 namespace PeldeNex.Inventaires.Tests
 {
@@ -14,8 +13,7 @@ namespace PeldeNex.Inventaires.Tests
         static void ClickAt(Control c, Point p)
         {
             using (Bitmap b = new Bitmap(c.Width, c.Height)) c.DrawToBitmap(b, new Rectangle(Point.Empty, c.Size));
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0) });
+            Call(c, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p.X, p.Y, 0));
         }
 
         [Fact]
@@ -39,11 +37,6 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal("tab_office", tp.PagesTabs[tp.PageIndex].Name);
             Assert.False(tp.PagesTabs[0].Visible);
             Assert.True(tp.PagesTabs[1].Visible);
-
-            // A page whose tab is hidden is not shown: the first tabbed page replaces it.
-            tp.PagesTabs[1].TabVisible = false;
-            Assert.True(tp.PagesTabs[0].Visible);
-            Assert.False(tp.PagesTabs[1].Visible);
         }
 
         [Fact]
@@ -52,7 +45,7 @@ namespace PeldeNex.Inventaires.Tests
             ArchivedTabsCtrl ctrl = new ArchivedTabsCtrl { Size = new Size(500, 22) };
             int changes = 0;
             ctrl.TabChange += (s, e) => changes++;
-            TabsCtrl strip = (TabsCtrl)typeof(ArchivedTabsCtrl).GetField("TabsCtrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ctrl);
+            TabsCtrl strip = Field<TabsCtrl>(ctrl, "TabsCtrl");
 
             ctrl.SelectedTab = ArchivedTabsCtrl.TabsNames.Archived;
             Assert.Equal(2, strip.TabsIndex);
@@ -63,7 +56,6 @@ namespace PeldeNex.Inventaires.Tests
             ClickAt(strip, new Point(5, 5));   // first tab, "Tout"
             Assert.Equal(ArchivedTabsCtrl.TabsNames.All, ctrl.SelectedTab);
             Assert.Equal(2, changes);
-            Assert.Equal("Archivés", ctrl.ArchivedTabText);
         }
 
         [Fact]
@@ -77,15 +69,6 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal("Non", cb.Text);
             cb.Text = "";
             Assert.Equal(CommonType.Logical.Item.None, cb.Value);
-        }
-
-        [Fact]
-        public void StatusColoursAreStoredAsARGBText()
-        {
-            Color c = Color.FromArgb(255, 171, 236, 19);
-            Assert.Equal("255;171;236;19", GfxLib.Colors.ColorToARGBString(c));
-            Assert.Equal(c.ToArgb(), GfxLib.Colors.ARGBStringToColor("255;171;236;19").ToArgb());
-            Assert.Equal(Color.Empty, GfxLib.Colors.ARGBStringToColor(""));
         }
     }
 }

@@ -12,12 +12,7 @@ namespace CommonForm.Dialog
         /// </summary>
         public static bool Show(Type type, string objClassName, string xmlModel)
         {
-            using (CommonForm.DataManagerSelectFieldsList Frm = new CommonForm.DataManagerSelectFieldsList())
-            {
-                Frm.ObjClassName = objClassName;
-                Frm.XmlDataBaseFieldsModelString = xmlModel;
-                return Frm.ShowDialog() == System.Windows.Forms.DialogResult.OK;
-            }
+            return KeywordSearchSetting.Show(xmlModel, objClassName, "");
         }
     }
 }

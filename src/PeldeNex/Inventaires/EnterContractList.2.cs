@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CommonLib;
+using FastReport;
+using FastReport.Export.Pdf;
 using GlassCtrl;
 using MiscCtrl;
+using PdfSharp.Pdf;
 using PeldeNex.Inventaires.Components;
 
 namespace PeldeNex.Inventaires

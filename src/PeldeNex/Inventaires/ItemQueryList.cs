@@ -1,6 +1,7 @@
 using AppLib;
 using CommonLib;
 using PeldeNex.Inventaires;
+using Saraff.Twain;
 
 namespace PeldeNex.Inventaires
 {

@@ -10,35 +10,12 @@ namespace PeldeNex.Inventaires.Components
     /// </summary>
     public class CompanyListCtrl : RecordListCtrl
     {
-        public class ListEventArgs : EventArgs
-        {
-            public readonly int Id;
-            public ListEventArgs(int aId) { Id = aId; }
-        }
-        public delegate void SelectionChangedEventHandler(object sender, ListEventArgs e);
-        public delegate void RefreshGridEventHandler(object sender, ListEventArgs e);
-        public delegate void SelectDataEventHandler(object sender, ListEventArgs e);
-        public event SelectionChangedEventHandler SelectionChanged;
-        public event RefreshGridEventHandler RefreshGrid;
-        public event SelectDataEventHandler SelectData;
-
         private Company.Type _CompanyType = Company.Type.None;
         private static readonly Company.Type[] Types = { Company.Type.None, Company.Type.Supplier, Company.Type.Maintenance, Company.Type.Insurance, Company.Type.Rent };
 
         public CompanyListCtrl()
         {
-            string[] texts = new string[Types.Length];
-            Color[] colors = new Color[Types.Length - 1];
-            string[] names = new string[Types.Length - 1];
-            for (int i = 0; i < Types.Length; i++)
-            {
-                texts[i] = i == 0 ? "Toutes" : Company.ToString(Types[i], true);
-                if (i > 0) { colors[i - 1] = Company.Color(Types[i]); names[i - 1] = Company.ToString(Types[i]); }
-            }
-            object[] tags = new object[Types.Length];
-            Types.CopyTo(tags, 0);
-            SetStateTabs(tags, texts, _CompanyType, (s, e) => { CompanyType = (Company.Type)((System.Windows.Forms.Control)s).Tag; RefreshList(Id); });
-            SetLegend(colors, names);
+            SetTypeTabs(Types, "Toutes", Company.ToString, Company.Color, t => CompanyType = t);
         }
 
         public Company.Type CompanyType
@@ -130,9 +107,5 @@ namespace PeldeNex.Inventaires.Components
 
         protected override void DoPrintFich() { Reports.Company.Fich(Id, Company.GetType(Id)); }
         protected override void DoPrintList() { Reports.Company.List(_CompanyType, BuildFilter(false).Text(), CurrentOrderBy()); }
-
-        protected override void RaiseSelectionChanged() { if (SelectionChanged != null) SelectionChanged(this, new ListEventArgs(Id)); }
-        protected override void RaiseRefreshGrid() { if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id)); }
-        protected override void RaiseSelectData() { if (SelectData != null) SelectData(this, new ListEventArgs(Id)); }
     }
 }

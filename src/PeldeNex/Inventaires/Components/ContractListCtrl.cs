@@ -10,35 +10,12 @@ namespace PeldeNex.Inventaires.Components
     /// </summary>
     public class ContractListCtrl : RecordListCtrl
     {
-        public class ListEventArgs : EventArgs
-        {
-            public readonly int Id;
-            public ListEventArgs(int aId) { Id = aId; }
-        }
-        public delegate void SelectionChangedEventHandler(object sender, ListEventArgs e);
-        public delegate void RefreshGridEventHandler(object sender, ListEventArgs e);
-        public delegate void SelectDataEventHandler(object sender, ListEventArgs e);
-        public event SelectionChangedEventHandler SelectionChanged;
-        public event RefreshGridEventHandler RefreshGrid;
-        public event SelectDataEventHandler SelectData;
-
         private Contract.Type _ContractType = Contract.Type.None;
         private static readonly Contract.Type[] Types = { Contract.Type.None, Contract.Type.Guarantee, Contract.Type.Maintenance, Contract.Type.Insurance, Contract.Type.Rent };
 
         public ContractListCtrl()
         {
-            string[] texts = new string[Types.Length];
-            Color[] colors = new Color[Types.Length - 1];
-            string[] names = new string[Types.Length - 1];
-            for (int i = 0; i < Types.Length; i++)
-            {
-                texts[i] = i == 0 ? "Tous" : Contract.ToString(Types[i], true);
-                if (i > 0) { colors[i - 1] = Contract.Color(Types[i]); names[i - 1] = Contract.ToString(Types[i]); }
-            }
-            object[] tags = new object[Types.Length];
-            Types.CopyTo(tags, 0);
-            SetStateTabs(tags, texts, _ContractType, (s, e) => { ContractType = (Contract.Type)((System.Windows.Forms.Control)s).Tag; RefreshList(Id); });
-            SetLegend(colors, names);
+            SetTypeTabs(Types, "Tous", Contract.ToString, Contract.Color, t => ContractType = t);
         }
 
         public Contract.Type ContractType
@@ -116,9 +93,5 @@ namespace PeldeNex.Inventaires.Components
 
         protected override void DoPrintFich() { Reports.Contract.Fich(Id, Contract.GetType(Id)); }
         protected override void DoPrintList() { Reports.Contract.List(_ContractType, BuildFilter(false).Text(), CurrentOrderBy()); }
-
-        protected override void RaiseSelectionChanged() { if (SelectionChanged != null) SelectionChanged(this, new ListEventArgs(Id)); }
-        protected override void RaiseRefreshGrid() { if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id)); }
-        protected override void RaiseSelectData() { if (SelectData != null) SelectData(this, new ListEventArgs(Id)); }
     }
 }

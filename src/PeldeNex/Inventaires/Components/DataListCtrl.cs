@@ -66,7 +66,6 @@ namespace PeldeNex.Inventaires.Components
             Grid.CellFormatting += Grid_CellFormatting;
             Grid.MouseUp += (s, e) => OnMouseUp(new MouseEventArgs(e.Button, e.Clicks, e.X + Grid.Left, e.Y + Grid.Top, e.Delta));
             Grid.MouseLeave += (s, e) => OnMouseLeave(e);
-            Grid.DataError += (s, e) => e.ThrowException = false;
             Grid.DataBindingComplete += (s, e) => { if (!Refreshing && Table != null) SelectRow(_Id); };
 
             foreach (FlowLayoutPanel p in new[] { Pan_Tabs, Pan_Alpha, Pan_Legend })
@@ -151,6 +150,7 @@ namespace PeldeNex.Inventaires.Components
             return -1;
         }
 
+        /// <summary>Nombre de lignes chargées ; les concepteurs y écrivent 0, la valeur suit la liste.</summary>
         public int RowCount
         {
             get { return View == null ? 0 : View.Count; }
@@ -438,7 +438,6 @@ namespace PeldeNex.Inventaires.Components
                 if (col != null) Grid.CurrentCell = Grid.Rows[index].Cells[col.Index];
                 Grid.Rows[index].Selected = true;
             }
-            catch (InvalidOperationException) { }
             finally { Refreshing = refreshing; }
         }
 
@@ -480,12 +479,8 @@ namespace PeldeNex.Inventaires.Components
         {
             if (aValue == null || aValue == DBNull.Value) return DBNull.Value;
             if (aType == typeof(object)) return aValue;
-            try
-            {
-                if (aType == typeof(string)) return Convert.ToString(aValue, CultureInfo.CurrentCulture);
-                return Convert.ChangeType(aValue, aType, CultureInfo.InvariantCulture);
-            }
-            catch (Exception) { return DBNull.Value; }
+            if (aType == typeof(string)) return Convert.ToString(aValue, CultureInfo.CurrentCulture);
+            return Convert.ChangeType(aValue, aType, CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -543,24 +538,20 @@ namespace PeldeNex.Inventaires.Components
         }
 
         /// <summary>Noms des champs d'une liste XML &lt;Columns&gt;&lt;Column name='..'&gt;&lt;FieldName&gt;..</summary>
-        internal static List<string> FieldNames(string aXml)
+        private static List<string> FieldNames(string aXml)
         {
             List<string> names = new List<string>();
-            try
+            System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
+            doc.XmlResolver = null;
+            doc.LoadXml(aXml);
+            foreach (System.Xml.XmlNode n in doc.SelectNodes("//Column"))
             {
-                System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
-                doc.XmlResolver = null;
-                doc.LoadXml(aXml);
-                foreach (System.Xml.XmlNode n in doc.SelectNodes("//Column"))
-                {
-                    System.Xml.XmlNode fn = n.SelectSingleNode("FieldName");
-                    string name = fn != null && fn.InnerText.Trim() != "" ? fn.InnerText.Trim() : (n.Attributes["name"] != null ? n.Attributes["name"].Value : "");
-                    System.Xml.XmlNode chk = n.SelectSingleNode("Checked");
-                    if (chk != null && chk.InnerText.Trim().ToLower() == "false") continue;
-                    if (name != "") names.Add(name);
-                }
+                System.Xml.XmlNode fn = n.SelectSingleNode("FieldName");
+                string name = fn != null && fn.InnerText.Trim() != "" ? fn.InnerText.Trim() : (n.Attributes["name"] != null ? n.Attributes["name"].Value : "");
+                System.Xml.XmlNode chk = n.SelectSingleNode("Checked");
+                if (chk != null && chk.InnerText.Trim().ToLower() == "false") continue;
+                if (name != "") names.Add(name);
             }
-            catch (System.Xml.XmlException) { }
             return names;
         }
 
@@ -717,11 +708,11 @@ namespace PeldeNex.Inventaires.Components
             return order;
         }
 
-        protected static Color ParseColor(object aValue, Color aDefault)
+        /// <summary>Couleur d'un statut enregistrée par GfxLib.Colors.ColorToARGBString ; aDefault si vide.</summary>
+        internal static Color ParseColor(object aValue, Color aDefault)
         {
             if (aValue == null || aValue == DBNull.Value || aValue.ToString() == "") return aDefault;
-            try { return GfxLib.Colors.ARGBStringToColor(aValue.ToString()); }
-            catch (Exception) { return aDefault; }
+            return GfxLib.Colors.ARGBStringToColor(aValue.ToString());
         }
 
         protected ToolStripMenuItem AddReportMenu(string aText, EventHandler aClick)
@@ -742,7 +733,7 @@ namespace PeldeNex.Inventaires.Components
     public class SqlFilter
     {
         private readonly List<string> Parts = new List<string>();
-        public readonly List<KeyValuePair<string, object>> Params = new List<KeyValuePair<string, object>>();
+        private readonly List<KeyValuePair<string, object>> Params = new List<KeyValuePair<string, object>>();
         /// <summary>Filtre enregistré (liste de conditions de MiscCtrl.EnterQueryListCtrl).</summary>
         public string QueryXml;
 
@@ -777,7 +768,7 @@ namespace PeldeNex.Inventaires.Components
             return s == "" ? q : (q == "" ? s : s + " AND " + q);
         }
 
-        public static string Literal(object aValue)
+        private static string Literal(object aValue)
         {
             if (aValue == null || aValue == DBNull.Value) return "NULL";
             if (aValue is string) return "'" + ((string)aValue).Replace("'", "''") + "'";

@@ -45,7 +45,7 @@ namespace PeldeNex.Inventaires.Components
         public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; ControlsState(); } }
 
         /// <summary>Shows the latest value of the item.</summary>
-        public void RefreshCtrl()
+        private void RefreshCtrl()
         {
             Lab_Value.Text = Lab_Date.Text = "";
             if (_ItemId != -1 && !DesignMode && DataBaseLib.DB.Connection.DBIsOpen() && Item.MarketValue.GetLastId(_ItemId) != -1)

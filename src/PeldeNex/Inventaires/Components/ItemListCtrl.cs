@@ -22,10 +22,10 @@ namespace PeldeNex.Inventaires.Components
         public event SelectionChangedEventHandler SelectionChanged;
         public event RefreshGridEventHandler RefreshGrid;
 
-        private static readonly string[] Slots = { "Add", "Edit", "Delete", "Email", "PrintFich", "PrintFichAll", "PrintFichOwnerShare", "PrintListLight", "PrintListMedium", "PrintListFull" };
         private readonly Panel Pan_ButtonBar = new Panel();
         private readonly Label Lab_ButtonBarTitle = new Label();
-        private readonly ToolStripMenuItem Menu_Fich, Menu_FichAll, Menu_OwnerShare, Menu_ListLight, Menu_ListMedium, Menu_ListFull, Menu_Email;
+        // Entrées du menu des rapports, montrées selon l'état confié par la fenêtre (ControlXxxState)
+        private readonly System.Collections.Generic.Dictionary<string, ToolStripMenuItem> Menus = new System.Collections.Generic.Dictionary<string, ToolStripMenuItem>();
         private People.Type _PeopleType = People.Type.None;
 
         public ItemListCtrl()
@@ -43,13 +43,13 @@ namespace PeldeNex.Inventaires.Components
                 new[] { "Tous", People.ToString(People.Type.Owner), People.ToString(People.Type.User) },
                 _PeopleType, (s, e) => { PeopleType = (People.Type)((Control)s).Tag; RefreshList(Id); });
 
-            Menu_Fich = AddReportMenu("Imprimer la fiche du bien", Cmd_PrintFich);
-            Menu_FichAll = AddReportMenu("Imprimer les fiches de tous les biens de la liste", (s, e) => PrintFichAll());
-            Menu_OwnerShare = AddReportMenu("Imprimer la répartition de la propriété", (s, e) => PrintOwnerShare());
-            Menu_ListLight = AddReportMenu("Imprimer la liste simple", (s, e) => PrintList(Reports.Item.ListType.Light));
-            Menu_ListMedium = AddReportMenu("Imprimer la liste moyenne", (s, e) => PrintList(Reports.Item.ListType.Medium));
-            Menu_ListFull = AddReportMenu("Imprimer la liste détaillée", (s, e) => PrintList(Reports.Item.ListType.Full));
-            Menu_Email = AddReportMenu("Envoyer la fiche par e-mail", (s, e) => SendEmail());
+            Menus["PrintFich"] = AddReportMenu("Imprimer la fiche du bien", Cmd_PrintFich);
+            Menus["PrintFichAll"] = AddReportMenu("Imprimer les fiches de tous les biens de la liste", (s, e) => PrintFichAll());
+            Menus["PrintFichOwnerShare"] = AddReportMenu("Imprimer la répartition de la propriété", (s, e) => PrintOwnerShare());
+            Menus["PrintListLight"] = AddReportMenu("Imprimer la liste simple", (s, e) => PrintList(Reports.Item.ListType.Light));
+            Menus["PrintListMedium"] = AddReportMenu("Imprimer la liste moyenne", (s, e) => PrintList(Reports.Item.ListType.Medium));
+            Menus["PrintListFull"] = AddReportMenu("Imprimer la liste détaillée", (s, e) => PrintList(Reports.Item.ListType.Full));
+            Menus["Email"] = AddReportMenu("Envoyer la fiche par e-mail", (s, e) => SendEmail());
             CompanyId = ContractId = OwnerId = UserId = -1;
         }
 
@@ -76,16 +76,18 @@ namespace PeldeNex.Inventaires.Components
 
         public int GetId() { return Id; }
 
-        public Control ControlAdd { get { return Linked_Get<Control>("Add"); } set { Link("Add", value, Cmd_Add); } }
-        public Control ControlEdit { get { return Linked_Get<Control>("Edit"); } set { Link("Edit", value, Cmd_Edit); } }
-        public Control ControlDelete { get { return Linked_Get<Control>("Delete"); } set { Link("Delete", value, Cmd_Delete); } }
-        public Control ControlEmail { get { return Linked_Get<Control>("Email"); } set { Link("Email", value, (s, e) => SendEmail()); } }
-        public ToolStripMenuItem ControlPrintFich { get { return Linked_Get<ToolStripMenuItem>("PrintFich"); } set { Link("PrintFich", value, Cmd_PrintFich); } }
-        public ToolStripMenuItem ControlPrintFichAll { get { return Linked_Get<ToolStripMenuItem>("PrintFichAll"); } set { Link("PrintFichAll", value, (s, e) => PrintFichAll()); } }
-        public ToolStripMenuItem ControlPrintFichOwnerShare { get { return Linked_Get<ToolStripMenuItem>("PrintFichOwnerShare"); } set { Link("PrintFichOwnerShare", value, (s, e) => PrintOwnerShare()); } }
-        public ToolStripMenuItem ControlPrintListLight { get { return Linked_Get<ToolStripMenuItem>("PrintListLight"); } set { Link("PrintListLight", value, (s, e) => PrintList(Reports.Item.ListType.Light)); } }
-        public ToolStripMenuItem ControlPrintListMedium { get { return Linked_Get<ToolStripMenuItem>("PrintListMedium"); } set { Link("PrintListMedium", value, (s, e) => PrintList(Reports.Item.ListType.Medium)); } }
-        public ToolStripMenuItem ControlPrintListFull { get { return Linked_Get<ToolStripMenuItem>("PrintListFull"); } set { Link("PrintListFull", value, (s, e) => PrintList(Reports.Item.ListType.Full)); } }
+        // Les fenêtres ne confient aucun bouton ni menu à cette liste (toujours null) : les commandes
+        // passent par son menu des rapports et le double-clic.
+        public Control ControlAdd { get; set; }
+        public Control ControlEdit { get; set; }
+        public Control ControlDelete { get; set; }
+        public Control ControlEmail { get; set; }
+        public ToolStripMenuItem ControlPrintFich { get; set; }
+        public ToolStripMenuItem ControlPrintFichAll { get; set; }
+        public ToolStripMenuItem ControlPrintFichOwnerShare { get; set; }
+        public ToolStripMenuItem ControlPrintListLight { get; set; }
+        public ToolStripMenuItem ControlPrintListMedium { get; set; }
+        public ToolStripMenuItem ControlPrintListFull { get; set; }
 
         public global::Ctrls.Properties.ControlState ControlAddState { get { return State("Add"); } }
         public global::Ctrls.Properties.ControlState ControlEditState { get { return State("Edit"); } }
@@ -176,26 +178,11 @@ namespace PeldeNex.Inventaires.Components
 
         protected override void ControlsState()
         {
-            bool row = Id != -1;
-            bool file = AppLib.AppData.Id_File != -1;
-            foreach (string slot in Slots)
+            foreach (var m in Menus)
             {
-                bool needRow = slot == "Edit" || slot == "Delete" || slot == "Email" || slot == "PrintFich";
-                ApplyState(slot, State(slot), slot == "Add" ? CanAdd() : (needRow ? row : file));
+                m.Value.Visible = State(m.Key).Visible;
+                m.Value.Enabled = State(m.Key).Enabled && (m.Key == "PrintFich" || m.Key == "Email" ? Id != -1 : RowCount > 0);
             }
-            Menu_Fich.Enabled = Menu_Email.Enabled = row;
-            Menu_FichAll.Enabled = Menu_OwnerShare.Enabled = Menu_ListLight.Enabled = Menu_ListMedium.Enabled = Menu_ListFull.Enabled = RowCount > 0;
-        }
-
-        protected override void DoAdd()
-        {
-            if (SharewareLib.Key.IsShareware() && !SharewareLib.Demo.CanAdd())
-            {
-                SharewareLib.Demo.NotCanAddMsg();
-                return;
-            }
-            int id = -1;
-            if (Dialog.EnterItem.Show(ref id)) RefreshList(id);
         }
 
         protected override void DoEdit()
@@ -203,15 +190,6 @@ namespace PeldeNex.Inventaires.Components
             int id = Id;
             Dialog.EnterItem.Show(ref id);
             RefreshList(id);
-        }
-
-        protected override void DoDelete()
-        {
-            if (CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de ce bien ?", "Delete_Item"))
-            {
-                Item.Delete(Id);
-                RefreshList(-1);
-            }
         }
 
         protected override void DoPrintFich() { Reports.Item.Fich(Id); }

@@ -23,9 +23,6 @@ namespace PeldeNex.Inventaires.Components
         public int ItemId { get { return _ItemId; } set { _ItemId = value; RefreshChart(); } }
         public string Title { get { return _Title; } set { _Title = value ?? ""; Invalidate(); } }
 
-        /// <summary>The points drawn, oldest first.</summary>
-        internal IList<KeyValuePair<DateTime, decimal>> Points { get { return Values.AsReadOnly(); } }
-
         /// <summary>Reloads the item's values and redraws.</summary>
         public void RefreshChart()
         {

@@ -47,7 +47,6 @@ namespace PeldeNex.Inventaires.Components
             Menus["RateShare"] = AddReportMenu("Répartition de la propriété", (s, e) => RateShare());
             Menus["ReportFich"] = AddReportMenu("Imprimer la fiche de la personne", Cmd_PrintFich);
             Menus["ReportList"] = AddReportMenu("Imprimer la liste", Cmd_PrintList);
-            Grid.ColumnHeadersVisible = false;
         }
 
         #region Propriétés
@@ -139,9 +138,7 @@ namespace PeldeNex.Inventaires.Components
             if (aRow["PeopleCityDesc"].ToString() != "") text += "\r\n" + aRow["PeopleCityDesc"];
             aRow["Data"] = text;
             byte[] img = aRow["Img"] as byte[];
-            if (img != null && img.Length > 0)
-                try { aRow["Picture"] = Image.FromStream(new System.IO.MemoryStream(img)); }
-                catch (ArgumentException) { }
+            if (img != null && img.Length > 0) aRow["Picture"] = Image.FromStream(new System.IO.MemoryStream(img));
         }
 
         /// <summary>La colonne "Data" montre la photo de la personne (ou l'image par défaut) puis son nom.</summary>
@@ -170,9 +167,7 @@ namespace PeldeNex.Inventaires.Components
 
         private void RefreshTitle()
         {
-            string title;
-            try { title = string.Format(_Title, RowCount); }
-            catch (FormatException) { title = _Title; }
+            string title = string.Format(_Title, RowCount);
             Lab_Title.Text = title;
             if (ControlTitle != null) ControlTitle.Text = title;
         }

@@ -10,27 +10,12 @@ namespace PeldeNex.Inventaires.Components
     /// </summary>
     public class PeopleListCtrl : RecordListCtrl
     {
-        public class ListEventArgs : EventArgs
-        {
-            public readonly int Id;
-            public ListEventArgs(int aId) { Id = aId; }
-        }
-        public delegate void SelectionChangedEventHandler(object sender, ListEventArgs e);
-        public delegate void RefreshGridEventHandler(object sender, ListEventArgs e);
-        public delegate void SelectDataEventHandler(object sender, ListEventArgs e);
-        public event SelectionChangedEventHandler SelectionChanged;
-        public event RefreshGridEventHandler RefreshGrid;
-        public event SelectDataEventHandler SelectData;
-
         private People.Type _PeopleType = People.Type.None;
 
         public PeopleListCtrl()
         {
-            SetStateTabs(new object[] { People.Type.None, People.Type.Owner, People.Type.User },
-                new[] { People.ToString(People.Type.None, true), People.ToString(People.Type.Owner, true), People.ToString(People.Type.User, true) },
-                _PeopleType, (s, e) => { PeopleType = (People.Type)((System.Windows.Forms.Control)s).Tag; RefreshList(Id); });
-            SetLegend(new[] { People.Color(People.Type.Owner), People.Color(People.Type.User) },
-                new[] { People.ToString(People.Type.Owner), People.ToString(People.Type.User) });
+            SetTypeTabs(new[] { People.Type.None, People.Type.Owner, People.Type.User }, People.ToString(People.Type.None, true),
+                People.ToString, People.Color, t => PeopleType = t);
         }
 
         public People.Type PeopleType
@@ -110,9 +95,5 @@ namespace PeldeNex.Inventaires.Components
 
         protected override void DoPrintFich() { Reports.People.Fich(Id); }
         protected override void DoPrintList() { Reports.People.List(BuildFilter(false).Text(), CurrentOrderBy()); }
-
-        protected override void RaiseSelectionChanged() { if (SelectionChanged != null) SelectionChanged(this, new ListEventArgs(Id)); }
-        protected override void RaiseRefreshGrid() { if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id)); }
-        protected override void RaiseSelectData() { if (SelectData != null) SelectData(this, new ListEventArgs(Id)); }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PeldeNex.Inventaires.Components
@@ -11,12 +12,18 @@ namespace PeldeNex.Inventaires.Components
     /// </summary>
     public abstract class RecordListCtrl : DataListCtrl
     {
-        private readonly global::Ctrls.Properties.ControlState _ControlAddState = new global::Ctrls.Properties.ControlState();
-        private readonly global::Ctrls.Properties.ControlState _ControlEditState = new global::Ctrls.Properties.ControlState();
-        private readonly global::Ctrls.Properties.ControlState _ControlDeleteState = new global::Ctrls.Properties.ControlState();
-        private readonly global::Ctrls.Properties.ControlState _ControlExportState = new global::Ctrls.Properties.ControlState();
-        private readonly global::Ctrls.Properties.ControlState _ControlReportFichState = new global::Ctrls.Properties.ControlState();
-        private readonly global::Ctrls.Properties.ControlState _ControlReportListState = new global::Ctrls.Properties.ControlState();
+        public class ListEventArgs : EventArgs
+        {
+            public readonly int Id;
+            public ListEventArgs(int aId) { Id = aId; }
+        }
+        public delegate void SelectionChangedEventHandler(object sender, ListEventArgs e);
+        public delegate void RefreshGridEventHandler(object sender, ListEventArgs e);
+        public delegate void SelectDataEventHandler(object sender, ListEventArgs e);
+        public event SelectionChangedEventHandler SelectionChanged;
+        public event RefreshGridEventHandler RefreshGrid;
+        public event SelectDataEventHandler SelectData;
+
         private readonly ToolStripMenuItem Menu_Fich;
         private readonly ToolStripMenuItem Menu_List;
 
@@ -33,12 +40,12 @@ namespace PeldeNex.Inventaires.Components
         public ToolStripMenuItem ControlPrintFich { get { return Linked_Get<ToolStripMenuItem>("PrintFich"); } set { Link("PrintFich", value, Cmd_PrintFich); } }
         public ToolStripMenuItem ControlPrintList { get { return Linked_Get<ToolStripMenuItem>("PrintList"); } set { Link("PrintList", value, Cmd_PrintList); } }
 
-        public global::Ctrls.Properties.ControlState ControlAddState { get { return _ControlAddState; } }
-        public global::Ctrls.Properties.ControlState ControlEditState { get { return _ControlEditState; } }
-        public global::Ctrls.Properties.ControlState ControlDeleteState { get { return _ControlDeleteState; } }
-        public global::Ctrls.Properties.ControlState ControlExportState { get { return _ControlExportState; } }
-        public global::Ctrls.Properties.ControlState ControlReportFichState { get { return _ControlReportFichState; } }
-        public global::Ctrls.Properties.ControlState ControlReportListState { get { return _ControlReportListState; } }
+        public global::Ctrls.Properties.ControlState ControlAddState { get { return State("Add"); } }
+        public global::Ctrls.Properties.ControlState ControlEditState { get { return State("Edit"); } }
+        public global::Ctrls.Properties.ControlState ControlDeleteState { get { return State("Delete"); } }
+        public global::Ctrls.Properties.ControlState ControlExportState { get { return State("Export"); } }
+        public global::Ctrls.Properties.ControlState ControlReportFichState { get { return State("PrintFich"); } }
+        public global::Ctrls.Properties.ControlState ControlReportListState { get { return State("PrintList"); } }
 
         public bool StateTabsVisible
         {
@@ -52,19 +59,29 @@ namespace PeldeNex.Inventaires.Components
             set { Pan_Legend.Visible = value; }
         }
 
+        /// <summary>Onglets "tous" (aTypes[0]) puis un par type, et légende des couleurs des types.</summary>
+        protected void SetTypeTabs<T>(T[] aTypes, string aAll, Func<T, bool, string> aText, Func<T, Color> aColor, Action<T> aSelect)
+        {
+            T[] kinds = aTypes.Skip(1).ToArray();
+            SetStateTabs(aTypes.Cast<object>().ToArray(), new[] { aAll }.Concat(kinds.Select(t => aText(t, true))).ToArray(), aTypes[0],
+                (s, e) => { aSelect((T)((Control)s).Tag); RefreshList(Id); });
+            SetLegend(kinds.Select(aColor).ToArray(), kinds.Select(t => aText(t, false)).ToArray());
+        }
+
         protected override void ControlsState()
         {
-            bool row = Id != -1;
-            ApplyState("Add", _ControlAddState, CanAdd());
-            ApplyState("Edit", _ControlEditState, row);
-            ApplyState("Delete", _ControlDeleteState, row);
-            ApplyState("Export", _ControlExportState, AppLib.AppData.Id_File != -1);
-            ApplyState("PrintFich", _ControlReportFichState, row);
-            ApplyState("PrintList", _ControlReportListState, AppLib.AppData.Id_File != -1);
-            Menu_Fich.Visible = _ControlReportFichState.Visible;
-            Menu_Fich.Enabled = _ControlReportFichState.Enabled && row;
-            Menu_List.Visible = _ControlReportListState.Visible;
-            Menu_List.Enabled = _ControlReportListState.Enabled && AppLib.AppData.Id_File != -1;
+            // Comme l'ajout, la liste imprimée (Reports.Company/Contract.List) est celle d'un type choisi.
+            bool row = Id != -1, file = AppLib.AppData.Id_File != -1, list = CanAdd();
+            ApplyState("Add", State("Add"), list);
+            ApplyState("Edit", State("Edit"), row);
+            ApplyState("Delete", State("Delete"), row);
+            ApplyState("Export", State("Export"), file);
+            ApplyState("PrintFich", State("PrintFich"), row);
+            ApplyState("PrintList", State("PrintList"), list);
+            Menu_Fich.Visible = State("PrintFich").Visible;
+            Menu_Fich.Enabled = State("PrintFich").Enabled && row;
+            Menu_List.Visible = State("PrintList").Visible;
+            Menu_List.Enabled = State("PrintList").Enabled && list;
         }
 
         /// <summary>Demande confirmation de la suppression de la fiche courante.</summary>
@@ -72,5 +89,9 @@ namespace PeldeNex.Inventaires.Components
         {
             return CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de " + aWhat + " ?", aKey);
         }
+
+        protected override void RaiseSelectionChanged() { if (SelectionChanged != null) SelectionChanged(this, new ListEventArgs(Id)); }
+        protected override void RaiseRefreshGrid() { if (RefreshGrid != null) RefreshGrid(this, new ListEventArgs(Id)); }
+        protected override void RaiseSelectData() { if (SelectData != null) SelectData(this, new ListEventArgs(Id)); }
     }
 }

@@ -26,9 +26,6 @@ namespace PeldeNex.Inventaires.Components
 
         public event EventHandler AfterSelection;
         public event EventHandler SelectionChanged;
-        public event EventHandler AfterAdd;
-        public event EventHandler AfterEdit;
-        public event EventHandler AfterDelete;
 
         protected SelectSingleLineCtrl()
         {
@@ -136,7 +133,7 @@ namespace PeldeNex.Inventaires.Components
         }
 
         /// <summary>Relit le texte de la fiche choisie.</summary>
-        public void RefreshCtrl()
+        private void RefreshCtrl()
         {
             string text = "";
             if (_Id > -1 && !DesignMode && DataBaseLib.DB.Connection.DBIsOpen()) text = Desc(_Id);
@@ -165,7 +162,6 @@ namespace PeldeNex.Inventaires.Components
             if (EnterDlg(ref id))
             {
                 Id = id;
-                if (AfterAdd != null) AfterAdd(this, e);
                 if (AfterSelection != null) AfterSelection(this, e);
             }
         }
@@ -174,11 +170,7 @@ namespace PeldeNex.Inventaires.Components
         {
             if (_ReadOnly || _Id == -1) return;
             int id = _Id;
-            if (EnterDlg(ref id))
-            {
-                RefreshCtrl();
-                if (AfterEdit != null) AfterEdit(this, e);
-            }
+            if (EnterDlg(ref id)) RefreshCtrl();
         }
 
         private void Btn_Delete_Click(object sender, EventArgs e)
@@ -187,7 +179,6 @@ namespace PeldeNex.Inventaires.Components
             if (MessageBox.Show("Confirmez-vous la désélection ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Id = -1;
-                if (AfterDelete != null) AfterDelete(this, e);
                 if (AfterSelection != null) AfterSelection(this, e);
             }
         }

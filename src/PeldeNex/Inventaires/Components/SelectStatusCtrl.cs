@@ -44,7 +44,7 @@ namespace PeldeNex.Inventaires.Components
         }
 
         /// <summary>Montre le titre du statut sur sa couleur de fond et de texte.</summary>
-        public void RefreshCtrl()
+        private void RefreshCtrl()
         {
             if (_Id < 0 || DesignMode || !DataBaseLib.DB.Connection.DBIsOpen())
             {
@@ -56,15 +56,8 @@ namespace PeldeNex.Inventaires.Components
             Lab_Status.Text = Status.GetTitle(_Id);
             object back = DataBaseLib.DB.Direct.GetField("STATUS", "BackGroundColor", _Id);
             object fore = DataBaseLib.DB.Direct.GetField("STATUS", "TextColor", _Id);
-            Lab_Status.BackColor = ToColor(back, Color.Silver);
-            Lab_Status.ForeColor = ToColor(fore, Color.Black);
-        }
-
-        private static Color ToColor(object aValue, Color aDefault)
-        {
-            if (aValue == null || aValue == DBNull.Value || aValue.ToString() == "") return aDefault;
-            try { return GfxLib.Colors.ARGBStringToColor(aValue.ToString()); }
-            catch (Exception) { return aDefault; }
+            Lab_Status.BackColor = DataListCtrl.ParseColor(back, Color.Silver);
+            Lab_Status.ForeColor = DataListCtrl.ParseColor(fore, Color.Black);
         }
 
         private void ShowList()

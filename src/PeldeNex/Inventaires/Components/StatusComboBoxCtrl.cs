@@ -82,7 +82,7 @@ namespace PeldeNex.Inventaires.Components
                 try
                 {
                     while (r.Read())
-                        Colors[Convert.ToInt32(r["Id"])] = new[] { ToColor(r["BackGroundColor"], Color.White), ToColor(r["TextColor"], Color.Black) };
+                        Colors[Convert.ToInt32(r["Id"])] = new[] { DataListCtrl.ParseColor(r["BackGroundColor"], Color.White), DataListCtrl.ParseColor(r["TextColor"], Color.Black) };
                 }
                 finally { r.Close(); }
             }
@@ -101,13 +101,6 @@ namespace PeldeNex.Inventaires.Components
                 if (((Status.List.Struc)Cb_Status.Items[i]).Id == aId) { Cb_Status.SelectedIndex = i; break; }
             Loading = loading;
             ShowToolTip();
-        }
-
-        private static Color ToColor(object aValue, Color aDefault)
-        {
-            if (aValue == null || aValue == DBNull.Value || aValue.ToString() == "") return aDefault;
-            try { return GfxLib.Colors.ARGBStringToColor(aValue.ToString()); }
-            catch (Exception) { return aDefault; }
         }
 
         private void ShowToolTip()

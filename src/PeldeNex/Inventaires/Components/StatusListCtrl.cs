@@ -18,9 +18,10 @@ namespace PeldeNex.Inventaires.Components
 
         public bool ShowNone { get; set; }
 
-        public Control ControlAdd { get { return Linked_Get<Control>("Add"); } set { Link("Add", value, Cmd_Add); } }
-        public Control ControlEdit { get { return Linked_Get<Control>("Edit"); } set { Link("Edit", value, Cmd_Edit); } }
-        public Control ControlDelete { get { return Linked_Get<Control>("Delete"); } set { Link("Delete", value, Cmd_Delete); } }
+        // Les fenêtres des statuts gardent leurs propres boutons : rien n'est confié à la liste (null).
+        public Control ControlAdd { get; set; }
+        public Control ControlEdit { get; set; }
+        public Control ControlDelete { get; set; }
         public ToolStripMenuItem ControlPrintFich { get; set; }
         public ToolStripMenuItem ControlPrintList { get; set; }
 
@@ -53,12 +54,6 @@ namespace PeldeNex.Inventaires.Components
             return false;
         }
 
-        /// <summary>Les statuts fournis avec le logiciel ne se suppriment pas.</summary>
-        internal static bool IsProtected(string aTitle)
-        {
-            return Array.IndexOf(new[] { "En service", "En panne", "Volé", "Détruit", "Vendu" }, aTitle) != -1;
-        }
-
         protected override Color TagColor(DataRow aRow) { return ParseColor(aRow["BackGroundColor"], Color.Empty); }
 
         protected override void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -68,26 +63,6 @@ namespace PeldeNex.Inventaires.Components
             if (drv == null || drv["Id"] == DBNull.Value || Convert.ToInt32(drv["Id"]) == -1) return;
             e.CellStyle.BackColor = ParseColor(drv["BackGroundColor"], e.CellStyle.BackColor);
             e.CellStyle.ForeColor = ParseColor(drv["TextColor"], e.CellStyle.ForeColor);
-        }
-
-        protected override void DoAdd()
-        {
-            if (Dialog.EnterStatus.Show()) RefreshList(Id);
-        }
-
-        protected override void DoEdit()
-        {
-            if (Dialog.EnterStatus.Show()) RefreshList(Id);
-        }
-
-        protected override void DoDelete()
-        {
-            if (IsProtected(Status.GetTitle(Id))) return;
-            if (CommonLib.Dialog.ConfirmMsg("Avertissement !!", "Confirmez-vous la suppression de ce statut ?", "Delete_Status"))
-            {
-                Status.Delete(Id);
-                RefreshList(-1);
-            }
         }
 
         protected override void RaiseSelectionChanged() { if (SelectionChanged != null) SelectionChanged(this, EventArgs.Empty); }
