@@ -39,6 +39,23 @@ namespace PeldeNex.Inventaires.Tests
             Assert.True(registration.Available);
         }
 
+        [Fact]
+        public void WhileUnregisteredTheReminderComesAndLeadsToTheOrderForm()
+        {
+            Shareware.Init();
+            string product = null, price = null;
+            using (fMain main = new fMain())
+                Assert.Equal(new[] { "MessageForm", "OrderForm" }, Run(() => Call(main, "Timer_Shareware_Tick"), f =>
+                {
+                    if (f is SharewareLib.MessageForm) { Call(f, "Btn_Order_Click"); f.Close(); return; }
+                    product = Field<Label>(f, "Lab_Product").Text;
+                    price = Field<Label>(f, "Lab_Price").Text;
+                    f.Close();
+                }));
+            Assert.StartsWith("PeldeNex Inventaires " + SoftwareDesc.GetShortVersionString(), product);
+            Assert.Equal("Prix : 39,90 €", price);
+        }
+
         /// <summary>Runs the update check against a local version server answering AVersion.</summary>
         static MiscCtrl.UpdateVersionBtnCtrl CheckAgainst(string AVersion)
         {

@@ -202,6 +202,22 @@ namespace PeldeNex.Inventaires.Tests
         }
 
         [Fact]
+        public void CompanyCardSavesTheKindItWasOpenedForWithTheCodeOfThatKind()
+        {
+            env.CreateFolder();
+            int id = -1;
+            Run(() => Assert.True(Dialog.EnterCompany.Show(ref id, Company.Type.Insurance)), f =>
+            {
+                Field<TextBox>(f, "Ed_CompanyName").Text = "Assur";
+                Call(f, "Btn_Ok_Click", Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+            });
+            Assert.Equal(Company.Type.Insurance, Company.GetType(id));
+            Assert.Equal("Assur", Company.Desc.Name(id));
+            Assert.Equal("SA1", Company.Desc.Code(id));
+            Assert.Equal("SA2", CodeCounter.CurrentString("InsuranceCompany"));
+        }
+
+        [Fact]
         public void BuiltInStatusesCannotBeDeletedFromTheStatusForm()
         {
             env.CreateFolder();

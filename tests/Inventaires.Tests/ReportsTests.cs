@@ -4,6 +4,9 @@ using System.Drawing;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
 using Xunit;
@@ -70,6 +73,52 @@ namespace PeldeNex.Inventaires.Tests
                 Assert.Contains("Vélo rouge", sheet);
                 Assert.Contains("Dupont Jean", sheet);
             }
+        }
+
+        [Fact]
+        public void ItemSheetSentByEmailArrivesWithItsPdf()
+        {
+            int item = Row("ITEM", "Title", "Vélo rouge");
+            TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            // As the options dialog keeps them
+            BDObject.SetStringValue(AppData.Id_File, "SMTP", "Host", "127.0.0.1");
+            BDObject.SetIntValue(AppData.Id_File, "SMTP", "Port", ((IPEndPoint)server.LocalEndpoint).Port);
+            BDObject.SetStringValue(AppData.Id_File, "SMTP", "UserName", "moi@example.org");
+            BDObject.SetStringValue(AppData.Id_File, "SMTP", "PassWord", "secret");
+            // Just enough SMTP: every command is accepted, the message is kept.
+            var mail = System.Threading.Tasks.Task.Run(() =>
+            {
+                using (TcpClient c = server.AcceptTcpClient())
+                using (var r = new StreamReader(c.GetStream()))
+                using (var w = new StreamWriter(c.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+                {
+                    string text = "", line;
+                    w.WriteLine("220 test");
+                    while ((line = r.ReadLine()) != null && !line.StartsWith("QUIT"))
+                        if (line == "DATA")
+                        {
+                            w.WriteLine("354 go");
+                            while ((line = r.ReadLine() ?? ".") != ".") text += line + "\n";
+                            w.WriteLine("250 ok");
+                        }
+                        else w.WriteLine("250 ok");
+                    w.WriteLine("221 bye");
+                    return text;
+                }
+            });
+            bool sent = false;
+            Run(() => sent = Item.SendByEmail(item, null), f =>
+            {
+                ((TextBox)f.GetType().GetField("Ed_To").GetValue(f)).Text = "dupont@example.org";
+                ((Button)f.AcceptButton).PerformClick();
+            });
+            server.Stop();
+            Assert.True(sent);
+            Assert.True(mail.Wait(10000));
+            Assert.Contains("To: dupont@example.org", mail.Result);
+            Assert.Contains(".pdf", mail.Result);
+            Assert.Contains("JVBERi", mail.Result);   // "%PDF" in base64
         }
 
         [Fact]

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
+using Microsoft.Win32;
 using Xunit;
 using static PeldeNex.Inventaires.Tests.Helpers;
 
@@ -56,6 +57,68 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal(new[] { "Dupont" }, Values("SELECT [Name] AS V FROM [PEOPLE]"));
             Assert.Equal("photo de Dupont", File.ReadAllText(picture));
             Assert.Equal(new[] { file }, Values("SELECT [FileName] AS V FROM [BACKUP]"));
+        }
+
+        [Fact]
+        public void BackupMadeShowsInTheJournal()
+        {
+            env.CreateFolder();
+            string file = Location.DataBackupPath() + "JOURNAL.bkp";
+            Run(() => Backup.BackupExe(file));
+            ListViewItem row = null;
+            using (fMain main = new fMain())
+                Run(() => Call(main, "Menu_Tools_Backup_Log_Click"), f => { row = Field<ListView>(f, "LV_Backup").Items.Cast<ListViewItem>().Single(); f.Close(); });
+            Assert.Equal(file, row.SubItems[1].Text);
+            Assert.EndsWith(" Ko", row.SubItems[2].Text);
+        }
+
+        [Fact]
+        public void CompactingShrinksTheDatabaseAndKeepsItsRows()
+        {
+            env.CreateFolder();
+            int p = AddPeople("Dupont", "", "Lyon");
+            DB.Direct.SetField("PEOPLE", "Comment", p, new string('x', 1 << 20));
+            DB.Direct.SetField("PEOPLE", "Comment", p, "");
+            long before = new FileInfo(Location.DataBasePath()).Length;
+            using (fMain main = new fMain())
+                Assert.Equal(new[] { "MessageBoxForm" }, Run(() => Call(main, "Menu_Tools_Backup_Repare_Click"), Yes, true));
+            Assert.True(new FileInfo(Location.DataBasePath()).Length < before / 2);
+            DB.Connection.Close();
+            DB.Initialization();
+            Assert.Equal(new[] { "Dupont" }, Values("SELECT [Name] AS V FROM [PEOPLE]"));
+        }
+
+        [Fact]
+        public void DataMovedBesideTheProgramIsReopenedFromThere()
+        {
+            int id = env.CreateFolder("Maison");
+            string target = CommonForm.DataLocation.DataDir(AppLib.Path.DataLocationDir.Application);
+            if (Directory.Exists(target)) Directory.Delete(target, true);
+            // The move keeps the choice in the user's registry: what was there is put back.
+            string key = "Software\\" + AppData.SoftwareRegKey + "\\Data";
+            object kept = Registry.GetValue("HKEY_CURRENT_USER\\" + key, "Location", null);
+            try
+            {
+                using (fMain main = new fMain())
+                {
+                    Field<Components.EnterItemCtrl>(main, "EnterItemCtrl").DataInitialization();   // as fMain_Load
+                    Run(() => Call(main, "Menu_Tools_Data_Location_Click"), f =>
+                    {
+                        if (!(f is CommonForm.DataLocation)) { Yes(f); return; }
+                        Field<RadioButton>(f, "Rb_Application").Checked = true;
+                        Call(f, "Btn_Ok_Click");
+                    }, true);
+                }
+                Assert.StartsWith(target, Location.DataBasePath());
+                Assert.Equal("Maison", UserFile.GetTitle(id));
+            }
+            finally
+            {
+                CommonForm.DataLocation.Move(AppLib.Path.DataLocationDir.Root);
+                Directory.Delete(target, true);
+                using (RegistryKey k = Registry.CurrentUser.CreateSubKey(key))
+                    if (kept == null) k.DeleteValue("Location"); else k.SetValue("Location", kept);
+            }
         }
 
         [Fact]
