@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace GlassCtrl
 {
-    /// <summary>Engraved separator: a dark line beside a light one, across the control's margins.</summary>
+    /// <summary>Engraved vertical separator: a dark line beside a light one, between the top and bottom margins.</summary>
     public class GlassSeparator : Control
     {
         public enum Alignments
@@ -24,15 +24,14 @@ namespace GlassCtrl
 
         private Alignments _Alignment = Alignments.Center;
         public Alignments Alignment { get { return _Alignment; } set { Set(ref _Alignment, value); } }
-        private TOrientation _Orientation = TOrientation.Vertical;
-        public TOrientation Orientation { get { return _Orientation; } set { Set(ref _Orientation, value); } }
+        public TOrientation Orientation { get; set; } = TOrientation.Vertical;
         private Color _ColorLeftTop = Color.FromArgb(50, 0, 0, 0), _ColorRightBottom = Color.FromArgb(50, 255, 255, 255);
         public Color ColorLeftTop { get { return _ColorLeftTop; } set { Set(ref _ColorLeftTop, value); } }
         public Color ColorRightBottom { get { return _ColorRightBottom; } set { Set(ref _ColorRightBottom, value); } }
-        private int _LeftMargin = 1, _TopMargin = 1, _RightMargin = 1, _BottomMargin = 1;
+        private int _LeftMargin = 1, _TopMargin = 1, _BottomMargin = 1;
         public int LeftMargin { get { return _LeftMargin; } set { Set(ref _LeftMargin, value); } }
         public int TopMargin { get { return _TopMargin; } set { Set(ref _TopMargin, value); } }
-        public int RightMargin { get { return _RightMargin; } set { Set(ref _RightMargin, value); } }
+        public int RightMargin { get; set; } = 1;
         public int BottomMargin { get { return _BottomMargin; } set { Set(ref _BottomMargin, value); } }
         private CompositingQuality _CompositingQuality = CompositingQuality.HighQuality;
         public CompositingQuality CompositingQuality { get { return _CompositingQuality; } set { Set(ref _CompositingQuality, value); } }
@@ -48,20 +47,10 @@ namespace GlassCtrl
             using (Pen dark = new Pen(_ColorLeftTop))
             using (Pen light = new Pen(_ColorRightBottom))
             {
-                if (_Orientation == TOrientation.Vertical)
-                {
-                    int x = _Alignment == Alignments.Left ? _LeftMargin : (Width - 2) / 2;
-                    int y1 = _TopMargin, y2 = Height - 1 - _BottomMargin;
-                    g.DrawLine(dark, x, y1, x, y2);
-                    g.DrawLine(light, x + 1, y1, x + 1, y2);
-                }
-                else
-                {
-                    int y = _Alignment == Alignments.Left ? _TopMargin : (Height - 2) / 2;
-                    int x1 = _LeftMargin, x2 = Width - 1 - _RightMargin;
-                    g.DrawLine(dark, x1, y, x2, y);
-                    g.DrawLine(light, x1, y + 1, x2, y + 1);
-                }
+                int x = _Alignment == Alignments.Left ? _LeftMargin : (Width - 2) / 2;
+                int y1 = _TopMargin, y2 = Height - 1 - _BottomMargin;
+                g.DrawLine(dark, x, y1, x, y2);
+                g.DrawLine(light, x + 1, y1, x + 1, y2);
             }
         }
     }

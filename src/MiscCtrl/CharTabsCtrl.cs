@@ -67,8 +67,7 @@ namespace MiscCtrl
         public Color SelectedTabLineColor { get; set; } = Color.Gold;
         public int SelectedTabColorLineWidth { get; set; } = 2;
 
-        private bool _CanCollapse;
-        public bool CanCollapse { get { return _CanCollapse; } set { _CanCollapse = value; if (value && !DesignMode) Width = CollapseWidth; Invalidate(); } }
+        public bool CanCollapse { get; set; }
         public int CollapseWidth { get; set; } = 20;
         public int ExpandWidth { get; set; } = 290;
         public int CollapseSpeed { get; set; } = 5;
@@ -76,11 +75,11 @@ namespace MiscCtrl
         public Color CollapseBackColor { get; set; } = Color.Gray;
         public Color ExpandBackColor { get; set; } = Color.White;
 
-        private bool Collapsed { get { return _CanCollapse && Width <= CollapseWidth; } }
+        private bool Collapsed { get { return CanCollapse && Width <= CollapseWidth; } }
 
         private Rectangle TabRect(int i)
         {
-            int w = Math.Max(1, (_CanCollapse ? ExpandWidth : Width) / Tabs.Length);
+            int w = Math.Max(1, (CanCollapse ? ExpandWidth : Width) / Tabs.Length);
             return new Rectangle(i * w, 0, w, Height);
         }
 
@@ -101,14 +100,14 @@ namespace MiscCtrl
         protected override void OnMouseEnter(EventArgs e)
         {
             base.OnMouseEnter(e);
-            if (_CanCollapse) { _Expanded = true; AnimTimer.Start(); }
+            if (CanCollapse) { _Expanded = true; AnimTimer.Start(); }
         }
 
         protected override void OnMouseLeave(EventArgs e)
         {
             base.OnMouseLeave(e);
             _Over = -1;
-            if (_CanCollapse) { _Expanded = false; AnimTimer.Start(); }
+            if (CanCollapse) { _Expanded = false; AnimTimer.Start(); }
             Invalidate();
         }
 
@@ -124,7 +123,7 @@ namespace MiscCtrl
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            if (_CanCollapse && !DesignMode) Width = CollapseWidth;
+            if (CanCollapse && !DesignMode) Width = CollapseWidth;
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
@@ -138,7 +137,7 @@ namespace MiscCtrl
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            if (_CanCollapse)
+            if (CanCollapse)
                 CtrlPaint.Fill(g, Collapsed ? CollapseBackColor : ExpandBackColor, ClientRectangle);
             TextFormatFlags f = TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPrefix | TextFormatFlags.NoPadding;
             if (Collapsed)

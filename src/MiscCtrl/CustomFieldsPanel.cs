@@ -18,7 +18,7 @@ namespace MiscCtrl
         private readonly TextBox[] Eds = new TextBox[12];
         private readonly ToolTip Tip = new ToolTip();
         private string _DataTag = "";
-        private bool _ReadOnly, Setting;
+        private bool Setting;
         private Padding _InMargin = new Padding(10, 0, 10, 10);
 
         public bool UseFileId { get; set; } = true;
@@ -47,11 +47,7 @@ namespace MiscCtrl
             set { _DataTag = value ?? ""; RefreshCtrl(); }
         }
 
-        public bool ReadOnly
-        {
-            get { return _ReadOnly; }
-            set { _ReadOnly = value; foreach (TextBox t in Eds) t.ReadOnly = value; foreach (LinkLabel l in Labs) l.Enabled = !value; }
-        }
+        public bool ReadOnly { get; set; }
 
         public Padding InMargin
         {
@@ -84,8 +80,8 @@ namespace MiscCtrl
 
         private void RenameLabel(int n)
         {
-            if (_ReadOnly || _DataTag == "" || !DataBaseLib.DB.Connection.DBIsOpen()) return;
-            string s = InputText.Show(this, "Champ personnalisé", "Libellé du champ " + n + " :", Labs[n - 1].Text);
+            if (_DataTag == "" || !DataBaseLib.DB.Connection.DBIsOpen()) return;
+            string s = AskLabel("Libellé du champ " + n + " :", Labs[n - 1].Text);
             if (s == null) return;
             DBCustomLab.SetLabel(FileId, _DataTag, n, s.Trim());
             RefreshCtrl();
@@ -108,14 +104,11 @@ namespace MiscCtrl
                 y += 44;
             }
         }
-    }
 
-    /// <summary>A one-line text asked in a small dialog; null when cancelled.</summary>
-    internal static class InputText
-    {
-        public static string Show(IWin32Window owner, string title, string prompt, string value)
+        /// <summary>The label typed in a small dialog; null when cancelled.</summary>
+        private string AskLabel(string prompt, string value)
         {
-            using (Form f = new Form { Text = title, FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, ClientSize = new Size(360, 100) })
+            using (Form f = new Form { Text = "Champ personnalisé", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false, ClientSize = new Size(360, 100) })
             {
                 Label l = new Label { Text = prompt, Location = new Point(10, 10), AutoSize = true };
                 TextBox t = new TextBox { Text = value, Location = new Point(10, 30), Width = 340 };
@@ -123,7 +116,7 @@ namespace MiscCtrl
                 Button no = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel, Location = new Point(275, 65) };
                 f.Controls.AddRange(new Control[] { l, t, ok, no });
                 f.AcceptButton = ok; f.CancelButton = no;
-                return f.ShowDialog(owner) == DialogResult.OK ? t.Text : null;
+                return f.ShowDialog(this) == DialogResult.OK ? t.Text : null;
             }
         }
     }

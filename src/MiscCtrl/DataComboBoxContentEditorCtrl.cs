@@ -51,18 +51,14 @@ namespace MiscCtrl
         {
             ListNames.Clear();
             List_Lists.Items.Clear();
-            if (!string.IsNullOrEmpty(XmlComboItemDataModel))
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml(XmlComboItemDataModel);
+            foreach (XmlElement n in doc.SelectNodes("/Columns/Column"))
             {
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml(XmlComboItemDataModel);
-                foreach (XmlNode n in doc.SelectNodes("/Columns/Column"))
-                {
-                    if (n.Attributes["name"] == null) continue;
-                    ListNames.Add(n.Attributes["name"].Value);
-                    List_Lists.Items.Add(n.Attributes["title"] != null ? n.Attributes["title"].Value : n.Attributes["name"].Value);
-                }
+                ListNames.Add(n.GetAttribute("name"));
+                List_Lists.Items.Add(n.GetAttribute("title"));
             }
-            if (List_Lists.Items.Count > 0) List_Lists.SelectedIndex = 0; else LoadItems(null);
+            List_Lists.SelectedIndex = 0;
         }
 
         private void LoadItems(string select)

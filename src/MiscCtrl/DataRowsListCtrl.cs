@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -17,12 +16,12 @@ namespace MiscCtrl
         private readonly Button Btn_Add, Btn_Edit, Btn_Delete;
         private readonly ContextMenuStrip Menu = new ContextMenuStrip();
         private Control _ControlAdd, _ControlEdit, _ControlDelete;
-        private ToolStripMenuItem _ControlPrintFich, _ControlPrintList;
-        private string[] _VisibleColumns = new string[0];
-        private bool _ShowContextMenuStrip = true, _EnableSortColumns, Refreshing;
+        private bool Refreshing;
 
         public bool DoubleClickEdit { get; set; } = true;
+        public bool EnableSortColumns { get; set; }
         public bool SelectMode { get; set; }
+        public bool ShowContextMenuStrip { get; set; } = true;
         public bool ShadowTopVisible { get; set; }
         public string AdjustedColumnSize { get; set; } = "";
         public string AlphaCharFilter { get; set; } = "";
@@ -30,6 +29,8 @@ namespace MiscCtrl
         public string SearchKeyWord { get; set; }
         public string SearchKeyWordFieldsList { get; set; }
         public string SortFieldsList { get; set; }
+        public ToolStripMenuItem ControlPrintFich { get; set; }
+        public ToolStripMenuItem ControlPrintList { get; set; }
 
         protected DataRowsListCtrl()
         {
@@ -93,17 +94,12 @@ namespace MiscCtrl
         public Control ControlAdd { get { return _ControlAdd; } set { HookClick(_ControlAdd, value, Ctl_Add_Click); _ControlAdd = value; ControlsState(); } }
         public Control ControlEdit { get { return _ControlEdit; } set { HookClick(_ControlEdit, value, Ctl_Edit_Click); _ControlEdit = value; ControlsState(); } }
         public Control ControlDelete { get { return _ControlDelete; } set { HookClick(_ControlDelete, value, Ctl_Delete_Click); _ControlDelete = value; ControlsState(); } }
-        // These rows have no report of their own: the print entries handed in stay hidden.
-        public ToolStripMenuItem ControlPrintFich { get { return _ControlPrintFich; } set { _ControlPrintFich = value; if (value != null) value.Visible = false; } }
-        public ToolStripMenuItem ControlPrintList { get { return _ControlPrintList; } set { _ControlPrintList = value; if (value != null) value.Visible = false; } }
 
-        public bool ShowContextMenuStrip { get { return _ShowContextMenuStrip; } set { _ShowContextMenuStrip = value; Grid.ContextMenuStrip = value ? Menu : null; } }
-        public bool EnableSortColumns { get { return _EnableSortColumns; } set { _EnableSortColumns = value; ApplySort(); } }
-        public int RowHeaderHeight { get { return Grid.ColumnHeadersHeight; } set { Grid.ColumnHeadersHeight = Math.Max(4, value); } }
+        public int RowHeaderHeight { get { return Grid.ColumnHeadersHeight; } set { Grid.ColumnHeadersHeight = value; } }
         public int RowsHeight { get { return Grid.RowTemplate.Height; } set { Grid.RowTemplate.Height = value; foreach (DataGridViewRow r in Grid.Rows) r.Height = value; } }
         public Font RowHeaderFont { get { return Grid.ColumnHeadersDefaultCellStyle.Font; } set { Grid.ColumnHeadersDefaultCellStyle.Font = value; } }
         public Font RowsFont { get { return Grid.DefaultCellStyle.Font; } set { Grid.DefaultCellStyle.Font = value; } }
-        public string[] VisibleColumns { get { return _VisibleColumns; } set { _VisibleColumns = value ?? new string[0]; } }
+        public string[] VisibleColumns { get; set; } = new string[0];
 
         /// <summary>Id of the current row, -1 when none; setting it selects that row.</summary>
         public int Id
@@ -118,27 +114,17 @@ namespace MiscCtrl
 
         public int GetRowCount() { return Grid.Rows.Count; }
 
-        /// <summary>Builds the columns from VisibleColumns ("Field" or "Field:width").</summary>
+        /// <summary>Builds the columns from VisibleColumns.</summary>
         public void CreateDataSet()
         {
             Grid.Columns.Clear();
-            foreach (string c in _VisibleColumns)
+            foreach (string c in VisibleColumns)
             {
-                string[] p = c.Split(':');
-                DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { Name = p[0], HeaderText = HeaderText(p[0]) };
-                col.DefaultCellStyle.Alignment = Align(p[0]);
-                if (p.Length > 1 && int.TryParse(p[1], out int w)) col.Width = w;
+                DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { Name = c, HeaderText = HeaderText(c), SortMode = DataGridViewColumnSortMode.NotSortable };
+                col.DefaultCellStyle.Alignment = Align(c);
                 Grid.Columns.Add(col);
             }
-            DataGridViewColumn fill = AdjustedColumnSize != "" && Grid.Columns.Contains(AdjustedColumnSize) ? Grid.Columns[AdjustedColumnSize]
-                : Grid.Columns.Count > 0 ? Grid.Columns[Grid.Columns.Count - 1] : null;
-            if (fill != null) fill.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-            ApplySort();
-        }
-
-        private void ApplySort()
-        {
-            foreach (DataGridViewColumn c in Grid.Columns) c.SortMode = _EnableSortColumns ? DataGridViewColumnSortMode.Automatic : DataGridViewColumnSortMode.NotSortable;
+            (AdjustedColumnSize != "" ? Grid.Columns[AdjustedColumnSize] : Grid.Columns[Grid.Columns.Count - 1]).AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }
 
         /// <summary>Reloads the rows and selects idToSelect (-1 keeps the current row when it is still there).</summary>

@@ -13,7 +13,6 @@ namespace MiscCtrl
         public delegate void ValueChangedHandler(object sender, EventArgs e);
         public event ValueChangedHandler ValueChanged;
 
-        private readonly Label Lab_Title = new Label { AutoSize = true, Location = new Point(0, 3) };
         private readonly NumericTextBox Ed_Min = new NumericTextBox { AcceptNegativeValue = true, Location = new Point(0, 0), Width = 50 };
         private readonly Label Lab_Operator = new Label { Text = "à", AutoSize = false, TextAlign = ContentAlignment.MiddleCenter, Location = new Point(50, 0), Size = new Size(20, 20) };
         private readonly NumericTextBox Ed_Max = new NumericTextBox { AcceptNegativeValue = true, Location = new Point(70, 0), Width = 50 };
@@ -23,9 +22,9 @@ namespace MiscCtrl
         {
             Ed_Min.TextChanged += (s, e) => { if (!_Setting && Ed_Min.Focused) { _Min = Ed_Min.Value; ValueChanged?.Invoke(this, e); } };
             Ed_Max.TextChanged += (s, e) => { if (!_Setting && Ed_Max.Focused) { _Max = Ed_Max.Value; ValueChanged?.Invoke(this, e); } };
-            Ed_Min.Leave += (s, e) => { if (!_ReadOnly) SetRange(Ed_Min.Value, Math.Max(Ed_Min.Value, Ed_Max.Value)); };
-            Ed_Max.Leave += (s, e) => { if (!_ReadOnly) SetRange(Math.Min(Ed_Min.Value, Ed_Max.Value), Ed_Max.Value); };
-            Controls.AddRange(new Control[] { Lab_Title, Ed_Min, Lab_Operator, Ed_Max });
+            Ed_Min.Leave += (s, e) => SetRange(Ed_Min.Value, Math.Max(Ed_Min.Value, Ed_Max.Value));
+            Ed_Max.Leave += (s, e) => SetRange(Math.Min(Ed_Min.Value, Ed_Max.Value), Ed_Max.Value);
+            Controls.AddRange(new Control[] { Ed_Min, Lab_Operator, Ed_Max });
             Size = new Size(120, 20);
         }
 
@@ -43,18 +42,15 @@ namespace MiscCtrl
             if (changed) ValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        public string Title { get { return Lab_Title.Text; } set { Lab_Title.Text = value; } }
-        private bool _HideTitle;
-        public bool HideTitle { get { return _HideTitle; } set { _HideTitle = value; Lab_Title.Visible = !value; } }
+        public string Title { get; set; }
+        public bool HideTitle { get; set; }
         public string Symbol { get { return Ed_Min.Symbol; } set { Ed_Min.Symbol = value; Ed_Max.Symbol = value; } }
         public Font NumericFont { get { return Ed_Min.Font; } set { Ed_Min.Font = value; Ed_Max.Font = value; Lab_Operator.Font = value; } }
         public int MinEdLeft { get { return Ed_Min.Left; } set { Ed_Min.Left = value; } }
         public int MinEdWidth { get { return Ed_Min.Width; } set { Ed_Min.Width = value; } }
         public int MaxEdLeft { get { return Ed_Max.Left; } set { Ed_Max.Left = value; } }
         public int MaxEdWidth { get { return Ed_Max.Width; } set { Ed_Max.Width = value; } }
-        public int OperatorLabLeft { get { return Lab_Operator.Left; } set { Lab_Operator.Left = value; Lab_Operator.Width = Math.Max(10, Ed_Max.Left - value); } }
-
-        private bool _ReadOnly;
-        public bool ReadOnly { get { return _ReadOnly; } set { _ReadOnly = value; Ed_Min.ReadOnly = value; Ed_Max.ReadOnly = value; } }
+        public int OperatorLabLeft { get { return Lab_Operator.Left; } set { Lab_Operator.Left = value; Lab_Operator.Width = Ed_Max.Left - value; } }
+        public bool ReadOnly { get; set; }
     }
 }

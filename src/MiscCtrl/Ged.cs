@@ -29,7 +29,7 @@ namespace MiscCtrl
             SqlParam.Read("SELECT * FROM [" + Table + "] WHERE [Id_Ref]=@p0 AND [DataTag]=@p1" + Filter + " ORDER BY [Id]", row, refId, tag);
         }
 
-        public List<int> Ids(int refId, int tag)
+        internal List<int> Ids(int refId, int tag)
         {
             List<int> ids = new List<int>();
             List(refId, tag, dr => ids.Add(SqlParam.ToInt(dr["Id"])));

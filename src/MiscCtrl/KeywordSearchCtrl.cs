@@ -50,14 +50,13 @@ namespace MiscCtrl
         public string DefaultFields { get; set; } = "";
         /// <summary>Field model (XML text); when empty it is read from XmlDataBaseFieldsModelFilename.</summary>
         public string XmlDataBaseFieldsModel { get; set; } = "";
-        /// <summary>Field model file, in the data model folder unless the name holds a path.</summary>
+        /// <summary>Field model file of the data model folder.</summary>
         public string XmlDataBaseFieldsModelFilename { get; set; } = "";
 
         private string FieldsModel()
         {
-            if (!string.IsNullOrEmpty(XmlDataBaseFieldsModel) || string.IsNullOrEmpty(XmlDataBaseFieldsModelFilename)) return XmlDataBaseFieldsModel ?? "";
-            string file = Path.IsPathRooted(XmlDataBaseFieldsModelFilename) ? XmlDataBaseFieldsModelFilename : Path.Combine(AppLib.Path.DataModel(), XmlDataBaseFieldsModelFilename);
-            return File.Exists(file) ? File.ReadAllText(file) : "";
+            if (XmlDataBaseFieldsModel != "") return XmlDataBaseFieldsModel;
+            return File.ReadAllText(AppLib.Path.DataModel() + XmlDataBaseFieldsModelFilename);
         }
 
         private void Btn_Setting_Click(object sender, EventArgs e)
@@ -66,7 +65,7 @@ namespace MiscCtrl
             if (Text != "") OnSearch();
         }
 
-        protected virtual void OnSearch()
+        private void OnSearch()
         {
             Search?.Invoke(this, EventArgs.Empty);
         }

@@ -73,7 +73,7 @@ namespace MiscCtrl
             return fields.Find(f => f.Name == name);
         }
 
-        /// <summary>Field names listed in a column-list XML (name attributes, or FieldName/Value texts).</summary>
+        /// <summary>Field names listed in a column-list XML (the name attributes).</summary>
         public static List<string> NameList(string xml)
         {
             List<string> Names = new List<string>();
@@ -82,9 +82,6 @@ namespace MiscCtrl
             Doc.LoadXml(xml);
             foreach (XmlNode N in Doc.SelectNodes("//*[@name]"))
                 if (!Names.Contains(N.Attributes["name"].Value)) Names.Add(N.Attributes["name"].Value);
-            if (Names.Count == 0)
-                foreach (XmlNode N in Doc.SelectNodes("//FieldName"))
-                    if (N.InnerText != "" && !Names.Contains(N.InnerText)) Names.Add(N.InnerText);
             return Names;
         }
 

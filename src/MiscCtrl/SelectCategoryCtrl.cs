@@ -37,7 +37,7 @@ namespace MiscCtrl
         }
 
         public string Title { get { return Lab_Title.Text; } set { Lab_Title.Text = value; } }
-        public bool TitleVisible { get { return Lab_Title.Visible; } set { Lab_Title.Visible = value; LayoutParts(); } }
+        public bool TitleVisible { get; set; }
 
         /// <summary>The chosen node; setting it shows that node's path (an unknown id gives -1).</summary>
         public int Id
@@ -74,7 +74,7 @@ namespace MiscCtrl
 
         private void LayoutParts()
         {
-            int top = Lab_Title.Visible ? 14 : 0, h = Math.Max(20, Math.Min(23, Height - top));
+            int top = 14, h = Math.Max(20, Math.Min(23, Height - top));
             Btn_Clear.SetBounds(Width - h, top, h, h);
             Btn_Select.SetBounds(Width - 2 * h - 2, top, h, h);
             Ed_Path.SetBounds(0, top, Math.Max(10, Width - 2 * h - 4), h);

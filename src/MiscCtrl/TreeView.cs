@@ -5,32 +5,25 @@ using System.Windows.Forms;
 namespace MiscCtrl
 {
     /// <summary>
-    /// Tree view with an optional "Vista" look: the selected node and the node under the mouse are
-    /// drawn on a soft blue rounded highlight instead of the system selection colour.
+    /// Tree view with a "Vista" look: the selected node and the node under the mouse are drawn across
+    /// the row on a soft blue rounded highlight instead of the system selection colour.
     /// </summary>
     public class TreeView : System.Windows.Forms.TreeView
     {
-        private bool _VistaStyle;
-        public bool VistaStyle
+        public TreeView()
         {
-            get { return _VistaStyle; }
-            set
-            {
-                _VistaStyle = value;
-                DrawMode = value ? TreeViewDrawMode.OwnerDrawText : TreeViewDrawMode.Normal;
-                HotTracking = value;
-                Invalidate();
-            }
+            DrawMode = TreeViewDrawMode.OwnerDrawText;
+            HotTracking = true;
         }
+
+        public bool VistaStyle { get; set; }
 
         protected override void OnDrawNode(DrawTreeNodeEventArgs e)
         {
-            if (!_VistaStyle || e.Node == null || e.Bounds.Height <= 0) { e.DrawDefault = true; base.OnDrawNode(e); return; }
+            if (e.Node == null || e.Bounds.Height <= 0) { e.DrawDefault = true; base.OnDrawNode(e); return; }
             Graphics g = e.Graphics;
             bool selected = (e.State & TreeNodeStates.Selected) != 0, hot = (e.State & TreeNodeStates.Hot) != 0;
-            Font font = e.Node.NodeFont ?? Font;
-            Size ts = TextRenderer.MeasureText(e.Node.Text, font);
-            Rectangle r = new Rectangle(e.Bounds.X, e.Bounds.Y, FullRowSelect ? ClientSize.Width - e.Bounds.X - 1 : ts.Width + 4, e.Bounds.Height - 1);
+            Rectangle r = new Rectangle(e.Bounds.X, e.Bounds.Y, ClientSize.Width - e.Bounds.X - 1, e.Bounds.Height - 1);
             using (SolidBrush b = new SolidBrush(BackColor)) g.FillRectangle(b, e.Bounds.X, e.Bounds.Y, ClientSize.Width - e.Bounds.X, e.Bounds.Height);
             if (selected || hot)
             {
@@ -46,7 +39,7 @@ namespace MiscCtrl
                 g.SmoothingMode = SmoothingMode.Default;
             }
             Color fore = e.Node.ForeColor.IsEmpty ? ForeColor : e.Node.ForeColor;
-            TextRenderer.DrawText(g, e.Node.Text, font, new Rectangle(r.X + 2, r.Y, r.Width - 2, r.Height + 1), fore,
+            TextRenderer.DrawText(g, e.Node.Text, e.Node.NodeFont ?? Font, new Rectangle(r.X + 2, r.Y, r.Width - 2, r.Height + 1), fore,
                 TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.EndEllipsis);
             base.OnDrawNode(e);
         }

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -19,10 +18,8 @@ namespace MiscCtrl
 
 		private readonly LinkLabel Link_Version = new LinkLabel();
 
-		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public Thread CheckThread { get; private set; }
 
-		[Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
 		public AppLib.Update.Data Data { get; private set; } = new AppLib.Update.Data();
 
 		public bool IsNewVersion { get; set; }

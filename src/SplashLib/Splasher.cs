@@ -39,10 +39,7 @@ namespace SplashLib
 			Form f = SplashForm;
 			SplashForm = null;
 			SplashThread = null;
-			if (f != null && f.IsHandleCreated && !f.IsDisposed)
-			{
-				try { f.Invoke(new MethodInvoker(f.Close)); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
-			}
+			if (f != null && f.IsHandleCreated && !f.IsDisposed) f.Invoke(new MethodInvoker(f.Close));
 		}
 
 		public static int GaugeMin { get { return gaugeMin; } set { gaugeMin = value; Post(); } }
@@ -54,10 +51,7 @@ namespace SplashLib
 		private static void Post()
 		{
 			Form f = SplashForm;
-			if (f != null && f.IsHandleCreated && !f.IsDisposed)
-			{
-				try { f.BeginInvoke(new MethodInvoker(ApplyGauge)); } catch (InvalidOperationException) { }
-			}
+			if (f != null && f.IsHandleCreated && !f.IsDisposed) f.BeginInvoke(new MethodInvoker(ApplyGauge));
 		}
 
 		private static void ApplyGauge()

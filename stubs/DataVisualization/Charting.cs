@@ -1,9 +1,8 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting (the .NET Framework chart control).
 // Mono's build of that assembly throws NotImplementedException in ChartAreas.Add and Series.Add,
-// so this small GDI+ chart, with the members the item sheet's designer sets, is compiled instead:
-// chart areas with axes, grids and strip lines, and spline series with markers and shadow.
+// so this small GDI+ chart, with the members the item sheet's designer sets, is compiled instead.
+// The program gives its series no points: it draws the empty chart areas, their grids and borders.
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -16,11 +15,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum ChartDashStyle { Solid, Dash }
     public enum DateTimeIntervalType { Auto, Number, Milliseconds }
     public enum StartFromZero { No }
-    public enum AxisArrowStyle { None, Lines }
-    public enum GradientStyle { None, DiagonalLeft }
+    public enum AxisArrowStyle { Lines }
+    public enum GradientStyle { DiagonalLeft }
     public enum ChartColorPalette { Pastel }
     public enum SeriesChartType { Spline }
-    public enum MarkerStyle { None, Square }
+    public enum MarkerStyle { Square }
 
     [Flags]
     public enum LabelAutoFitStyles
@@ -113,23 +112,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color ShadowColor { get; set; } = Color.FromArgb(128, 0, 0, 0);
     }
 
-    public class DataPoint
-    {
-        public double XValue { get; set; }
-        public double[] YValues { get; set; }
-        public DataPoint(double x, double y) { XValue = x; YValues = new[] { y }; }
-    }
-
-    public class DataPointCollection : Collection<DataPoint>
-    {
-        public DataPoint AddXY(double x, double y)
-        {
-            DataPoint p = new DataPoint(x, y);
-            Add(p);
-            return p;
-        }
-    }
-
     public class Series
     {
         public string Name { get; set; } = "";
@@ -142,17 +124,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public MarkerStyle MarkerStyle { get; set; }
         public Color ShadowColor { get; set; } = Color.FromArgb(128, 0, 0, 0);
         public int ShadowOffset { get; set; }
-        public DataPointCollection Points { get; } = new DataPointCollection();
     }
 
     public class Chart : Control, ISupportInitialize
     {
-        private static readonly Color[] Pastel =
-        {
-            Color.SkyBlue, Color.LimeGreen, Color.MediumOrchid, Color.LightCoral, Color.SteelBlue,
-            Color.YellowGreen, Color.Turquoise, Color.HotPink, Color.Khaki, Color.Tan
-        };
-
         private bool _Initializing;
 
         public Chart()
@@ -179,75 +154,35 @@ namespace System.Windows.Forms.DataVisualization.Charting
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            if (_Initializing) return;
+            if (_Initializing || Width <= 0 || Height <= 0) return;
             Graphics g = e.Graphics;
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            if (!BackSecondaryColor.IsEmpty && BackColor.A > 0 && Width > 0 && Height > 0)
+            if (!BackSecondaryColor.IsEmpty && BackColor.A > 0)
                 using (LinearGradientBrush b = new LinearGradientBrush(ClientRectangle, BackColor, BackSecondaryColor, LinearGradientMode.Vertical))
                     g.FillRectangle(b, ClientRectangle);
-            if (ChartAreas.Count > 0)
+            for (int i = 0; i < ChartAreas.Count; i++)
             {
                 int h = Height / ChartAreas.Count;
-                for (int i = 0; i < ChartAreas.Count; i++)
-                    PaintArea(g, ChartAreas[i], new Rectangle(0, i * h, Width, h));
+                PaintArea(g, ChartAreas[i], new Rectangle(4, i * h + 4, Width - 10, h - 10));
             }
             if (BorderlineWidth > 0)
                 using (Pen p = new Pen(BorderlineColor, BorderlineWidth) { DashStyle = Dash(BorderlineDashStyle) })
                     g.DrawRectangle(p, 0, 0, Width - 1, Height - 1);
         }
 
-        private void PaintArea(Graphics g, ChartArea a, Rectangle bounds)
+        private static void PaintArea(Graphics g, ChartArea a, Rectangle plot)
         {
-            List<Series> series = new List<Series>();
-            foreach (Series s in Series)
-                if (s.ChartArea == a.Name || (s.ChartArea == "" && a == ChartAreas[0])) series.Add(s);
-            double minX = double.MaxValue, maxX = double.MinValue, minY = double.MaxValue, maxY = double.MinValue;
-            foreach (Series s in series)
-                foreach (DataPoint p in s.Points)
-                {
-                    minX = Math.Min(minX, p.XValue); maxX = Math.Max(maxX, p.XValue);
-                    minY = Math.Min(minY, p.YValues[0]); maxY = Math.Max(maxY, p.YValues[0]);
-                }
-            bool data = minX <= maxX;
-            if (!data) { minX = 0; maxX = 1; minY = 0; maxY = 1; }
-            if (a.AxisY.IsStartedFromZero) minY = Math.Min(0, minY);
-            if (a.AxisX.IsStartedFromZero) minX = Math.Min(0, minX);
-            if (maxX == minX) maxX = minX + 1;
-            if (maxY == minY) maxY = minY + 1;
-
-            Font yFont = a.AxisY.LabelStyle.Font;
-            int left = a.AxisY.LabelStyle.Enabled ? (int)g.MeasureString(maxY.ToString(a.AxisY.LabelStyle.Format), yFont).Width + 4 : 4;
-            int bottom = a.AxisX.LabelStyle.Enabled ? a.AxisX.LabelStyle.Font.Height + 4 : 4;
-            Rectangle plot = new Rectangle(bounds.X + left, bounds.Y + 4, bounds.Width - left - 6, bounds.Height - bottom - 6);
             if (plot.Width <= 2 || plot.Height <= 2) return;
-
             if (!a.BackColor.IsEmpty)
-            {
-                if (a.BackGradientStyle == GradientStyle.DiagonalLeft)
-                    using (LinearGradientBrush b = new LinearGradientBrush(plot, a.BackColor, Color.FromArgb(a.BackColor.A, Color.White), LinearGradientMode.ForwardDiagonal))
-                        g.FillRectangle(b, plot);
-                else
-                    using (SolidBrush b = new SolidBrush(a.BackColor)) g.FillRectangle(b, plot);
-            }
-            Func<double, float> px = x => plot.X + (float)((x - minX) / (maxX - minX) * plot.Width);
-            Func<double, float> py = y => plot.Bottom - (float)((y - minY) / (maxY - minY) * plot.Height);
-
+                using (LinearGradientBrush b = new LinearGradientBrush(plot, a.BackColor, Color.FromArgb(a.BackColor.A, Color.White), LinearGradientMode.ForwardDiagonal))
+                    g.FillRectangle(b, plot);
             using (Pen gx = new Pen(a.AxisX.MajorGrid.LineColor) { DashStyle = Dash(a.AxisX.MajorGrid.LineDashStyle) })
             using (Pen gy = new Pen(a.AxisY.MajorGrid.LineColor) { DashStyle = Dash(a.AxisY.MajorGrid.LineDashStyle) })
                 for (int i = 0; i <= 4; i++)
                 {
-                    float x = plot.X + plot.Width * i / 4F, y = plot.Y + plot.Height * i / 4F;
-                    g.DrawLine(gx, x, plot.Y, x, plot.Bottom);
-                    g.DrawLine(gy, plot.X, y, plot.Right, y);
-                    if (a.AxisY.LabelStyle.Enabled)
-                        g.DrawString((maxY - (maxY - minY) * i / 4).ToString(a.AxisY.LabelStyle.Format), yFont, Brushes.Black, bounds.X + 1, y - yFont.Height / 2F);
-                    if (a.AxisX.LabelStyle.Enabled)
-                        g.DrawString((minX + (maxX - minX) * i / 4).ToString(a.AxisX.LabelStyle.Format), a.AxisX.LabelStyle.Font, Brushes.Black, x - 6, plot.Bottom + 2);
+                    g.DrawLine(gx, plot.X + plot.Width * i / 4F, plot.Y, plot.X + plot.Width * i / 4F, plot.Bottom);
+                    g.DrawLine(gy, plot.X, plot.Y + plot.Height * i / 4F, plot.Right, plot.Y + plot.Height * i / 4F);
                 }
-            foreach (StripLine sl in a.AxisX.StripLines)
-                if (!sl.BackColor.IsEmpty)
-                    using (SolidBrush b = new SolidBrush(Color.FromArgb(60, sl.BackColor)))
-                        g.FillRectangle(b, plot.X, plot.Y, 2, plot.Height);
             if (a.AxisX.LineWidth > 0)
                 using (Pen p = new Pen(a.AxisX.LineColor, a.AxisX.LineWidth)) g.DrawLine(p, plot.X, plot.Bottom, plot.Right, plot.Bottom);
             if (a.AxisY.LineWidth > 0)
@@ -255,29 +190,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             if (a.BorderWidth > 0)
                 using (Pen p = new Pen(a.BorderColor, a.BorderWidth) { DashStyle = Dash(a.BorderDashStyle) })
                     g.DrawRectangle(p, plot);
-
-            for (int k = 0; k < series.Count; k++)
-            {
-                Series s = series[k];
-                if (s.Points.Count == 0) continue;
-                PointF[] pts = new PointF[s.Points.Count];
-                for (int i = 0; i < pts.Length; i++) pts[i] = new PointF(px(s.Points[i].XValue), py(s.Points[i].YValues[0]));
-                Color c = s.Color.IsEmpty ? Pastel[k % Pastel.Length] : s.Color;
-                if (s.ShadowOffset > 0)
-                {
-                    PointF[] sh = Array.ConvertAll(pts, p => new PointF(p.X + s.ShadowOffset, p.Y + s.ShadowOffset));
-                    using (Pen p = new Pen(s.ShadowColor, 2)) if (sh.Length > 1) g.DrawCurve(p, sh);
-                }
-                using (Pen p = new Pen(c, 2)) if (pts.Length > 1) g.DrawCurve(p, pts);
-                if (s.MarkerStyle == MarkerStyle.Square)
-                    using (SolidBrush b = new SolidBrush(c))
-                    using (Pen p = new Pen(s.BorderColor.IsEmpty ? c : s.BorderColor))
-                        foreach (PointF pt in pts)
-                        {
-                            g.FillRectangle(b, pt.X - 2.5F, pt.Y - 2.5F, 5, 5);
-                            g.DrawRectangle(p, pt.X - 2.5F, pt.Y - 2.5F, 5, 5);
-                        }
-            }
         }
     }
 }
