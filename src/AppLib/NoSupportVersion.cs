@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace AppLib
@@ -13,8 +12,7 @@ namespace AppLib
 		{
 			if (string.IsNullOrEmpty(AUpdateUrl)) return false;
 			Update.Data d = new Update.Data();
-			Version min, cur;
-			if (!Update.Read(d) || !Version.TryParse(d.MinVersion, out min) || !Version.TryParse(SoftwareDesc.Version, out cur) || cur >= min) return false;
+			if (!Update.Read(d) || !Update.IsNewer(d.MinVersion)) return false;
 			MessageBox.Show("Cette version (" + SoftwareDesc.Version + ") n'est plus prise en charge. La page de téléchargement de la version " + d.Version + " va s'ouvrir ; " + SoftwareDesc.SoftName + " va être fermé.",
 				"Version non prise en charge", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			CommonLib.ProcessExe.Web(AUpdateUrl);

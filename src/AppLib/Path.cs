@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using static CommonLib.Directories;
 
 namespace AppLib
 {
@@ -15,23 +16,21 @@ namespace AppLib
 
         public static string DataSubDirName { get; set; } = "Données PeldeNex Software";
 
-        static string Folder(string aPath) => aPath.EndsWith(System.IO.Path.DirectorySeparatorChar.ToString()) ? aPath : aPath + System.IO.Path.DirectorySeparatorChar;
-
         /// <summary>The folder of the program (inventaires.exe; where it was loaded from, even when shadow-copied).</summary>
-        public static string Software() => Folder(System.IO.Path.GetDirectoryName(new Uri(typeof(Path).Assembly.CodeBase).LocalPath));
+        public static string Software() => AddAntiSlashAtEndPath(System.IO.Path.GetDirectoryName(new Uri(typeof(Path).Assembly.CodeBase).LocalPath));
 
         /// <summary>The XML model files shipped in the program's DataModel folder.</summary>
-        public static string DataModel() => Folder(System.IO.Path.Combine(Software(), "DataModel"));
+        public static string DataModel() => AddAntiSlashAtEndPath(System.IO.Path.Combine(Software(), "DataModel"));
 
         public static string DataBase()
         {
-            if (AppData.DataLocationDir == DataLocationDir.Application) return Folder(System.IO.Path.Combine(Software(), "Data"));
+            if (AppData.DataLocationDir == DataLocationDir.Application) return AddAntiSlashAtEndPath(System.IO.Path.Combine(Software(), "Data"));
             string root = string.IsNullOrEmpty(AppData.DataDirectory) ? Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) : AppData.DataDirectory;
-            return Folder(System.IO.Path.Combine(root, DataSubDirName, SoftwareDesc.SoftName, "Data"));
+            return AddAntiSlashAtEndPath(System.IO.Path.Combine(root, DataSubDirName, SoftwareDesc.SoftName, "Data"));
         }
 
         /// <summary>Sub-folder of DataBase() holding the database file.</summary>
-        public static string DataBaseSubDir() => Folder("DataBase");
+        public static string DataBaseSubDir() => AddAntiSlashAtEndPath("DataBase");
 
         /// <summary>
         /// Reads "DataLocation=Application" or "DataLocation=Root" from inventaires.ini beside the

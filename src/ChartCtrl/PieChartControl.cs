@@ -193,12 +193,15 @@ namespace ChartCtrl
             if (total <= 0) return;
 
             List<float[]> slices = new List<float[]>();
+            RectangleF[] rects = new RectangleF[PieData.Count];
             float start = InitialAngle;
-            foreach (Data.PieValue v in PieData)
+            for (int i = 0; i < PieData.Count; i++)
             {
+                Data.PieValue v = PieData[i];
                 if (v.Value <= 0) { slices.Add(null); continue; }
                 float sweep = (float)(v.Value / total * 360M);
                 slices.Add(new[] { start, sweep });
+                rects[i] = SliceRect(top, slices[i], v.Offset);
                 start += sweep;
             }
             // Sides first, from the back, each layer a little lighter toward the top (gradual shadow).
@@ -208,7 +211,7 @@ namespace ChartCtrl
                 for (int i = 0; i < PieData.Count; i++)
                 {
                     if (slices[i] == null) continue;
-                    RectangleF r = SliceRect(top, slices[i], PieData[i].Offset);
+                    RectangleF r = rects[i];
                     using (SolidBrush b = new SolidBrush(Shade(PieData[i].Color, shade)))
                         g.FillPie(b, r.X, r.Y + d, r.Width, r.Height, slices[i][0], Math.Max(0.5F, slices[i][1]));
                 }
@@ -217,7 +220,7 @@ namespace ChartCtrl
             for (int i = 0; i < PieData.Count; i++)
             {
                 if (slices[i] == null) continue;
-                RectangleF r = SliceRect(top, slices[i], PieData[i].Offset);
+                RectangleF r = rects[i];
                 using (SolidBrush b = new SolidBrush(PieData[i].Color))
                     g.FillPie(b, r.X, r.Y, r.Width, r.Height, slices[i][0], Math.Max(0.5F, slices[i][1]));
                 if (EdgeLineWidth > 0)
@@ -229,7 +232,7 @@ namespace ChartCtrl
                 for (int i = 0; i < PieData.Count; i++)
                 {
                     if (slices[i] == null) continue;
-                    RectangleF r = SliceRect(top, slices[i], PieData[i].Offset);
+                    RectangleF r = rects[i];
                     double mid = (slices[i][0] + slices[i][1] / 2) * Math.PI / 180;
                     float cx = r.X + r.Width / 2 + (float)Math.Cos(mid) * r.Width * 0.32F;
                     float cy = r.Y + r.Height / 2 + (float)Math.Sin(mid) * r.Height * 0.32F;

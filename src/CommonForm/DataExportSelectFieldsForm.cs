@@ -55,11 +55,7 @@ namespace CommonForm
         {
             set
             {
-                HashSet<string> names = new HashSet<string>();
-                XmlDocument doc = new XmlDocument();
-                doc.LoadXml(value);
-                foreach (XmlNode n in doc.SelectNodes("//@name | //@Name | //*[not(*)]"))
-                    names.Add(n.NodeType == XmlNodeType.Attribute ? n.Value : n.InnerText.Trim());
+                HashSet<string> names = new HashSet<string>(CommonLib.DataList.Xml.GetNameList(value));
                 if (names.Count == 0) return;
                 for (int i = 0; i < Fields.Count; i++) CLB_Fields.SetItemChecked(i, names.Contains(Fields[i].GetAttribute("Name")));
             }
@@ -76,13 +72,6 @@ namespace CommonForm
             return field.GetAttribute("Title") != "" ? field.GetAttribute("Title") : field.GetAttribute("Name");
         }
 
-        private static string Clause(string keyword, string text)
-        {
-            text = (text ?? "").Trim();
-            if (text == string.Empty) return "";
-            return text.StartsWith(keyword, StringComparison.OrdinalIgnoreCase) ? " " + text : " " + keyword + " " + text;
-        }
-
         /// <summary>Writes the checked fields of the records to FileName; returns the number of records.</summary>
         private int Export()
         {
@@ -96,14 +85,12 @@ namespace CommonForm
                 sql.Append((i > 0 ? ", " : "") + "MAX(" + chosen[i].GetAttribute("Sql") + ") AS [C" + i.ToString() + "]");
                 titles.Add(Clean(Title(chosen[i]), separator));
             }
-            sql.Append(Clause("FROM", FromCommand) + Clause("WHERE", WhereCommand) + " GROUP BY " + IdColumn + Clause("ORDER BY", OrderByCommand == "" ? IdColumn : OrderByCommand));
+            sql.Append(DataBaseLib.DB.Clause("FROM", FromCommand) + DataBaseLib.DB.Clause("WHERE", WhereCommand) + " GROUP BY " + IdColumn + DataBaseLib.DB.Clause("ORDER BY", OrderByCommand == "" ? IdColumn : OrderByCommand));
 
             int count = 0;
             using (StreamWriter w = new StreamWriter(FileName, false, new UTF8Encoding(true)))
-            using (SQLiteCommand cmd = new SQLiteCommand())
+            using (SQLiteCommand cmd = DataBaseLib.DB.NewCommand(sql.ToString()))
             {
-                cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
-                cmd.CommandText = sql.ToString();
                 w.WriteLine(string.Join(separator, titles));
                 using (SQLiteDataReader dr = cmd.ExecuteReader())
                     while (dr.Read())

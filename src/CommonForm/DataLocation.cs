@@ -46,13 +46,7 @@ namespace CommonForm
             {
                 CopyFolder(source, target, DataBaseLib.Location.DataBasePath());
                 Directory.CreateDirectory(System.IO.Path.GetDirectoryName(targetDb));
-                using (System.Data.SQLite.SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand())
-                {
-                    cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
-                    cmd.CommandText = "VACUUM INTO @f";
-                    cmd.Parameters.AddWithValue("@f", targetDb);
-                    cmd.ExecuteNonQuery();
-                }
+                DataBaseLib.DB.NonQuery("VACUUM INTO @p0", targetDb);
             }
             // The choice is read from the registry at start-up; in portable mode the settings go to a file.
             RegistryLib.Source.Type = RegistryLib.ConfigType.Registry;

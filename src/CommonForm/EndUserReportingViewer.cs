@@ -76,14 +76,6 @@ namespace CommonForm
             Tabs_Settings.Enabled = Sel;
         }
 
-        private static SQLiteCommand NewCommand(string sql)
-        {
-            SQLiteCommand Cmd = new SQLiteCommand();
-            Cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
-            Cmd.CommandText = sql;
-            return Cmd;
-        }
-
         /// <summary>
         /// Field model of the columns of every table (and alias) of the FROM clause, without the
         /// identifiers and pictures; a column named by the program's field models (*Fields.xml)
@@ -100,7 +92,7 @@ namespace CommonForm
             {
                 string Table = M.Groups[1].Value;
                 string Alias = M.Groups[2].Success ? M.Groups[2].Value : Table;
-                using (SQLiteCommand Cmd = NewCommand("PRAGMA table_info([" + Table + "])"))
+                using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand("PRAGMA table_info([" + Table + "])"))
                 using (SQLiteDataReader Dr = Cmd.ExecuteReader())
                 {
                     while (Dr.Read())
@@ -123,7 +115,7 @@ namespace CommonForm
         private void LoadTree()
         {
             Tree_Reports.Nodes.Clear();
-            using (SQLiteCommand Cmd = NewCommand("SELECT [Id], [NodeTitle] FROM " + TreeTable + " WHERE [Id_File]=@Id_File ORDER BY [NodePos], [Id]"))
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand("SELECT [Id], [NodeTitle] FROM " + TreeTable + " WHERE [Id_File]=@Id_File ORDER BY [NodePos], [Id]"))
             {
                 Cmd.Parameters.AddWithValue("@Id_File", AppLib.AppData.Id_File);
                 using (SQLiteDataReader Dr = Cmd.ExecuteReader())
@@ -136,15 +128,15 @@ namespace CommonForm
             string Title = InputText(Btn_Add.Text, IsQuery ? "Nouvelle requête" : "Nouveau graphique");
             if (Title == null) return;
             int Id;
-            using (SQLiteCommand Cmd = NewCommand("INSERT INTO " + TreeTable + " ([Id_File], [NodeTitle], [NodeLevel], [NodeIndex], [NodePos], [NodeImageIndex], [NodeFullPath]) VALUES (@Id_File, @Title, 0, 0, @Pos, 0, @Title)"))
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand("INSERT INTO " + TreeTable + " ([Id_File], [NodeTitle], [NodeLevel], [NodeIndex], [NodePos], [NodeImageIndex], [NodeFullPath]) VALUES (@Id_File, @Title, 0, 0, @Pos, 0, @Title)"))
             {
                 Cmd.Parameters.AddWithValue("@Id_File", AppLib.AppData.Id_File);
                 Cmd.Parameters.AddWithValue("@Title", Title);
                 Cmd.Parameters.AddWithValue("@Pos", Tree_Reports.Nodes.Count);
                 Cmd.ExecuteNonQuery();
             }
-            using (SQLiteCommand Cmd = NewCommand("SELECT last_insert_rowid()")) Id = Convert.ToInt32(Cmd.ExecuteScalar());
-            using (SQLiteCommand Cmd = NewCommand("INSERT INTO " + DataTable + " ([Id_File], [Id_Tree], [Title], [Data], [Add_Date], [Mod_Date]) VALUES (@Id_File, @Id_Tree, @Title, '', @Date, @Date)"))
+            Id = Convert.ToInt32(DataBaseLib.DB.Scalar("SELECT last_insert_rowid()"));
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand("INSERT INTO " + DataTable + " ([Id_File], [Id_Tree], [Title], [Data], [Add_Date], [Mod_Date]) VALUES (@Id_File, @Id_Tree, @Title, '', @Date, @Date)"))
             {
                 Cmd.Parameters.AddWithValue("@Id_File", AppLib.AppData.Id_File);
                 Cmd.Parameters.AddWithValue("@Id_Tree", Id);
@@ -163,7 +155,7 @@ namespace CommonForm
             string Title = InputText(Btn_Rename.Text, Tree_Reports.SelectedNode.Text);
             if (Title == null) return;
             foreach (string Sql in new[] { "UPDATE " + TreeTable + " SET [NodeTitle]=@Title, [NodeFullPath]=@Title WHERE [Id]=@Id", "UPDATE " + DataTable + " SET [Title]=@Title WHERE [Id_Tree]=@Id" })
-                using (SQLiteCommand Cmd = NewCommand(Sql))
+                using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand(Sql))
                 {
                     Cmd.Parameters.AddWithValue("@Title", Title);
                     Cmd.Parameters.AddWithValue("@Id", CurrentId);
@@ -178,7 +170,7 @@ namespace CommonForm
             if (Node == null) return;
             if (MessageBox.Show("Souhaitez-vous supprimer « " + Node.Text + " » ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
             foreach (string Sql in new[] { "DELETE FROM " + DataTable + " WHERE [Id_Tree]=@Id", "DELETE FROM " + TreeTable + " WHERE [Id]=@Id" })
-                using (SQLiteCommand Cmd = NewCommand(Sql))
+                using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand(Sql))
                 {
                     Cmd.Parameters.AddWithValue("@Id", (int)Node.Tag);
                     Cmd.ExecuteNonQuery();
@@ -212,7 +204,7 @@ namespace CommonForm
         private void LoadSettings()
         {
             string Data = "";
-            using (SQLiteCommand Cmd = NewCommand("SELECT [Data] FROM " + DataTable + " WHERE [Id_Tree]=@Id"))
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand("SELECT [Data] FROM " + DataTable + " WHERE [Id_Tree]=@Id"))
             {
                 Cmd.Parameters.AddWithValue("@Id", CurrentId);
                 object O = Cmd.ExecuteScalar();
@@ -244,7 +236,7 @@ namespace CommonForm
             MiscCtrl.QueryField G = Cb_GroupBy.SelectedItem as MiscCtrl.QueryField;
             string[,] Values = { { "Columns", SelectColumnsCtrl.XmlSelectedColumnsString }, { "Queries", EnterQueryListCtrl.XmlQueryString }, { "GroupBy", G != null ? G.Name : "" }, { "ChartType", Cb_ChartType.SelectedIndex == 1 ? "Bar" : "Pie" } };
             for (int i = 0; i < Values.GetLength(0); i++) Doc.DocumentElement.AppendChild(Doc.CreateElement(Values[i, 0])).InnerText = Values[i, 1];
-            using (SQLiteCommand Cmd = NewCommand("UPDATE " + DataTable + " SET [Data]=@Data, [Mod_Date]=@Date WHERE [Id_Tree]=@Id"))
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand("UPDATE " + DataTable + " SET [Data]=@Data, [Mod_Date]=@Date WHERE [Id_Tree]=@Id"))
             {
                 Cmd.Parameters.AddWithValue("@Data", Doc.OuterXml);
                 Cmd.Parameters.AddWithValue("@Date", DateTime.Now);
@@ -299,7 +291,7 @@ namespace CommonForm
                 Lab_Result.Text = "Cochez les colonnes à afficher, puis cliquez sur Exécuter.";
                 return;
             }
-            using (SQLiteCommand Cmd = NewCommand(""))
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand(""))
             {
                 List<string> Select = new List<string>();
                 for (int i = 0; i < Cols.Count; i++)
@@ -334,7 +326,7 @@ namespace CommonForm
                 return;
             }
             long Total = 0;
-            using (SQLiteCommand Cmd = NewCommand(""))
+            using (SQLiteCommand Cmd = DataBaseLib.DB.NewCommand(""))
             {
                 Cmd.CommandText = "SELECT " + G.Sql + " AS [G], COUNT(DISTINCT " + IdColumn + ") AS [N] " + FromCommand + Where(Cmd) + " GROUP BY [G] ORDER BY [N] DESC, [G]";
                 using (SQLiteDataReader Dr = Cmd.ExecuteReader())

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SQLite;
 using System.Windows.Forms;
 
 namespace CommonForm
@@ -35,19 +34,10 @@ namespace CommonForm
                 Ed_Title.Focus();
                 return;
             }
-            SQLiteCommand cmd = new SQLiteCommand();
-            cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
-            if (Id == -1)
-                cmd.CommandText = "INSERT INTO [USERFILE] ([Add_Date], [Mod_Date], [Title], [Password], [Comment], [AutoOpen]) VALUES (@Date, @Date, @Title, @PassWord, @Comment, 0); SELECT last_insert_rowid();";
-            else
-                cmd.CommandText = "UPDATE [USERFILE] SET [Mod_Date]=@Date, [Title]=@Title, [Password]=@PassWord, [Comment]=@Comment WHERE [Id]=@Id; SELECT @Id;";
-            cmd.Parameters.AddWithValue("@Date", DateTime.Now);
-            cmd.Parameters.AddWithValue("@Title", Ed_Title.Text.Trim());
-            cmd.Parameters.AddWithValue("@PassWord", Ed_PassWord.Text);
-            cmd.Parameters.AddWithValue("@Comment", Ed_Comment.Text);
-            cmd.Parameters.AddWithValue("@Id", Id);
-            Id = Convert.ToInt32(cmd.ExecuteScalar());
-            cmd.Dispose();
+            string sql = Id == -1
+                ? "INSERT INTO [USERFILE] ([Add_Date], [Mod_Date], [Title], [Password], [Comment], [AutoOpen]) VALUES (@p0, @p0, @p1, @p2, @p3, 0); SELECT last_insert_rowid();"
+                : "UPDATE [USERFILE] SET [Mod_Date]=@p0, [Title]=@p1, [Password]=@p2, [Comment]=@p3 WHERE [Id]=@p4; SELECT @p4;";
+            Id = Convert.ToInt32(DataBaseLib.DB.Scalar(sql, DateTime.Now, Ed_Title.Text.Trim(), Ed_PassWord.Text, Ed_Comment.Text, Id));
             DialogResult = DialogResult.OK;
         }
     }

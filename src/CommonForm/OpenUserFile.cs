@@ -18,21 +18,17 @@ namespace CommonForm
 
         private void Enter_Load(object sender, EventArgs e)
         {
-            SQLiteCommand cmd = new SQLiteCommand();
-            cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
-            cmd.CommandText = "SELECT [Id], [Title], [Add_Date], [Comment] FROM [USERFILE] ORDER BY [Title], [Id]";
-            SQLiteDataReader dr = cmd.ExecuteReader();
-            while (dr.Read())
-            {
-                ListViewItem it = new ListViewItem(dr["Title"].ToString());
-                it.SubItems.Add(dr["Add_Date"] == DBNull.Value ? "" : Convert.ToDateTime(dr["Add_Date"]).ToShortDateString());
-                it.SubItems.Add(dr["Comment"].ToString());
-                it.Tag = Convert.ToInt32(dr["Id"]);
-                if ((int)it.Tag == AppLib.AppData.Id_File) it.Selected = true;
-                List_Files.Items.Add(it);
-            }
-            dr.Close();
-            cmd.Dispose();
+            using (SQLiteCommand cmd = DataBaseLib.DB.NewCommand("SELECT [Id], [Title], [Add_Date], [Comment] FROM [USERFILE] ORDER BY [Title], [Id]"))
+            using (SQLiteDataReader dr = cmd.ExecuteReader())
+                while (dr.Read())
+                {
+                    ListViewItem it = new ListViewItem(dr["Title"].ToString());
+                    it.SubItems.Add(dr["Add_Date"] == DBNull.Value ? "" : Convert.ToDateTime(dr["Add_Date"]).ToShortDateString());
+                    it.SubItems.Add(dr["Comment"].ToString());
+                    it.Tag = Convert.ToInt32(dr["Id"]);
+                    if ((int)it.Tag == AppLib.AppData.Id_File) it.Selected = true;
+                    List_Files.Items.Add(it);
+                }
             if (List_Files.SelectedItems.Count == 0 && List_Files.Items.Count > 0) List_Files.Items[0].Selected = true;
         }
 

@@ -114,9 +114,9 @@ namespace DataBaseLib
                     value = (value ?? "").Trim();
                     if (value == string.Empty) return "(" + sql + " IS NULL OR " + sql + "='')";
                     Type t = Common.StrTypeToDataType(dataType);
-                    if (t == typeof(DateTime) && ToDate(value) != null) return "date(" + sql + ")=date('" + ToDate(value).Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + "')";
-                    if ((t == typeof(double) || t == typeof(decimal) || t == typeof(float) || t == typeof(int) || t == typeof(long)) && ToNumber(value) != null)
-                        return sql + "=" + ToNumber(value).Value.ToString(CultureInfo.InvariantCulture);
+                    if (t == typeof(DateTime) && ToDate(value) is DateTime d) return Sql.SQLite.Date.CompareExpression(sql, "=", d);
+                    if ((t == typeof(double) || t == typeof(decimal) || t == typeof(float) || t == typeof(int) || t == typeof(long)) && ToNumber(value) is double n)
+                        return sql + "=" + n.ToString(CultureInfo.InvariantCulture);
                     return sql + "='" + value.Replace("'", "''") + "'";
                 }
 

@@ -98,10 +98,9 @@ namespace DataBaseLib
     /// </summary>
     public static class UpDate
     {
-        /// <summary>Creates the missing tables and adds the columns an existing table lacks.</summary>
+        /// <summary>Adds the columns an existing table lacks (DB.Initialization has made the missing tables).</summary>
         public static void Execute()
         {
-            Schema.Create();
             foreach (KeyValuePair<string, string> t in Schema.Tables)
             {
                 List<string> existing = Schema.ColumnsOf(t.Key);

@@ -63,15 +63,15 @@ namespace GlassCtrl
             bool border = active || _DefaultRendering != TDefaultRendering.ImageText;
             if (_Appearance == Appearances.WebFlat)
             {
-                Rectangle r = new Rectangle(0, 0, Width - 1, Height - 1);
-                if (back)
-                    using (SolidBrush b = new SolidBrush(Pressed ? BottomColor1 : active ? TopColor2 : TopColor1))
-                    using (var p = MiscCtrl.CtrlPaint.RoundRect(r, CornerAngle))
-                        g.FillPath(b, p);
-                if (border && BorderOuterWidth > 0)
-                    using (Pen p = new Pen(active ? BorderOuterColor2 : Color.FromArgb(BorderOuterColor2.A / 2, BorderOuterColor2), BorderOuterWidth))
-                    using (var path = MiscCtrl.CtrlPaint.RoundRect(r, CornerAngle))
-                        g.DrawPath(p, path);
+                using (var path = MiscCtrl.CtrlPaint.RoundRect(new Rectangle(0, 0, Width - 1, Height - 1), CornerAngle))
+                {
+                    if (back)
+                        using (SolidBrush b = new SolidBrush(Pressed ? BottomColor1 : active ? TopColor2 : TopColor1))
+                            g.FillPath(b, path);
+                    if (border && BorderOuterWidth > 0)
+                        using (Pen p = new Pen(active ? BorderOuterColor2 : Color.FromArgb(BorderOuterColor2.A / 2, BorderOuterColor2), BorderOuterWidth))
+                            g.DrawPath(p, path);
+                }
             }
             else
                 PaintGlass(g, back, border, Pressed, active && _OverRendering == TOverRendering.DrawGlow ? _GlowColor : Color.Empty);

@@ -17,12 +17,6 @@ namespace GlassCtrl
         private Timer _BlinkTimer;
         protected bool BlinkHidden = false;
 
-        protected GlassSurface()
-        {
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint |
-                     ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
-        }
-
         protected void Set<T>(ref T field, T value)
         {
             field = value;

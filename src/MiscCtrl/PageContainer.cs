@@ -11,6 +11,8 @@ namespace MiscCtrl
     /// </summary>
     public class PageContainer : Panel
     {
+        private static readonly Font MustExpandFont = new Font("Arial", 12F, FontStyle.Bold);
+
         public PageContainer()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
@@ -30,9 +32,8 @@ namespace MiscCtrl
             base.OnPaint(e);
             TreePanelsCtrl owner = Parent as TreePanelsCtrl;
             if (!MustExpand || owner == null || string.IsNullOrEmpty(owner.MustExpandText)) return;
-            using (Font f = new Font("Arial", 12F, FontStyle.Bold))
             using (StringFormat sf = CtrlPaint.Format(ContentAlignment.MiddleCenter, StringTrimming.None))
-                CtrlPaint.Text(e.Graphics, owner.MustExpandText, f, Color.Gray, ClientRectangle, sf, Color.FromArgb(40, 0, 0, 0), 1);
+                CtrlPaint.Text(e.Graphics, owner.MustExpandText, MustExpandFont, Color.Gray, ClientRectangle, sf, Color.FromArgb(40, 0, 0, 0), 1);
         }
     }
 }

@@ -17,8 +17,6 @@ namespace MiscCtrl
 
         public WebFlatBtn()
         {
-            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint |
-                     ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             BlinkTimer.Tick += (s, e) => { _BlinkOn = !_BlinkOn; Invalidate(); };
         }
 

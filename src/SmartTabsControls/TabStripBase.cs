@@ -109,16 +109,16 @@ namespace SmartTabsControls
             int y = FreeEdgeAtBottom ? band.Y : band.Bottom - h;
             int x = band.X + Math.Max(0, _EmptySpaceWidth);
             int total = x;
+            int[] widths = new int[Count];
             for (int i = 0; i < Count; i++)
-                if (Tab(i).Shown) total += MeasureTab(g, Tab(i));
+                if (Tab(i).Shown) total += widths[i] = MeasureTab(g, Tab(i));
             Overflow = total > band.Right;
             int right = band.Right - (Overflow ? ScrollButtonsWidth : 0);
             if (!Overflow) FirstVisible = 0;
             for (int i = 0; i < Count; i++)
             {
-                ITab t = Tab(i);
-                if (!t.Shown || i < FirstVisible) continue;
-                int w = MeasureTab(g, t);
+                if (!Tab(i).Shown || i < FirstVisible) continue;
+                int w = widths[i];
                 if (Overflow && x + w > right && TabRects.Count > 0) break;
                 TabRects.Add(new Rectangle(x, y, w, h));
                 TabIndexes.Add(i);
@@ -165,13 +165,9 @@ namespace SmartTabsControls
             g.TextRenderingHint = _TextRendering;
             if (WebFlat)
             {
-                if (selected)
-                    using (SolidBrush b = new SolidBrush(w.AutoSelectedTabBackColor ? selBack : fill))
-                        g.FillRectangle(b, r);
+                if (selected) MiscCtrl.CtrlPaint.Fill(g, w.AutoSelectedTabBackColor ? selBack : fill, r);
                 int lw = selected ? w.SelectedTabColorLineWidth : over ? w.OverTabColorLineWidth : 0;
-                if (lw > 0)
-                    using (SolidBrush b = new SolidBrush(selected ? w.SelectedTabLineColor : w.OverTabLineColor))
-                        g.FillRectangle(b, r.X, FreeEdgeAtBottom ? r.Bottom - lw : r.Y, r.Width, lw);
+                MiscCtrl.CtrlPaint.Fill(g, selected ? w.SelectedTabLineColor : w.OverTabLineColor, new Rectangle(r.X, FreeEdgeAtBottom ? r.Bottom - lw : r.Y, r.Width, lw));
                 TabPaint.Grip(g, w, r);
                 if (t.Picture != null)
                 {

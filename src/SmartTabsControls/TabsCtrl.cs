@@ -107,12 +107,11 @@ namespace SmartTabsControls
         {
             base.OnPaint(e);
             Graphics g = e.Graphics;
-            if (WebFlat && WebFlatAppearance.TabsColor.A > 0)
-                using (SolidBrush b = new SolidBrush(WebFlatAppearance.TabsColor))
-                    g.FillRectangle(b, Band);
-            if (WebFlat && WebFlatAppearance.ShadowBackColor.A > 0)
-                using (SolidBrush b = new SolidBrush(WebFlatAppearance.ShadowBackColor))
-                    g.FillRectangle(b, 0, Band.Bottom, Width, Height - Band.Bottom);
+            if (WebFlat)
+            {
+                MiscCtrl.CtrlPaint.Fill(g, WebFlatAppearance.TabsColor, Band);
+                MiscCtrl.CtrlPaint.Fill(g, WebFlatAppearance.ShadowBackColor, new Rectangle(0, Band.Bottom, Width, Height - Band.Bottom));
+            }
             MiscCtrl.EdgeShadows.Paint(g, ClientRectangle, Shadow);
             MiscCtrl.CtrlPaint.Borders(g, ClientRectangle, Border);
             ComputeTabs(g);

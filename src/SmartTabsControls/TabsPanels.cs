@@ -174,10 +174,7 @@ namespace SmartTabsControls
             }
             if (BandThickness <= 0) return;
             Rectangle band = Band;
-            Color back = WebFlat ? WebFlatAppearance.TabsColor : _ShadowBackColor;
-            if (back.A > 0)
-                using (SolidBrush b = new SolidBrush(back))
-                    g.FillRectangle(b, band);
+            MiscCtrl.CtrlPaint.Fill(g, WebFlat ? WebFlatAppearance.TabsColor : _ShadowBackColor, band);
             ComputeTabs(g);
             int shown = ShownPage;
             for (int k = 0; k < TabRects.Count; k++)

@@ -122,7 +122,6 @@ namespace FastReport
 
         private PreparedPage Current;
         private float Y;
-        private int PageCount;
 
         public bool Prepare()
         {
@@ -185,11 +184,11 @@ namespace FastReport
             ctx.Rows[ds.Name] = ds.Table.Rows[0];
         }
 
-        private float Bottom(bool withFooter)
+        private float Bottom()
         {
             float b = PageH - MarginB;
             XmlElement footer = Page["PageFooterBand"];
-            if (withFooter && footer != null) b -= Attr(footer, "Height", 0);
+            if (footer != null) b -= Attr(footer, "Height", 0);
             return b;
         }
 
@@ -197,7 +196,6 @@ namespace FastReport
         {
             Current = new PreparedPage { Width = PageW, Height = PageH };
             PreparedPages.Add(Current);
-            PageCount = PreparedPages.Count;
             Y = MarginT;
             if (first && Page["ReportTitleBand"] != null) PlaceBand(Page["ReportTitleBand"], ctx);
             if (Page["PageHeaderBand"] != null) PlaceBand(Page["PageHeaderBand"], ctx);
@@ -207,19 +205,21 @@ namespace FastReport
         {
             XmlElement footer = Page["PageFooterBand"];
             if (footer == null) return;
-            Y = Bottom(true);
+            Y = Bottom();
             PlaceBand(footer, ctx);
         }
 
         private void PrintBand(XmlElement band, RowContext ctx)
         {
-            float h = BandHeight(band, ctx);
-            if (Y + h > Bottom(true) && Y > MarginT + 1)
+            Dictionary<XmlElement, float> growths = Growths(band, ctx);
+            if (Y + BandHeight(band, growths) > Bottom() && Y > MarginT + 1)
             {
                 EndPage(ctx);
                 NewPage(ctx, false);
+                // [Page#] a changé : les textes sont mesurés de nouveau
+                growths = Growths(band, ctx);
             }
-            PlaceBand(band, ctx);
+            PlaceBand(band, ctx, growths);
         }
 
         /// <summary>Growth of each growing text of a band whose text needs more lines than its height.</summary>
@@ -248,10 +248,10 @@ namespace FastReport
             return shift;
         }
 
-        private float BandHeight(XmlElement band, RowContext ctx)
+        private static float BandHeight(XmlElement band, Dictionary<XmlElement, float> growths)
         {
             float h = Attr(band, "Height", 0);
-            foreach (float g in Growths(band, ctx).Values) h += g;
+            foreach (float g in growths.Values) h += g;
             return h;
         }
 
@@ -264,9 +264,11 @@ namespace FastReport
 
         private void PlaceBand(XmlElement band, RowContext ctx)
         {
-            Dictionary<XmlElement, float> growths = Growths(band, ctx);
-            float h = Attr(band, "Height", 0);
-            foreach (float g in growths.Values) h += g;
+            PlaceBand(band, ctx, Growths(band, ctx));
+        }
+
+        private void PlaceBand(XmlElement band, RowContext ctx, Dictionary<XmlElement, float> growths)
+        {
             foreach (XmlElement o in Objects(band))
             {
                 var po = new PreparedObject();
@@ -295,7 +297,7 @@ namespace FastReport
                 }
                 Current.Objects.Add(po);
             }
-            Y += h;
+            Y += BandHeight(band, growths);
         }
 
         private Image LoadPicture(XmlElement o, RowContext ctx)
@@ -319,7 +321,7 @@ namespace FastReport
             return Expr.Replace(text, m =>
             {
                 string name = m.Groups[1].Value;
-                if (name == "Page#") return PageCount.ToString();
+                if (name == "Page#") return PreparedPages.Count.ToString();
                 if (name == "TotalPages#") return "\u0001TOTAL\u0001";
                 if (name == "Date") return DateTime.Now.ToString("d", CultureInfo.CurrentCulture);
                 return Format(Value(name, ctx));

@@ -84,6 +84,10 @@ namespace PeldeNex.Inventaires.Tests
             return pane;
         }
 
+        /// <summary>A header node (by its tag) of the main tree.</summary>
+        public static TreeNode Header(Components.MainTreeCtrl main, string tag) =>
+            ((TreeView)main.Controls.Find("TreeView", true).Single()).Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == tag);
+
         /// <summary>Answers Yes in a question box.</summary>
         public static void Yes(Form box) => box.DialogResult = DialogResult.Yes;
     }

@@ -25,8 +25,6 @@ namespace PeldeNex.Inventaires.Tests
 
         static TreeView Tree(MainTreeCtrl main) => (TreeView)main.Controls.Find("TreeView", true).Single();
 
-        static TreeNode Header(MainTreeCtrl main, string tag) => Tree(main).Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == tag);
-
         [Fact]
         public void AddedItemIsSavedWithItsCodeAndTheNextOneGetsTheFollowingCode()
         {

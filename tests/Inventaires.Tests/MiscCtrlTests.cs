@@ -63,9 +63,7 @@ namespace PeldeNex.Inventaires.Tests
                 Assert.DoesNotContain("Pr", Items(cb));
 
                 // The search form lists the values in use instead ("[ITEM].[Brand]").
-                int item = DB.Tools.AddNewEmptyRecord("ITEM");
-                DB.Direct.SetField("ITEM", "Id_File", item, AppLib.AppData.Id_File);
-                DB.Direct.SetField("ITEM", "Brand", item, "Marque X");
+                Row("ITEM", "Brand", "Marque X");
                 DataComboBox brands = new DataComboBox { DataFieldName = "Item_Brand", DataBaseBuildListField = "[ITEM].[Brand]", UseFileId = true };
                 brands.RefreshDropDownList();
                 Assert.Equal(new List<string> { "Marque X" }, Items(brands));

@@ -94,12 +94,8 @@ namespace PeldeNex.Inventaires.Tests
                 env.CreateFolder("Autre dossier");
                 AddItem("Scie", new DateTime(2020, 6, 15), Status.GetIntoServiceId(), 300m);
                 env.OpenFolder(folder);
-                int node = DB.Tools.AddNewEmptyRecord("REPORTING_QUERY_TREE");
-                DB.Direct.SetField("REPORTING_QUERY_TREE", "Id_File", node, folder);
-                DB.Direct.SetField("REPORTING_QUERY_TREE", "NodeTitle", node, "Biens de plus de 100");
-                int data = DB.Tools.AddNewEmptyRecord("REPORTING_QUERY_DATA");
-                DB.Direct.SetField("REPORTING_QUERY_DATA", "Id_File", data, folder);
-                DB.Direct.SetField("REPORTING_QUERY_DATA", "Id_Tree", data, node);
+                int node = Row("REPORTING_QUERY_TREE", "NodeTitle", "Biens de plus de 100");
+                Row("REPORTING_QUERY_DATA", "Id_Tree", node);
 
                 // First opening: pick the columns and the filter, run (which saves the query).
                 using (var viewer = Viewer())
@@ -131,15 +127,14 @@ namespace PeldeNex.Inventaires.Tests
         {
             using (var env = new TestEnvironment())
             {
-                int folder = env.CreateFolder();
+                env.CreateFolder();
                 int status = Status.GetIntoServiceId();
                 int tools = DB.Tools.AddNewEmptyRecord("TREE_CATEGORY"), computers = DB.Tools.AddNewEmptyRecord("TREE_CATEGORY");
                 DB.Direct.SetField("TREE_CATEGORY", "NodeTitle", tools, "Outillage");
                 DB.Direct.SetField("TREE_CATEGORY", "NodeTitle", computers, "Informatique");
                 foreach (int category in new[] { tools, tools, computers })
                     DB.Direct.SetField("ITEM", "Id_Category", AddItem("Bien", new DateTime(2020, 1, 1), status, 10m), category);
-                int node = DB.Tools.AddNewEmptyRecord("REPORTING_CHART_TREE");
-                DB.Direct.SetField("REPORTING_CHART_TREE", "Id_File", node, folder);
+                int node = Row("REPORTING_CHART_TREE");
                 DB.Direct.SetField("REPORTING_CHART_DATA", "Id_Tree", DB.Tools.AddNewEmptyRecord("REPORTING_CHART_DATA"), node);
 
                 using (var viewer = Viewer(ReportingLib.ReportingType.Chart))

@@ -43,9 +43,6 @@ namespace PeldeNex.Inventaires.Tests
 
         static TreeView Tree(Control c) => Field<TreeView>(c, "Tree");
 
-        static TreeNode Header(MainTreeCtrl main, string tag) =>
-            ((TreeView)main.Controls.Find("TreeView", true).Single()).Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == tag);
-
         [Fact]
         public void TreesBuiltInTheEditorsShowInTheMainTreeAndFollowARename()
         {

@@ -28,7 +28,6 @@ namespace PeldeNex.Inventaires.Components
         private int _Id = -1;
         private int _NotifiedId = -2;
         private bool Refreshing = false;
-        private bool DataSetCreated = false;
         private string[] _VisibleColumns = new string[0];
         private string _AdjustedColumnSize = "";
         private bool _EnableSortColumns = true;
@@ -133,7 +132,7 @@ namespace PeldeNex.Inventaires.Components
         public int Id
         {
             get { return _Id; }
-            set { if (Table == null) _Id = value; else MoveTo(value); }
+            set { MoveTo(value); }
         }
 
         /// <summary>Les lignes dans l'ordre affiché.</summary>
@@ -361,7 +360,6 @@ namespace PeldeNex.Inventaires.Components
                 Table.Columns.Add(p[0], ColumnType(p.Length > 1 ? p[1] : "s"));
                 if (p.Length > 1 && p[1] == "x") Computed.Add(p[0]);
             }
-            DataSetCreated = true;
             Refreshing = true;
             Grid.DataSource = new DataView(Table);
             BuildColumns();
@@ -387,7 +385,7 @@ namespace PeldeNex.Inventaires.Components
         /// <summary>Recharge la liste puis se place sur la ligne aId (ou la première).</summary>
         public void RefreshList(int aId)
         {
-            if (!DataSetCreated) CreateDataSet();
+            if (Table == null) CreateDataSet();
             Refreshing = true;
             try
             {

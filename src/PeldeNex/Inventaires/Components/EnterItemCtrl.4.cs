@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
-using static DataBaseLib.DB;
 using SmartTabsControls;
 
 namespace PeldeNex.Inventaires.Components
@@ -304,17 +303,10 @@ namespace PeldeNex.Inventaires.Components
         private int[] ItemIdList()
         {
             var lList = new System.Collections.Generic.List<int>();
-            if (AppData.Id_File == -1) return lList.ToArray();
-            using (var Cmd = new System.Data.SQLite.SQLiteCommand())
-            {
-                Cmd.Connection = Connection.DBConnection;
-                Cmd.CommandText = "SELECT [ITEM].[Id] FROM [ITEM] WHERE [ITEM].[Id_File]=@IdFile ORDER BY " +
-                                  (OrderBy != string.Empty ? OrderBy + ", " : "") + "[ITEM].[Id]";
-                Cmd.Parameters.AddWithValue("@IdFile", AppData.Id_File);
-                var Rd = Cmd.ExecuteReader();
-                while (Rd.Read()) lList.Add(Convert.ToInt32(Rd["Id"]));
-                Rd.Close();
-            }
+            if (AppData.Id_File != -1)
+                MiscCtrl.SqlParam.Read("SELECT [ITEM].[Id] FROM [ITEM] WHERE [ITEM].[Id_File]=@p0 ORDER BY " +
+                                       (OrderBy != string.Empty ? OrderBy + ", " : "") + "[ITEM].[Id]",
+                                       Rd => lList.Add(Convert.ToInt32(Rd["Id"])), AppData.Id_File);
             return lList.ToArray();
         }
 
@@ -423,17 +415,8 @@ namespace PeldeNex.Inventaires.Components
         /// </summary>
         private void CheckCode()
         {
-            bool lUsed = false;
-            if (Id != -1 && Ed_Code.Text != string.Empty)
-                using (var Cmd = new System.Data.SQLite.SQLiteCommand())
-                {
-                    Cmd.Connection = Connection.DBConnection;
-                    Cmd.CommandText = "SELECT COUNT(*) FROM [ITEM] WHERE [Id_File]=@IdFile AND [Code]=@Code AND [Id]<>@Id";
-                    Cmd.Parameters.AddWithValue("@IdFile", AppData.Id_File);
-                    Cmd.Parameters.AddWithValue("@Code", Ed_Code.Text);
-                    Cmd.Parameters.AddWithValue("@Id", Id);
-                    lUsed = Convert.ToInt64(Cmd.ExecuteScalar()) > 0;
-                }
+            bool lUsed = Id != -1 && Ed_Code.Text != string.Empty &&
+                Convert.ToInt64(MiscCtrl.SqlParam.Scalar("SELECT COUNT(*) FROM [ITEM] WHERE [Id_File]=@p0 AND [Code]=@p1 AND [Id]<>@p2", AppData.Id_File, Ed_Code.Text, Id)) > 0;
             Ed_Code.BackColor = Id == -1 ? SystemColors.Window : lUsed ? Color.OrangeRed : Color.YellowGreen;
             Lab_CodeWarning.Visible = lUsed;
         }

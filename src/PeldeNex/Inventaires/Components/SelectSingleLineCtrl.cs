@@ -124,12 +124,11 @@ namespace PeldeNex.Inventaires.Components
         {
             // En lecture seule, les boutons ne sont pas montrés (les propriétés gardent leur valeur).
             foreach (Button b in new[] { Btn_Select, Btn_Add, Btn_Edit, Btn_Delete })
+            {
                 b.Enabled = !_ReadOnly;
+                b.Width = _ReadOnly ? 0 : 22;
+            }
             Btn_Edit.Enabled = Btn_Delete.Enabled = !_ReadOnly && _Id != -1;
-            if (_ReadOnly)
-                foreach (Button b in new[] { Btn_Select, Btn_Add, Btn_Edit, Btn_Delete }) b.Width = 0;
-            else
-                foreach (Button b in new[] { Btn_Select, Btn_Add, Btn_Edit, Btn_Delete }) b.Width = 22;
         }
 
         /// <summary>Relit le texte de la fiche choisie.</summary>
@@ -152,7 +151,7 @@ namespace PeldeNex.Inventaires.Components
                 Id = id;
                 if (AfterSelection != null) AfterSelection(this, e);
             }
-            RefreshCtrl();
+            else RefreshCtrl();
         }
 
         private void Btn_Add_Click(object sender, EventArgs e)

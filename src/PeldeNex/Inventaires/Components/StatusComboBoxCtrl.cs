@@ -73,19 +73,9 @@ namespace PeldeNex.Inventaires.Components
             Loading = true;
             Status.List.GetList(Cb_Status);
             Colors.Clear();
-            using (System.Data.SQLite.SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand())
-            {
-                cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
-                cmd.CommandText = "SELECT [Id], [BackGroundColor], [TextColor] FROM [STATUS] WHERE [Id_File]=@file";
-                cmd.Parameters.AddWithValue("@file", AppLib.AppData.Id_File);
-                System.Data.SQLite.SQLiteDataReader r = cmd.ExecuteReader();
-                try
-                {
-                    while (r.Read())
-                        Colors[Convert.ToInt32(r["Id"])] = new[] { DataListCtrl.ParseColor(r["BackGroundColor"], Color.White), DataListCtrl.ParseColor(r["TextColor"], Color.Black) };
-                }
-                finally { r.Close(); }
-            }
+            MiscCtrl.SqlParam.Read("SELECT [Id], [BackGroundColor], [TextColor] FROM [STATUS] WHERE [Id_File]=@p0",
+                r => Colors[Convert.ToInt32(r["Id"])] = new[] { DataListCtrl.ParseColor(r["BackGroundColor"], Color.White), DataListCtrl.ParseColor(r["TextColor"], Color.Black) },
+                AppLib.AppData.Id_File);
             LoadedFile = AppLib.AppData.Id_File;
             Select(id);
             Loading = false;
