@@ -52,7 +52,7 @@ namespace FastReport.Preview
             if (Rpt.PreparedPages.Count == 0 || index < 0 || index >= Rpt.PreparedPages.Count) return;
             PageIndex = index;
             LabPage.Text = "Page " + (index + 1) + " / " + Rpt.PreparedPages.Count;
-            foreach (Control c in Pages.Controls) c.Dispose();
+            foreach (PictureBox c in Pages.Controls) { c.Image.Dispose(); c.Dispose(); }
             Pages.Controls.Clear();
             var box = new PictureBox { Image = Rpt.PageImage(index, 96), SizeMode = PictureBoxSizeMode.AutoSize, Location = new Point(10, 10) };
             Pages.Controls.Add(box);
