@@ -16,12 +16,16 @@ namespace DataBaseLib
         /// <summary>The folder flagged to open at start-up, -1 when none.</summary>
         public static int GetAutoOpenFile() => DB.Command.GetFirstId("USERFILE", "[AutoOpen]=1");
 
-        /// <summary>True when the folder exists (and its password, if it has one, is given).</summary>
+        /// <summary>True when the folder exists (and its password, if it has one, is given; a wrong one is told).</summary>
         public static bool Open(int aId)
         {
             if (aId == -1 || DB.Command.RecordCount("USERFILE", "[Id]=" + aId) == 0) return false;
             string password = DB.Direct.GetField("USERFILE", "Password", aId).ToString();
-            return password == "" || AskPassword(GetTitle(aId)) == password;
+            if (password == "") return true;
+            string typed = AskPassword(GetTitle(aId));
+            if (typed != null && typed != password)
+                MessageBox.Show("Le mot de passe saisi est incorrect.", GetTitle(aId), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            return typed == password;
         }
 
         static string AskPassword(string aTitle)

@@ -27,6 +27,8 @@ namespace SharewareLib
 				Ed_Key.Focus();
 				return;
 			}
+			RegistryLib.Value.Write(AppLib.AppData.SoftwareRegKey + "\\Registration", "Key", key);
+			Data.SerialKey = key;
 			DialogResult = DialogResult.OK;
 		}
 	}

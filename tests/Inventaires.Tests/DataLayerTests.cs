@@ -12,7 +12,7 @@ namespace PeldeNex.Inventaires.Tests
 {
     public class DataLayerTests : IDisposable
     {
-        static readonly string[] Tables = { "BACKUP", "COMBOITEMS", "CUSTOMLAB", "DOCUMENTFILE", "DOCUMENTIMG", "OBJECT_ATTRIBUTE", "OBJECT_CLASS", "OBJECT_VAL_BINARY", "OBJECT_VAL_BOOLEAN", "OBJECT_VAL_DATETIME", "OBJECT_VAL_FLOAT", "OBJECT_VAL_INTEGER", "OBJECT_VAL_MEMO", "OBJECT_VAL_STRING", "USERFILE", "REPORTING_CHART_DATA", "REPORTING_CHART_TREE", "REPORTING_QUERY_DATA", "REPORTING_QUERY_TREE", "TREE_CATEGORY", "TREE_LOCATION", "COMPANY", "CONTRACT", "ITEM", "ITEMPEOPLELIST", "PEOPLE", "MARKETVALUE", "STATUS" };
+        static readonly string[] Tables = { "BACKUP", "COMBOITEMS", "CUSTOMLAB", "DOCUMENTFILE", "DOCUMENTIMG", "OBJECT_ATTRIBUTE", "OBJECT_CLASS", "OBJECT_VAL_BINARY", "OBJECT_VAL_BOOLEAN", "OBJECT_VAL_DATETIME", "OBJECT_VAL_FLOAT", "OBJECT_VAL_INTEGER", "OBJECT_VAL_MEMO", "OBJECT_VAL_STRING", "USERFILE", "REPORTING_CHART_DATA", "REPORTING_CHART_TREE", "REPORTING_QUERY_DATA", "REPORTING_QUERY_TREE", "TREE_CATEGORY", "TREE_LOCATION", "COMPANY", "CONTRACT", "ITEM", "ITEMPEOPLELIST", "PEOPLE", "MARKETVALUE", "STATUS", "EVENTJOURNAL" };
 
         readonly TestEnvironment env = new TestEnvironment();
 
@@ -63,6 +63,7 @@ namespace PeldeNex.Inventaires.Tests
             env.CreateFolder();
             Status.TestAndAddDefault();
             int item = AddItem("Table en bois");
+            Row("EVENTJOURNAL", "Id_Ref", item);
             CodeCounter.IncInDataBase("Item");
             CodeCounter.IncInDataBase("People");
             File.WriteAllText(Location.ImageFileName("Item", item, false), "jpg");

@@ -58,7 +58,7 @@ namespace PeldeNex.Inventaires.Tests
         public void DuplicateCopiesThePictureAndDocumentsAndDeletingTheCopyLeavesTheSource()
         {
             int file = env.CreateFolder();
-            int item = Row("ITEM", "Title", "Lampe");
+            int item = Row("ITEM", "Title", "Lampe", "Code", "L1");
             string img = Jpg("photo.jpg");
             Ged_Images.Store.Add(file, item, Item.Tag(), img, GedTabsCtrl.MakeThumb(img, new Size(140, 140)));
             Ged_Pdf.Store.Add(file, item, Item.Tag(), TempFile("notice.pdf", f => File.WriteAllText(f, "%PDF-1.4")), null);
@@ -68,6 +68,9 @@ namespace PeldeNex.Inventaires.Tests
 
             int copy = -1;
             Assert.Empty(Run(() => copy = Item.Data.Duplicate.Start(item, Item.Data.Duplicate.XmlItemModel, 1, false).Single()));
+            // Without a new code the copy keeps the source's and the counter stays.
+            Assert.Equal("L1", DB.Direct.GetField("ITEM", "Code", copy));
+            Assert.Equal("BI1", CodeCounter.CurrentString(Item.ToString()));
 
             int[] copied = Docs(copy, Item.Tag());
             Assert.Equal(3, copied.Length);

@@ -235,7 +235,7 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal(new[] { "DuplicateRecord" }, shown);
             Assert.Equal(20, DB.Command.RecordCount("ITEM"));
             Assert.Equal(20, Header(main, "all").Nodes.Count);
-            Assert.Equal(2, DB.Command.RecordCount("ITEM", "[Title]='Vélo' AND [Id]<>" + source));
+            Assert.Equal(2, DB.Command.RecordCount("ITEM", "[Title]='Vélo' AND [Code]<>'V1'"));
 
             shown = Run(() => Call(main, "MenuStrip_Duplicate_Click"));
             Assert.Equal(new[] { "MessageBoxForm", "MessageForm" }, shown);

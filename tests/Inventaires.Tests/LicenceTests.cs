@@ -28,6 +28,7 @@ namespace PeldeNex.Inventaires.Tests
             });
             Assert.Equal(new[] { "SerialKeyForm", "MessageBoxForm" }, shown);
             Assert.True(SharewareLib.Key.IsShareware());
+            Assert.Equal("", SharewareLib.Key.Load());
 
             RegistryLib.Value.Write(AppData.SoftwareRegKey + "\\Registration", "Key", "ABCD-EFGH-IJKL-MNOP-QRST");
             Shareware.Init();

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
@@ -59,6 +61,29 @@ namespace PeldeNex.Inventaires.Tests
             }
             Assert.Equal(1, UserFile.Count());
             Assert.Equal("Appartement", UserFile.GetTitle(id));
+        }
+
+        [Fact]
+        public void OpeningAFolderWithAPasswordTellsAWrongOneAndOpensWithTheRightOne()
+        {
+            int id = env.CreateFolder("Maison");
+            DB.Direct.SetField("USERFILE", "Password", id, "secret1");
+            AppData.Id_File = -1;
+            foreach (string typed in new[] { "wrong", null, "secret1" })
+            {
+                bool opened = false;
+                List<string> shown = Run(() => opened = CommonForm.Dialog.OpenUserFile.Show(), f =>
+                {
+                    if (f is CommonForm.OpenUserFile) { Call(f, "Btn_Ok_Click"); return; }
+                    // The password box: typed, or cancelled when null.
+                    if (typed == null) { f.Close(); return; }
+                    f.Controls.OfType<TextBox>().Single().Text = typed;
+                    f.DialogResult = DialogResult.OK;
+                });
+                Assert.Equal(typed == "wrong" ? new[] { "OpenUserFile", "Form", "MessageBoxForm" } : new[] { "OpenUserFile", "Form" }, shown);
+                Assert.Equal(typed == "secret1", opened);
+                Assert.Equal(typed == "secret1" ? id : -1, AppData.Id_File);
+            }
         }
 
         [Fact]

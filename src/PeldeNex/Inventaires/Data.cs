@@ -13,7 +13,7 @@ namespace PeldeNex.Inventaires {
 		public static bool DeleteAll() {
 			// The list must name every data table, or rows left behind would still reference
 			// deleted items, people or companies.
-			Command.DeleteDataInTableList(new string[] { "BACKUP", "COMBOITEMS", "CUSTOMLAB", "DOCUMENTFILE", "DOCUMENTIMG", "OBJECT_ATTRIBUTE", "OBJECT_CLASS", "OBJECT_VAL_BINARY", "OBJECT_VAL_BOOLEAN", "OBJECT_VAL_DATETIME", "OBJECT_VAL_FLOAT", "OBJECT_VAL_INTEGER", "OBJECT_VAL_MEMO", "OBJECT_VAL_STRING", "USERFILE", "REPORTING_CHART_DATA", "REPORTING_CHART_TREE", "REPORTING_QUERY_DATA", "REPORTING_QUERY_TREE", "TREE_CATEGORY", "TREE_LOCATION", "COMPANY", "CONTRACT", "ITEM", "ITEMPEOPLELIST", "PEOPLE", "MARKETVALUE", "STATUS" });
+			Command.DeleteDataInTableList(new string[] { "BACKUP", "COMBOITEMS", "CUSTOMLAB", "DOCUMENTFILE", "DOCUMENTIMG", "OBJECT_ATTRIBUTE", "OBJECT_CLASS", "OBJECT_VAL_BINARY", "OBJECT_VAL_BOOLEAN", "OBJECT_VAL_DATETIME", "OBJECT_VAL_FLOAT", "OBJECT_VAL_INTEGER", "OBJECT_VAL_MEMO", "OBJECT_VAL_STRING", "USERFILE", "REPORTING_CHART_DATA", "REPORTING_CHART_TREE", "REPORTING_QUERY_DATA", "REPORTING_QUERY_TREE", "TREE_CATEGORY", "TREE_LOCATION", "COMPANY", "CONTRACT", "ITEM", "ITEMPEOPLELIST", "PEOPLE", "MARKETVALUE", "STATUS", "EVENTJOURNAL" });
 			// Only .jpg files in the images folder and .f files in the files folder are removed;
 			// other files stay.
 			Files.DeleteAllFilesInDir(DataBaseLib.Location.DataImagesPath(), "*.jpg");

@@ -1597,8 +1597,11 @@ namespace PeldeNex.Inventaires
 							}
 
 							// Consolider le code, l'incrémenter
-							Direct.SetField("ITEM", "Code", NewId, CodeCounter.CurrentString(Item.ToString()));
-							CodeCounter.IncInDataBase(Item.ToString());
+							if (aIncCode)
+							{
+								Direct.SetField("ITEM", "Code", NewId, CodeCounter.CurrentString(Item.ToString()));
+								CodeCounter.IncInDataBase(Item.ToString());
+							}
 
 							ItemIdList.Add(NewId);
 						}
