@@ -22,9 +22,10 @@ namespace DataBaseLib
             if (aId == -1 || DB.Command.RecordCount("USERFILE", "[Id]=" + aId) == 0) return false;
             string password = DB.Direct.GetField("USERFILE", "Password", aId).ToString();
             if (password == "") return true;
-            string typed = AskPassword(GetTitle(aId));
+            string title = GetTitle(aId);
+            string typed = AskPassword(title);
             if (typed != null && typed != password)
-                MessageBox.Show("Le mot de passe saisi est incorrect.", GetTitle(aId), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show("Le mot de passe saisi est incorrect.", title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return typed == password;
         }
 
