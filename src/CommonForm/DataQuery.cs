@@ -42,10 +42,13 @@ namespace CommonForm
             if (DlgType != Dialog.DataQuery.Type.None)
                 TabsPanelsCtrl.PageIndex = Convert.ToInt32(DlgType) - 1;
 
-            // The tab strip is hidden for every type, so the user sees only the page PageIndex
-            // selects.
-            TabsPanelsCtrl.ShowTabs = false;
-            TabsPanelsCtrl.TabsWidth = 0;
+            // The tab strip is hidden for every type except None, so the user sees only the page
+            // PageIndex selects.
+            if (DlgType != Dialog.DataQuery.Type.None)
+            {
+                TabsPanelsCtrl.ShowTabs = false;
+                TabsPanelsCtrl.TabsWidth = 0;
+            }
 
             LoadData();
             ControlsState();
