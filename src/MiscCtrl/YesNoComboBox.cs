@@ -344,7 +344,10 @@ namespace MiscCtrl
 
         private void Cb_List_TextChanged(object sender, EventArgs e)
         {
-            // While the list is cleared or has no selection, _Value is kept as it was, but both
+            if (_Refreshing)
+                return;
+
+            // While the list has no selection, _Value is kept as it was, but both
             // change events are still raised.
             if (Cb_List.SelectedItem != null)
             {
@@ -357,17 +360,27 @@ namespace MiscCtrl
             OnValueChanged(e);
         }
 
+        private bool _Refreshing = false;
+
         /// <summary>
-        /// Rebuilding the items drops the current selection, so the displayed choice no longer
-        /// reflects _Value until Value is set again.
+        /// Rebuilds the items and selects _Value again, without raising the change events.
         /// </summary>
         private void RefreshComboBox()
         {
+            _Refreshing = true;
             Cb_List.Items.Clear();
             if (_ShowNone) 
                 Cb_List.Items.Add((CustomNoneText != "") ? CustomNoneText : Logical.ToString(Logical.Item.None));
             Cb_List.Items.Add((CustomYesText != "") ? CustomYesText : Logical.ToString(Logical.Item.Yes));
             Cb_List.Items.Add((CustomNoText != "") ? CustomNoText : Logical.ToString(Logical.Item.No));
+            try
+            {
+                Value = _Value;
+            }
+            finally
+            {
+                _Refreshing = false;
+            }
         }
     }
 }
