@@ -35,6 +35,9 @@ namespace PeldeNex.Inventaires
             StatusListCtrl.Height = StatusListCtrl.RowsHeight * VisibleItem;
             // With RowsHeight 26 and VisibleItem 5, the list is 130 pixels high and the form 128.
             Height = StatusListCtrl.Height - 2;
+            // The position is checked against the real list height when the window is kept
+            // inside the working area.
+            Location = CommonLib.WinForm.ReplaceInWorkingArea(Location, Size);
 
             Loading = false;
             ControlsState();

@@ -23,9 +23,8 @@ namespace PeldeNex.Inventaires
                 // An extra row is added for the "none" entry. For example, 5 visible statuses with
                 // _ShowNone give 6 rows.
                 comboBoxStatusList.VisibleItem = _VisibleItem + (_ShowNone ? 1 : 0);
-                // The position is checked against a fixed 50 pixel height, not the real list
-                // height, when the window is kept inside the working area.
-                comboBoxStatusList.Location = WinForm.ReplaceInWorkingArea(new Point(_X, _Y), new Size(_Width, 50));
+                // List_Load keeps the window inside the working area once the rows give its height.
+                comboBoxStatusList.Location = new Point(_X, _Y);
                 if (comboBoxStatusList.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     Id = comboBoxStatusList.Id;
