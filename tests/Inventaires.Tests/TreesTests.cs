@@ -77,16 +77,24 @@ namespace PeldeNex.Inventaires.Tests
                 Tree(f).SelectedNode = Tree(f).Nodes[0];
                 Type(f, "Btn_AddChild_Click", "Tables");
                 Type(f, "Btn_AddRoot_Click", "Déco");
+                Type(f, "Btn_AddRoot_Click", "Jardin");
             });
-            int[] ids = new[] { "Meubles", "Chaises", "Tables", "Déco" }.Select(t => DB.Command.GetId("TREE_CATEGORY", "[NodeTitle]='" + t + "'")).ToArray();
+            int[] ids = new[] { "Meubles", "Chaises", "Tables", "Déco", "Jardin" }.Select(t => DB.Command.GetId("TREE_CATEGORY", "[NodeTitle]='" + t + "'")).ToArray();
             int[] items = ids.Skip(1).Select(id => Row("ITEM", "Id_Category", id)).ToArray();
+            MainTreeCtrl main = new MainTreeCtrl();
+            main.CreateTree();
+            // Expand from the context menu with no node selected does nothing.
+            Call(main, "MenuStrip_Expand_Click");
 
-            List<int> deleted = Edit(true, f => { Tree(f).SelectedNode = Tree(f).Nodes[0]; Call(f, "Btn_Delete_Click"); });
+            // Two neighbouring categories are deleted.
+            List<int> deleted = Edit(true, f => { for (int i = 0; i < 2; i++) { Tree(f).SelectedNode = Tree(f).Nodes[0]; Call(f, "Btn_Delete_Click"); } });
             Item.UpdateDeletedCategories(deleted);
+            main.UpdateCategoryNodes();
 
-            Assert.Equal(ids.Take(3), deleted.OrderBy(i => i));
+            Assert.Equal(ids.Take(4), deleted.OrderBy(i => i));
             Assert.Equal(1, DB.Command.RecordCount("TREE_CATEGORY"));
-            Assert.Equal(new[] { -1, -1, ids[3] }, items.Select(i => Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Category", i))));
+            Assert.Equal(new[] { -1, -1, -1, ids[4] }, items.Select(i => Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Category", i))));
+            Assert.Equal("Jardin", Header(main, "category").Nodes.Cast<TreeNode>().Single().Text);
         }
     }
 }

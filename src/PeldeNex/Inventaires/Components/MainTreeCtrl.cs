@@ -105,7 +105,7 @@ namespace PeldeNex.Inventaires.Components
 			}
 		}
 
-		private void MenuStrip_Expand_Click(object sender, EventArgs e) { TreeView.SelectedNode.ExpandAll(); }
+		private void MenuStrip_Expand_Click(object sender, EventArgs e) { if (TreeView.SelectedNode != null) TreeView.SelectedNode.ExpandAll(); }
 
 		private void MenuStrip_Collapse_Click(object sender, EventArgs e) { TreeView.SelectedNode.Collapse(); }
 
@@ -319,7 +319,7 @@ namespace PeldeNex.Inventaires.Components
 				if (aNode != null) {
 					// Only item children are pruned; child location or category nodes of aNode are
 					// left to their own updates.
-					foreach (TreeNode n in aNode.Nodes) {
+					for (int ni = aNode.Nodes.Count - 1; ni >= 0; ni--) { TreeNode n = aNode.Nodes[ni];
 						if (n != null) {
 							if (n.Tag != null) {
 								if (n.Tag.ToString() == "item") if (IdList.IndexOf(Convert.ToInt32(n.Name)) == -1) n.Remove();
@@ -529,7 +529,7 @@ namespace PeldeNex.Inventaires.Components
 		}
 
 		private void DeleteLocationInNodes(TreeNode aNodes, List<int> aIdList) {
-			foreach (TreeNode n in aNodes.Nodes) {
+			for (int ni = aNodes.Nodes.Count - 1; ni >= 0; ni--) { TreeNode n = aNodes.Nodes[ni];
 				bool t = false;
 				if (n != null) {
 					// Once a location node is removed, its subtree goes with it, so t stops the
@@ -653,7 +653,7 @@ namespace PeldeNex.Inventaires.Components
 		}
 
 		private void DeleteCategoryInNodes(TreeNode aNodes, List<int> aIdList) {
-			foreach (TreeNode n in aNodes.Nodes) {
+			for (int ni = aNodes.Nodes.Count - 1; ni >= 0; ni--) { TreeNode n = aNodes.Nodes[ni];
 				bool t = false;
 				if (n.Tag != null) if (n.Tag.ToString() == "category") if (aIdList.IndexOf(Convert.ToInt32(n.Name)) == -1)
 						{ n.Remove(); t = true; }
