@@ -256,6 +256,12 @@ namespace PeldeNex.Inventaires.Components
 				Btn_Select.Enabled = true;
 				Btn_Add.Enabled = true;
 
+				Btn_Select.Visible = _SelectBtnVisible;
+				Btn_Add.Visible = _AddBtnVisible;
+				Btn_Edit.Visible = _EditBtnVisible;
+				Btn_Delete.Visible = _DeleteBtnVisible;
+				OnResize(new EventArgs());
+
 				if (Id != -1)
 				{
 					Btn_Edit.Enabled = true;
