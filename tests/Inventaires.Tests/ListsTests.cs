@@ -270,6 +270,17 @@ namespace PeldeNex.Inventaires.Tests
             pane.Set(item, false);
             Assert.Equal(b, owners.Id);
             Assert.False(up.Enabled);
+
+            // With six owners, raising one share takes the excess from the five others.
+            int chalet = Row("ITEM", "Title", "Chalet");
+            int[] links = new[] { 50, 10, 10, 10, 10, 10 }.Select(v => Link(chalet, blanc, People.Type.Owner, v)).ToArray();
+            int first = links[0];
+            Run(() => Dialog.EnterItemPeople.Show(ref first, chalet, People.Type.Owner), f =>
+            {
+                Field<MiscCtrl.TrackBar>(f, "RateShareTrackBarCtrl").Value = 60;
+                Call(f, "Btn_Ok_Click", Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+            });
+            Assert.Equal(new[] { 60, 8, 8, 8, 8, 8 }, links.Select(l => Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", l))));
         }
 
         [Fact]

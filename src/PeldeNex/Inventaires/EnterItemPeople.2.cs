@@ -273,8 +273,7 @@ namespace PeldeNex.Inventaires
 
 		/// <summary>
 		/// Pulls the other owners' shares down so the total returns to 100 while the slider value
-		/// is kept for this record. DataStruct must hold at most five entries, since crntVals has
-		/// five slots and the scan wraps after index 4, and it must contain Id_LPeople or
+		/// is kept for this record. DataStruct must contain Id_LPeople or
 		/// indexOwner stays -1. Each pass takes one point from every other owner above 1, so nobody
 		/// drops below 1. Example: slider 60 with others at 30 and 30 gives 120, so 20 points come
 		/// off alternately, leaving 20 and 20.
@@ -283,7 +282,7 @@ namespace PeldeNex.Inventaires
 		{
 			int indexOwner = -1;
 
-			int[] crntVals = new int[5];
+			int[] crntVals = new int[this.DataStruct.Count];
 
 			int sharesvalue = this.RateShareTrackBarCtrl.Value;
 			for (int i = 0; i <= this.DataStruct.Count - 1; i++)
@@ -315,7 +314,7 @@ namespace PeldeNex.Inventaires
 					else
 						i2++;
 
-					if (i2 > 4)
+					if (i2 > crntVals.Length - 1)
 						i2 = 0;
                 } while (diff < sharesvalue - 100);
 			}
