@@ -236,6 +236,12 @@ namespace PeldeNex.Inventaires.Tests
                 list.Id = custom;
                 Assert.Equal("Prêté", Field<TextBox>(form, "Ed_Title").Text);
                 Assert.True(Field<Control>(form, "Btn_Delete").Enabled);
+
+                // An edited status is saved when another row is clicked, and the clicked row shows.
+                Field<TextBox>(form, "Ed_Title").Text = "Prêté à Paul";
+                list.Id = Status.GetIntoServiceId();
+                Assert.Equal("En service", Field<TextBox>(form, "Ed_Title").Text);
+                Assert.Equal("Prêté à Paul", Status.GetTitle(custom));
                 form.Close();
             }
         }

@@ -379,9 +379,10 @@ namespace PeldeNex.Inventaires
           {
             // This saves pending edits to the previous record. It must run before Id_Status is
             // reassigned below, since it targets the old id.
+            int ClickedId = StatusListCtrl.Id;
             SaveData(Id_Status);
             //Move the record pointer to the current record
-            StatusListCtrl.MoveTo(StatusListCtrl.Id);
+            StatusListCtrl.MoveTo(ClickedId);
           }
         }
         // In add mode (-1) with no selected row, this also reloads, which clears the fields.
