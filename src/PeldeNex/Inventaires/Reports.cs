@@ -122,7 +122,7 @@ namespace PeldeNex.Inventaires {
 				// this folder.
 				string lWhere = "[ITEM].[Id_File]=" + AppLib.AppData.Id_File.ToString();
 				if (aWhere != string.Empty)
-					lWhere = lWhere + " AND " + aWhere;
+					lWhere = lWhere + " AND (" + aWhere + ")";
 
 				string lOrderBy = "[ITEM].[Title]";
 				if (aOrderBy != string.Empty)
@@ -184,7 +184,7 @@ namespace PeldeNex.Inventaires {
 				string lFrxFileName = "PeopleList.frx";
 				string lWhere = "[PEOPLE].[Id_File]=" + AppLib.AppData.Id_File.ToString();
 				if (AWhere != string.Empty)
-					lWhere = lWhere + " AND " + AWhere;
+					lWhere = lWhere + " AND (" + AWhere + ")";
 
 				string lOrderBy = "[PEOPLE].[CompanyName]";
 				if (AOrderBy != string.Empty)
@@ -220,7 +220,7 @@ namespace PeldeNex.Inventaires {
 						// to expose both tables.
 						string lWhere = "[ITEM].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [ITEMPEOPLELIST].[PeopleType]=" + System.Convert.ToInt32(PeldeNex.Inventaires.People.Type.Owner).ToString() + " AND [ITEMPEOPLELIST].[RateShare]>0";
 						if (aWhere != string.Empty)
-							lWhere = lWhere + " AND " + aWhere;
+							lWhere = lWhere + " AND (" + aWhere + ")";
 
 						string lOrderBy = "[ITEM].[Title]";
 						if (aOrderBy != string.Empty)
@@ -278,7 +278,7 @@ namespace PeldeNex.Inventaires {
 				string lFrxFileName = "CompanyList.frx";
 				string lWhere = "[COMPANY].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [COMPANY].[CompanyType]=" + System.Convert.ToInt32(aCompanyType).ToString();
 				if (aWhere != string.Empty)
-					lWhere = lWhere + " AND " + aWhere;
+					lWhere = lWhere + " AND (" + aWhere + ")";
 
 				string lOrderBy = "[COMPANY].[CompanyName]";
 				if (aOrderBy != string.Empty)
@@ -337,7 +337,7 @@ namespace PeldeNex.Inventaires {
 				string lFrxFileName = "ContractList.frx";
 				string lWhere = "[CONTRACT].[Id_File]=" + AppLib.AppData.Id_File.ToString() + " AND [CONTRACT].[ContractType]=" + System.Convert.ToInt32(aContractType).ToString();
 				if (aWhere != string.Empty)
-					lWhere = lWhere + " AND " + aWhere;
+					lWhere = lWhere + " AND (" + aWhere + ")";
 
 				// Without an explicit order, contracts appear in insertion order by id.
 				string lOrderBy = "[CONTRACT].[Id]";
