@@ -166,15 +166,15 @@ namespace PeldeNex.Inventaires
                     {
                         public static string ToString()
                         {
-                            return ToString(true, "", "Nom de l'entreprise : ");
+                            return ToString(true, "", "Nom de l''entreprise : ");
                         }
                         public static string ToString(bool _Alias)
                         {
-                            return ToString(_Alias, "", "Nom de l'entreprise : ");
+                            return ToString(_Alias, "", "Nom de l''entreprise : ");
                         }
                         public static string ToString(string _AliasName)
                         {
-                            return ToString(true, _AliasName, "Nom de l'entreprise : ");
+                            return ToString(true, _AliasName, "Nom de l''entreprise : ");
                         }
                         /// <summary>
                         /// Produces the label followed by the company name, or '' when the name is
@@ -241,14 +241,14 @@ namespace PeldeNex.Inventaires
                             }
                             /// <summary>
                             /// Same expression with a newline as the separator, so each number sits
-                            /// on its own line. Passing true makes the inner call append the alias
-                            /// text computed here. When _Alias is false that text is empty, so no
+                            /// on its own line. Passing _Alias makes the inner call append the alias
+                            /// text computed here. When _Alias is false no
                             /// alias is added.
                             /// </summary>
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return  (Sql.Expression.People.Desc.Phone.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeoplePhoneMultipleLinesDesc") : "",
                                         "\n"));
                             }
@@ -392,7 +392,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return (Sql.Expression.People.Desc.Email.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeopleEmailMultipleLinesDesc") : "",
                                         "\n"));
                             }
@@ -635,7 +635,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return Sql.Expression.People.Desc.City.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as PeopleCityMultipleLinesDesc") : "",
                                         "\n");
                             }
@@ -914,15 +914,15 @@ namespace PeldeNex.Inventaires
                     {
                         public static string ToString()
                         {
-                            return ToString(true, "", "Nom de l'entreprise : ");
+                            return ToString(true, "", "Nom de l''entreprise : ");
                         }
                         public static string ToString(bool _Alias)
                         {
-                            return ToString(_Alias, "", "Nom de l'entreprise : ");
+                            return ToString(_Alias, "", "Nom de l''entreprise : ");
                         }
                         public static string ToString(string _AliasName)
                         {
-                            return ToString(true, _AliasName, "Nom de l'entreprise : ");
+                            return ToString(true, _AliasName, "Nom de l''entreprise : ");
                         }
                         public static string ToString(bool _Alias, string _AliasName, string _Label)
                         {
@@ -980,7 +980,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return (Sql.Expression.Company.Desc.Phone.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as CompanyPhoneMultipleLinesDesc") : "",
                                         "\n"));
                             }
@@ -1116,7 +1116,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return (Sql.Expression.Company.Desc.Email.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as CompanyEmailMultipleLinesDesc") : "",
                                         "\n"));
                             }
@@ -1331,7 +1331,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return Sql.Expression.Company.Desc.City.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as CompanyCityMultipleLinesDesc") : "",
                                         "\n");
                             }
@@ -1496,15 +1496,15 @@ namespace PeldeNex.Inventaires
                     {
                         public static string ToString()
                         {
-                            return ToString(true, "", "Nom de l'entreprise : ");
+                            return ToString(true, "", "Nom de l''entreprise : ");
                         }
                         public static string ToString(bool _Alias)
                         {
-                            return ToString(_Alias, "", "Nom de l'entreprise : ");
+                            return ToString(_Alias, "", "Nom de l''entreprise : ");
                         }
                         public static string ToString(string _AliasName)
                         {
-                            return ToString(true, _AliasName, "Nom de l'entreprise : ");
+                            return ToString(true, _AliasName, "Nom de l''entreprise : ");
                         }
                         public static string ToString(bool _Alias, string _AliasName, string _Label)
                         {
@@ -1562,7 +1562,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return (Sql.Expression.Contract.Desc.Phone.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as CompanyPhoneMultipleLinesDesc") : "",
                                         "\n"));
                             }
@@ -1698,7 +1698,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return (Sql.Expression.Contract.Desc.Email.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as CompanyEmailMultipleLinesDesc") : "",
                                         "\n"));
                             }
@@ -1913,7 +1913,7 @@ namespace PeldeNex.Inventaires
                             public static string ToString(bool _Alias, string _AliasName)
                             {
                                 return Sql.Expression.Contract.Desc.City.ToString(
-                                        true,
+                                        _Alias,
                                         _Alias ? (_AliasName != string.Empty ? _AliasName : " as CompanyCityMultipleLinesDesc") : "",
                                         "\n");
                             }
