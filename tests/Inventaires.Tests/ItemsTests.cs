@@ -84,6 +84,17 @@ namespace PeldeNex.Inventaires.Tests
             Call(pane, "Menu_Prior_Click");
             Assert.Equal(b, pane.Id);
             Assert.Equal("Pied réparé", Field<TextBox>(pane, "Ed_Comment").Text);
+
+            // Opening the statuses from the main window saves the edited item first.
+            using (fMain main = new fMain())
+            {
+                EnterItemCtrl mainPane = Field<EnterItemCtrl>(main, "EnterItemCtrl");
+                mainPane.DataInitialization();
+                mainPane.Set(a, false);
+                Field<TextBox>(mainPane, "Ed_Comment").Text = "Abat-jour neuf";
+                Run(() => Call(main, "Menu_Parameters_Status_Click"));
+            }
+            Assert.Equal("Abat-jour neuf", Get(a, "Comment"));
         }
 
         [Fact]

@@ -243,6 +243,7 @@ namespace PeldeNex.Inventaires
 		private void Menu_Parameters_Status_Click(object sender, EventArgs e)
 		{
 			Execute.OpenDlg();
+			EnterItemCtrl.Post();
 			Dialog.EnterStatus.Show();
 			EnterItemCtrl.RefreshData();
 		}
