@@ -106,13 +106,13 @@ namespace PeldeNex.Inventaires
         /// </summary>
         public static Type GetType(int _Id)
         {
-            Type none = Type.None;
-            object obj2 = DataBaseLib.DB.Command.ExeScalar("[COMPANY].[CompanyType]", "[COMPANY]", "[COMPANY].[Id]=" + _Id.ToString(), "");
-            if ((obj2 != DBNull.Value) && (obj2 != null))
+            Type type = Type.None;
+            object value = DataBaseLib.DB.Command.ExeScalar("[COMPANY].[CompanyType]", "[COMPANY]", "[COMPANY].[Id]=" + _Id.ToString(), "");
+            if ((value != DBNull.Value) && (value != null))
             {
-                none = (Type)Convert.ToInt32(obj2);
+                type = (Type)Convert.ToInt32(value);
             }
-            return none;
+            return type;
         }
 
         public class Data
@@ -156,13 +156,13 @@ namespace PeldeNex.Inventaires
                     {
                         bool flag = false;
                         string _XmlImportModelString = "";
-                        string[] impdata = new string[0];
-                        string spr = "";
-                        bool flag2 = true;
-                        flag = CommonForm.Dialog.DataImportSelectFieldsList.Show(Company.Data.GetXmlDataBaseFieldsModelString(_CompanyType), ref _XmlImportModelString, ref impdata, ref spr, ref flag2);
+                        string[] importData = new string[0];
+                        string separator = "";
+                        bool duplicationCheck = true;
+                        flag = CommonForm.Dialog.DataImportSelectFieldsList.Show(Company.Data.GetXmlDataBaseFieldsModelString(_CompanyType), ref _XmlImportModelString, ref importData, ref separator, ref duplicationCheck);
                         if (flag)
                         {
-                            Company.Data.Import.Start(Company.Data.GetXmlDataBaseFieldsModelString(_CompanyType), _XmlImportModelString, impdata, spr, flag2, _CompanyType);
+                            Company.Data.Import.Start(Company.Data.GetXmlDataBaseFieldsModelString(_CompanyType), _XmlImportModelString, importData, separator, duplicationCheck, _CompanyType);
                         }
                         return flag;
                     }
@@ -218,7 +218,7 @@ namespace PeldeNex.Inventaires
                                 form.ProgressBar1.Value++;
                             Application.DoEvents();
 
-                            string[] temp1 = _ImportData[i].Split(_Separator.ToCharArray());
+                            string[] rowValues = _ImportData[i].Split(_Separator.ToCharArray());
                             foreach (string _item in XmlLib.Struc.GetNodeNameList(doc, "Columns/Column"))
                             {
                                 string FieldName = XmlLib.Struc.GetNodeContent(doc, "Columns/Column[@name='" + _item + "']/FieldName");
@@ -228,9 +228,9 @@ namespace PeldeNex.Inventaires
                                 // header skip that field instead of indexing out of range.
                                 int colNumber = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], ImportColumnTitle, _Separator);
                                 string BaseSql = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Sql", FieldName);
-                                if (colNumber > -1 && colNumber < temp1.Length)
+                                if (colNumber > -1 && colNumber < rowValues.Length)
                                 {
-                                    string _Data = temp1[colNumber];
+                                    string _Data = rowValues[colNumber];
                                     System.Type _DataType = DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "DataType", FieldName));
                                     // Values that fail the type check for their model DataType are
                                     // dropped silently, and the rest of the row is still imported.
@@ -426,10 +426,10 @@ namespace PeldeNex.Inventaires
             public static string Code(int _CompanyId)
             {
                 string str = "";
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("[COMPANY].[Code]", "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar("[COMPANY].[Code]", "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -437,10 +437,10 @@ namespace PeldeNex.Inventaires
             public static string Name(int _CompanyId)
             {
                 string str = "";
-                object obj2 = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.ToString(), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.ToString(), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -448,10 +448,10 @@ namespace PeldeNex.Inventaires
             public static string CompleteAddress(int _CompanyId)
             {
                 string str = "";
-                object obj2 = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.CompleteAddress.MultipleLines.ToString(), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.CompleteAddress.MultipleLines.ToString(), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -459,10 +459,10 @@ namespace PeldeNex.Inventaires
             public static string PostCodeCityCountry(int _CompanyId)
             {
                 string str = "";
-                object obj2 = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.City.ToString(), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.City.ToString(), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -470,10 +470,10 @@ namespace PeldeNex.Inventaires
             public static string Email1(int _CompanyId)
             {
                 string str = "";
-                object obj2 = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.Email1.ToString(false, "", ""), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.Email1.ToString(false, "", ""), "FROM COMPANY", "WHERE [COMPANY].[Id]=" + _CompanyId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -502,10 +502,10 @@ namespace PeldeNex.Inventaires
                 int num = 0;
                 // The count goes through a LEFT JOIN from USERFILE, so a file with no companies
                 // still returns one row. A DBNull result leaves 0.
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("SELECT " + Sql.Expression.Company.Aggregate.Count.ToString(false, _Expression, _Type) + "FROM [USERFILE] LEFT JOIN [COMPANY] ON [COMPANY].[Id_File] = [USERFILE].[Id] WHERE [USERFILE].[Id]=" + AppLib.AppData.Id_File.ToString());
-                if (obj2 != DBNull.Value)
+                object value = DataBaseLib.DB.Command.ExeScalar("SELECT " + Sql.Expression.Company.Aggregate.Count.ToString(false, _Expression, _Type) + "FROM [USERFILE] LEFT JOIN [COMPANY] ON [COMPANY].[Id_File] = [USERFILE].[Id] WHERE [USERFILE].[Id]=" + AppLib.AppData.Id_File.ToString());
+                if (value != DBNull.Value)
                 {
-                    num = Convert.ToInt32(obj2);
+                    num = Convert.ToInt32(value);
                 }
                 return num;
             }

@@ -133,13 +133,13 @@ namespace PeldeNex.Inventaires
         /// </summary>
         public static Type GetType(int _Id)
         {
-            Type none = Type.None;
-            object obj2 = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[ContractType]", "[CONTRACT]", "[CONTRACT].[Id]=" + _Id.ToString(), "");
-            if ((obj2 != DBNull.Value) && (obj2 != null))
+            Type type = Type.None;
+            object value = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[ContractType]", "[CONTRACT]", "[CONTRACT].[Id]=" + _Id.ToString(), "");
+            if ((value != DBNull.Value) && (value != null))
             {
-                none = (Type)Convert.ToInt32(obj2);
+                type = (Type)Convert.ToInt32(value);
             }
-            return none;
+            return type;
         }
 
         public class Data
@@ -183,13 +183,13 @@ namespace PeldeNex.Inventaires
                     public static bool Show(Type _ContractType)
                     {
                         string _XmlImportModelString = "";
-                        string[] impdata = new string[0];
-                        string spr = "";
-                        bool flag2 = true;
-                        bool flag = CommonForm.Dialog.DataImportSelectFieldsList.Show(GetXmlDataBaseFieldsModelString(_ContractType), ref _XmlImportModelString, ref impdata, ref spr, ref flag2);
+                        string[] importData = new string[0];
+                        string separator = "";
+                        bool duplicationCheck = true;
+                        bool flag = CommonForm.Dialog.DataImportSelectFieldsList.Show(GetXmlDataBaseFieldsModelString(_ContractType), ref _XmlImportModelString, ref importData, ref separator, ref duplicationCheck);
                         if (flag)
                         {
-                            Start(GetXmlDataBaseFieldsModelString(_ContractType), _XmlImportModelString, impdata, spr, flag2, _ContractType);
+                            Start(GetXmlDataBaseFieldsModelString(_ContractType), _XmlImportModelString, importData, separator, duplicationCheck, _ContractType);
                         }
                         return flag;
                     }
@@ -237,16 +237,16 @@ namespace PeldeNex.Inventaires
                                 form.ProgressBar1.Value++;
                             System.Windows.Forms.Application.DoEvents();
 
-                            string[] temp1 = _ImportData[i].Split(_Separator.ToCharArray());
+                            string[] rowValues = _ImportData[i].Split(_Separator.ToCharArray());
                             foreach (string _item in XmlLib.Struc.GetNodeNameList(doc, "Columns/Column"))
                             {
                                 string FieldName = XmlLib.Struc.GetNodeContent(doc, "Columns/Column[@name='" + _item + "']/FieldName");
                                 string ImportColumnTitle = XmlLib.Struc.GetNodeContent(doc, "Columns/Column[@name='" + _item + "']/ImportColumnTitle");
                                 int colNumber = DataBaseLib.IO.Text.Import.GetColIndxInSource(_ImportData[0], ImportColumnTitle, _Separator);
                                 string BaseSql = XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "Sql", FieldName);
-                                if (colNumber > -1 && colNumber < temp1.Length)
+                                if (colNumber > -1 && colNumber < rowValues.Length)
                                 {
-                                    string _Data = temp1[colNumber];
+                                    string _Data = rowValues[colNumber];
                                     System.Type _DataType = DataBaseLib.Common.StrTypeToDataType(XmlLib.DataBaseModel.GetData(_XmlDataBaseFieldsModel, "Name", "DataType", FieldName));
                                     // Only fields whose model SQL maps to the CONTRACT table are
                                     // written; the company columns of the model are ignored.
@@ -384,19 +384,19 @@ namespace PeldeNex.Inventaires
                 Type type = Contract.GetType(_ContractId);
                 // -1 in the item column means unlinked. Confirmation is asked only when the item
                 // currently points to a different contract.
-                int int32 = Convert.ToInt32(DataBaseLib.DB.Direct.GetField("ITEM", "Id_" + type.ToString() + "Contract", _ItemId));
-                if (int32 != _ContractId)
+                int currentContractId = Convert.ToInt32(DataBaseLib.DB.Direct.GetField("ITEM", "Id_" + type.ToString() + "Contract", _ItemId));
+                if (currentContractId != _ContractId)
                 {
-                    bool flag2 = true;
-                    if (int32 != -1)
+                    bool confirmed = true;
+                    if (currentContractId != -1)
                     {
                         if (System.Windows.Forms.MessageBox.Show("Ce bien est déjà lié à un autre contrat.\r\nConfirmez vous le changement de contrat ?", "Confirmation", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
                         {
-                            flag2 = false;
+                            confirmed = false;
                         }
                     }
                     // When the user declines, the item keeps its existing contract.
-                    if (flag2)
+                    if (confirmed)
                     {
                         DataBaseLib.DB.Direct.SetField("ITEM", "Id_" + type.ToString() + "Contract", _ItemId, _ContractId);
                     }
@@ -426,10 +426,10 @@ namespace PeldeNex.Inventaires
                 string str = "";
                 // In these lookups the table and filter arguments carry their own FROM and WHERE
                 // keywords.
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[Code]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[Code]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -439,10 +439,10 @@ namespace PeldeNex.Inventaires
                 public static string Name(int _ContractId)
                 {
                     string str = "";
-                    object obj2 = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.ToString(), Sql.Expression.Contract.Command.From.ToString(), "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
-                    if ((obj2 != DBNull.Value) && (obj2 != null))
+                    object value = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.ToString(), Sql.Expression.Contract.Command.From.ToString(), "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
+                    if ((value != DBNull.Value) && (value != null))
                     {
-                        str = obj2.ToString();
+                        str = value.ToString();
                     }
                     return str;
                 }
@@ -450,10 +450,10 @@ namespace PeldeNex.Inventaires
                 public static string PostCodeCityCountry(int _ContractId)
                 {
                     string str = "";
-                    object obj2 = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.City.ToString(), Sql.Expression.Contract.Command.From.ToString(), "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
-                    if ((obj2 != DBNull.Value) && (obj2 != null))
+                    object value = DataBaseLib.DB.Command.ExeScalar(Sql.Expression.Company.Desc.City.ToString(), Sql.Expression.Contract.Command.From.ToString(), "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
+                    if ((value != DBNull.Value) && (value != null))
                     {
-                        str = obj2.ToString();
+                        str = value.ToString();
                     }
                     return str;
                 }
@@ -477,10 +477,10 @@ namespace PeldeNex.Inventaires
             public static string Reference(int _ContractId)
             {
                 string str = "";
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[ContractRef]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[ContractRef]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -488,10 +488,10 @@ namespace PeldeNex.Inventaires
             public static string No(int _ContractId)
             {
                 string str = "";
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[ContractNo]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                object value = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[ContractNo]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    str = obj2.ToString();
+                    str = value.ToString();
                 }
                 return str;
             }
@@ -502,24 +502,24 @@ namespace PeldeNex.Inventaires
             /// </summary>
             public static DateTime BeginDate(int _ContractId)
             {
-                DateTime minValue = DateTime.MinValue;
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[BeginDate]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                DateTime beginDate = DateTime.MinValue;
+                object value = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[BeginDate]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    minValue = Convert.ToDateTime(obj2);
+                    beginDate = Convert.ToDateTime(value);
                 }
-                return minValue;
+                return beginDate;
             }
 
             public static DateTime EndDate(int _ContractId)
             {
-                DateTime minValue = DateTime.MinValue;
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[EndDate]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
-                if ((obj2 != DBNull.Value) && (obj2 != null))
+                DateTime endDate = DateTime.MinValue;
+                object value = DataBaseLib.DB.Command.ExeScalar("[CONTRACT].[EndDate]", "FROM CONTRACT", "WHERE [CONTRACT].[Id]=" + _ContractId.ToString(), "");
+                if ((value != DBNull.Value) && (value != null))
                 {
-                    minValue = Convert.ToDateTime(obj2);
+                    endDate = Convert.ToDateTime(value);
                 }
-                return minValue;
+                return endDate;
             }
         }
 
@@ -543,10 +543,10 @@ namespace PeldeNex.Inventaires
             public static int Count(string _Expression, Type _Type)
             {
                 int num = 0;
-                object obj2 = DataBaseLib.DB.Command.ExeScalar("SELECT " + Sql.Expression.Contract.Aggregate.Count.ToString(false, _Expression, _Type) + "FROM [USERFILE] LEFT JOIN [CONTRACT] ON [CONTRACT].[Id_File] = [USERFILE].[Id] WHERE [USERFILE].[Id]=" + AppLib.AppData.Id_File.ToString());
-                if (obj2 != DBNull.Value)
+                object value = DataBaseLib.DB.Command.ExeScalar("SELECT " + Sql.Expression.Contract.Aggregate.Count.ToString(false, _Expression, _Type) + "FROM [USERFILE] LEFT JOIN [CONTRACT] ON [CONTRACT].[Id_File] = [USERFILE].[Id] WHERE [USERFILE].[Id]=" + AppLib.AppData.Id_File.ToString());
+                if (value != DBNull.Value)
                 {
-                    num = Convert.ToInt32(obj2);
+                    num = Convert.ToInt32(value);
                 }
                 return num;
             }
