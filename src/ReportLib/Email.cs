@@ -16,7 +16,7 @@ namespace ReportLib
     {
         public static bool Dialog(Form aParent, ref string aFrom, ref string aTo, ref string aCc, ref bool aIsHtml,
             ref MailPriority aPriority, ref string aSubject, ref string aBody, ref StringCollection aAttachments,
-            ref bool aPjPdf, ref bool aPjCsv, ref bool aPjImage, string aPreviewImageFile)
+            ref bool aPjPdf, ref bool aPjExcel, ref bool aPjImage, string aPreviewImageFile)
         {
             using (var f = new EmailForm())
             {
@@ -28,7 +28,7 @@ namespace ReportLib
                 f.Chk_Html.Checked = aIsHtml;
                 f.Cb_Priority.SelectedIndex = aPriority == MailPriority.Low ? 0 : aPriority == MailPriority.High ? 2 : 1;
                 f.Chk_Pdf.Checked = aPjPdf;
-                f.Chk_Excel.Checked = aPjCsv;
+                f.Chk_Excel.Checked = aPjExcel;
                 f.Chk_Image.Checked = aPjImage;
                 foreach (string s in aAttachments) f.List_Files.Items.Add(s);
                 if (File.Exists(aPreviewImageFile))
@@ -43,7 +43,7 @@ namespace ReportLib
                 aIsHtml = f.Chk_Html.Checked;
                 aPriority = f.Cb_Priority.SelectedIndex == 0 ? MailPriority.Low : f.Cb_Priority.SelectedIndex == 2 ? MailPriority.High : MailPriority.Normal;
                 aPjPdf = f.Chk_Pdf.Checked;
-                aPjCsv = f.Chk_Excel.Checked;
+                aPjExcel = f.Chk_Excel.Checked;
                 aPjImage = f.Chk_Image.Checked;
                 aAttachments.Clear();
                 foreach (string s in f.List_Files.Items) aAttachments.Add(s);

@@ -121,7 +121,7 @@ namespace PeldeNex.Inventaires
 	        this.PeopleRateShareGraphCtrl.ItemId = this.Id_Item;
 
 	        this.PeopleRateShareGraphCtrl.RefreshData();
-	        this.PeopleRateShareGraphCtrl.Data.GetDataStruc(ref DataStruct);
+	        this.PeopleRateShareGraphCtrl.Data.GetDataStruct(ref DataStruct);
         #endregion
 
 	        // Keeps at least 1% for every other owner. With 3 owners the slider stops at 98.
@@ -198,7 +198,7 @@ namespace PeldeNex.Inventaires
             {
                 // Reads the shares back from the graph, because the slider and the share dialog
                 // only change the graph's data.
-                PeopleRateShareGraphCtrl.Data.GetDataStruc(ref DataStruct);
+                PeopleRateShareGraphCtrl.Data.GetDataStruct(ref DataStruct);
                 People.Item.UpdateRateShareInBdFromDataStruct(DataStruct);
             }
             
@@ -254,11 +254,11 @@ namespace PeldeNex.Inventaires
 
 		private void Btn_RateShare_Click(object sender, EventArgs e)
 		{
-            this.PeopleRateShareGraphCtrl.Data.GetDataStruc(ref DataStruct);
+            this.PeopleRateShareGraphCtrl.Data.GetDataStruct(ref DataStruct);
 
 			if (Dialog.PeopleRateShare.Show(this.Id_Item, this.PeopleType, ref DataStruct))
 			{
-				PeopleRateShareGraphCtrl.Data.SetDataStruc(DataStruct);
+				PeopleRateShareGraphCtrl.Data.SetDataStruct(DataStruct);
 				PeopleRateShareGraphCtrl.RefreshCtrl();
 
 				// Disabling the slider first makes ValueChanged return early, so setting Value

@@ -146,12 +146,12 @@ namespace PeldeNex.Inventaires
             string Subject = "Fiche d'un bien (" + GetDesignation(aId) + ")";
             string Body = "";
             bool PjPDF = true;
-            bool PjCSV = false;
+            bool PjExcel = false;
             bool PjImage = false;
             System.Collections.Specialized.StringCollection PjList = new System.Collections.Specialized.StringCollection();
             // The dialog may change every ref value, including the extra attachments in PjList and
             // the three format check boxes.
-            if (ReportLib.Email.Dialog(aParentForm, ref From, ref To, ref Cc, ref BIsHtml, ref Priority, ref Subject, ref Body, ref PjList, ref PjPDF, ref PjCSV, ref PjImage, Dir + FilName))
+            if (ReportLib.Email.Dialog(aParentForm, ref From, ref To, ref Cc, ref BIsHtml, ref Priority, ref Subject, ref Body, ref PjList, ref PjPDF, ref PjExcel, ref PjImage, Dir + FilName))
             {
                 WaitDlg = new CommonLib.Messages.Wait("Envoie du message ...", aParentForm);
                 List<string> PjFullFilNL = new List<string>();
@@ -164,7 +164,7 @@ namespace PeldeNex.Inventaires
                     PjFullFilNL.Add(Dir + PjFilPDF);
                 }
                 string PjFilExcel = string.Empty;
-                if (PjCSV)
+                if (PjExcel)
                 {
                     PjFilExcel = Reports.Item.Fich(aId, Dir, ReportLib.Export.Format.Excel, false) + ".xlsx";
                     PjFullFilNL.Add(Dir + PjFilExcel);

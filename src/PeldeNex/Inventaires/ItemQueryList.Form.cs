@@ -296,7 +296,7 @@ namespace PeldeNex.Inventaires
         /// be appended to an existing condition. The result is empty when no filter is set. Text
         /// fields match as a prefix through like 'value%'.
         /// </summary>
-        private string FielSearchSqlExpression()
+        private string FieldSearchSqlExpression()
         {
             string Retour = "";
             // Item
@@ -360,7 +360,7 @@ namespace PeldeNex.Inventaires
         {
             // The order matters: the current query tab is saved and then reloaded, so queries
             // edited but not yet confirmed still apply to this search.
-            ItemListCtrl.SqlExpression = FielSearchSqlExpression();
+            ItemListCtrl.SqlExpression = FieldSearchSqlExpression();
             ItemListCtrl.KeyWordFieldsList = Item.Data.Keyword.Fields.Load();
             // The keyword box is multiline and keywords are separated by spaces, so line breaks
             // are turned into spaces.

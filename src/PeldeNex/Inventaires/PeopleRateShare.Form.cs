@@ -98,7 +98,7 @@ namespace PeldeNex.Inventaires
       if (UseDataStruc)
       {
         // charger les données en cours
-        PeopleRateShareGraphCtrl.Data.SetDataStruc(DataStruct);
+        PeopleRateShareGraphCtrl.Data.SetDataStruct(DataStruct);
         PeopleRateShareGraphCtrl.RefreshCtrl();
 
         // Three entries give a cap of 96.

@@ -10,7 +10,6 @@ using SLib;
 using MiscCtrl;
 using CommonLib;
 using AppLib;
-using AppProperties = AppLib.AppData.Properties;
 
 using EncryptionLib;
 using DataBaseLib;

@@ -136,10 +136,10 @@ namespace PeldeNex.Inventaires
 
 					public static string Load()
 				 		{
-						string _FiedsXmlData = BDObject.GetStringValue(AppData.Id_File, "People", "KeywordFields", "");
-						if(_FiedsXmlData == string.Empty)
-							_FiedsXmlData = DefaultXml();
-						return _FiedsXmlData;
+						string _FieldsXmlData = BDObject.GetStringValue(AppData.Id_File, "People", "KeywordFields", "");
+						if(_FieldsXmlData == string.Empty)
+							_FieldsXmlData = DefaultXml();
+						return _FieldsXmlData;
 				 		}
 
 					#endregion

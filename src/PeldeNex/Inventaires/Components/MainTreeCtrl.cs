@@ -549,8 +549,8 @@ namespace PeldeNex.Inventaires.Components
 				string tagStr = "location";
 
 				TreeNode lNode = null;
-				TreeNode lNodeTemp = CommonLib.Tree.FindNodeFromTag(TreeView, tagStr, false);
-				List<int> tregList = new List<int>();
+				TreeNode lHeaderNode = CommonLib.Tree.FindNodeFromTag(TreeView, tagStr, false);
+				List<int> lIdList = new List<int>();
 
 				System.Data.SQLite.SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand();
 				cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
@@ -587,18 +587,18 @@ namespace PeldeNex.Inventaires.Components
 						if (dr["NodeImageIndex"] != System.DBNull.Value) lIndx = ImgList_Icon.Images.IndexOfKey("location_level_" + Convert.ToInt32(dr["NodeImageIndex"]).ToString());
 						if (lIndx == -1) lIndx = ImgList_Icon.Images.IndexOfKey("location_level_" + lLevel.ToString());
 
-						tregList.Add(lId);
+						lIdList.Add(lId);
 
 						// A level 1 row always hangs from the header, whatever came before it,
 						// which also restarts the chain for the rows that follow.
 						if (lLevel == 1) {
-							lNode = AddLocationNode(lNodeTemp, lNodeTemp, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddLocationNode(lHeaderNode, lHeaderNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = 1;
 						} else if (lLevel == lPreLevel) {
-							lNode = AddLocationNode(lNodeTemp, lNode.Parent, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddLocationNode(lHeaderNode, lNode.Parent, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = lNode.Level;
 						} else if (lLevel > lPreLevel) {
-							lNode = AddLocationNode(lNodeTemp, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddLocationNode(lHeaderNode, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = lNode.Level;
 						} else if (lLevel < lPreLevel) {
 							// Climb from the previous node until its level is below the new row's
@@ -609,7 +609,7 @@ namespace PeldeNex.Inventaires.Components
 								lNode = lNode.Parent;
 								lPreLevel = lNode.Level;
 							}
-							lNode = AddLocationNode(lNodeTemp, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddLocationNode(lHeaderNode, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = lNode.Level;
 						}
 					}
@@ -617,7 +617,7 @@ namespace PeldeNex.Inventaires.Components
 				dr.Close();
 				cmd.Dispose();
 
-				DeleteLocationInNodes(lNodeTemp, tregList);
+				DeleteLocationInNodes(lHeaderNode, lIdList);
 
 				TreeView.EndUpdate();
 			}
@@ -668,8 +668,8 @@ namespace PeldeNex.Inventaires.Components
 				string tagStr = "category";
 
 				TreeNode lNode = null;
-				TreeNode lNodeTemp = CommonLib.Tree.FindNodeFromTag(TreeView, tagStr, false);
-				List<int> tregList = new List<int>();
+				TreeNode lHeaderNode = CommonLib.Tree.FindNodeFromTag(TreeView, tagStr, false);
+				List<int> lIdList = new List<int>();
 
 				System.Data.SQLite.SQLiteCommand cmd = new System.Data.SQLite.SQLiteCommand();
 				cmd.Connection = DataBaseLib.DB.Connection.DBConnection;
@@ -697,23 +697,23 @@ namespace PeldeNex.Inventaires.Components
 						// All category nodes share one icon, whatever their depth.
 						int lIndx = ImgList_Icon.Images.IndexOfKey("category");
 
-						tregList.Add(lId);
+						lIdList.Add(lId);
 
 						if (lLevel == 1) {
-							lNode = AddCategoryNode(lNodeTemp, lNodeTemp, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddCategoryNode(lHeaderNode, lHeaderNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = 1;
 						} else if (lLevel == lPreLevel) {
-							lNode = AddCategoryNode(lNodeTemp, lNode.Parent, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddCategoryNode(lHeaderNode, lNode.Parent, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = lNode.Level;
 						} else if (lLevel > lPreLevel) {
-							lNode = AddCategoryNode(lNodeTemp, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddCategoryNode(lHeaderNode, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = lNode.Level;
 						} else if (lLevel < lPreLevel) {
 							while (lLevel <= lPreLevel) {
 								lNode = lNode.Parent;
 								lPreLevel = lNode.Level;
 							}
-							lNode = AddCategoryNode(lNodeTemp, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
+							lNode = AddCategoryNode(lHeaderNode, lNode, lId.ToString(), lText, tagStr, lIndex, lIndx);
 							lPreLevel = lNode.Level;
 						}
 					}
@@ -721,7 +721,7 @@ namespace PeldeNex.Inventaires.Components
 				dr.Close();
 				cmd.Dispose();
 
-				DeleteCategoryInNodes(lNodeTemp, tregList);
+				DeleteCategoryInNodes(lHeaderNode, lIdList);
 
 				TreeView.EndUpdate();
 			}
@@ -756,7 +756,7 @@ namespace PeldeNex.Inventaires.Components
 				int ImgIndx = ImgList_Icon.Images.IndexOfKey(strTag);
 
 				TreeNode nodeH = CommonLib.Tree.FindNodeFromTag(TreeView, strTag, false);
-				List<int> tregList = new List<int>();
+				List<int> lIdList = new List<int>();
 
 				// Load FILE BD
 				System.Data.SQLite.SQLiteCommand cmdC = new System.Data.SQLite.SQLiteCommand();
@@ -775,7 +775,7 @@ namespace PeldeNex.Inventaires.Components
 						if (drC["Id"] != System.DBNull.Value) CId = Convert.ToInt32(drC["Id"]);
 						if (drC["ContractNo"] != System.DBNull.Value) CText = drC["ContractNo"].ToString();
 
-						tregList.Add(CId);
+						lIdList.Add(CId);
 
 						TreeNode n = CommonLib.Tree.SearchInNodes(nodeH, CId.ToString(), strTag, false);
 						// An existing contract node keeps its children and only has its text
@@ -789,7 +789,7 @@ namespace PeldeNex.Inventaires.Components
 				// The loop runs backwards so removing a node does not shift the ones still to be
 				// checked. Only nodes tagged with this contract type are removed.
 				for (int nc = nodeH.Nodes.Count - 1; nc >= 0; nc--)
-					if (tregList.IndexOf(Convert.ToInt32(nodeH.Nodes[nc].Name)) == -1)
+					if (lIdList.IndexOf(Convert.ToInt32(nodeH.Nodes[nc].Name)) == -1)
 						if (nodeH.Nodes[nc].Tag != null)
 							if (nodeH.Nodes[nc].Tag.ToString() == strTag)
 								nodeH.Nodes[nc].Remove();
@@ -825,7 +825,7 @@ namespace PeldeNex.Inventaires.Components
 				int ImgIndx = ImgList_Icon.Images.IndexOfKey(strTag);
 
 				TreeNode nodeH = CommonLib.Tree.FindNodeFromTag(TreeView, strTag, false);
-				List<int> tregList = new List<int>();
+				List<int> lIdList = new List<int>();
 
 				// Load FILE BD
 				System.Data.SQLite.SQLiteCommand cmdP = new System.Data.SQLite.SQLiteCommand();
@@ -877,7 +877,7 @@ namespace PeldeNex.Inventaires.Components
 						// The node text is built from code, company and name fields.
 						PeText = CommonLib.Strings.Format.Identity(pCode, pCompanyName, pCivility, pName, pForeName);
 
-						tregList.Add(PeId);
+						lIdList.Add(PeId);
 
 						TreeNode n = CommonLib.Tree.SearchInNodes(nodeH, PeId.ToString(), strTag, false);
 						if (n == null) AddNode(nodeH.Nodes, PeId.ToString(), PeText, strTag, ImgIndx); else n.Text = PeText;
@@ -887,7 +887,7 @@ namespace PeldeNex.Inventaires.Components
 				cmdP.Dispose();
 
 				for (int np = nodeH.Nodes.Count - 1; np >= 0; np--)
-					if (tregList.IndexOf(Convert.ToInt32(nodeH.Nodes[np].Name)) == -1)
+					if (lIdList.IndexOf(Convert.ToInt32(nodeH.Nodes[np].Name)) == -1)
 						if (nodeH.Nodes[np].Tag != null)
 							if (nodeH.Nodes[np].Tag.ToString() == strTag)
 								nodeH.Nodes[np].Remove();
@@ -913,7 +913,7 @@ namespace PeldeNex.Inventaires.Components
 				int ImgIndx = ImgList_Icon.Images.IndexOfKey(strTag);
 
 				TreeNode nodeH = CommonLib.Tree.FindNodeFromTag(TreeView, strTag, false);
-				List<int> tregList = new List<int>();
+				List<int> lIdList = new List<int>();
 
 
 				// Load FILE BD
@@ -961,7 +961,7 @@ namespace PeldeNex.Inventaires.Components
 
 						SuText = CommonLib.Strings.Format.Identity(pCode, pCompanyName, pCivility, pName, pForeName);
 
-						tregList.Add(SuId);
+						lIdList.Add(SuId);
 
 						TreeNode n = CommonLib.Tree.SearchInNodes(nodeH, SuId.ToString(), strTag, false);
 						if (n == null) AddNode(nodeH.Nodes, SuId.ToString(), SuText, strTag, ImgIndx); else n.Text = SuText;
@@ -972,7 +972,7 @@ namespace PeldeNex.Inventaires.Components
 				cmdC.Dispose();
 
 				for (int nc = nodeH.Nodes.Count - 1; nc >= 0; nc--)
-					if (tregList.IndexOf(Convert.ToInt32(nodeH.Nodes[nc].Name)) == -1)
+					if (lIdList.IndexOf(Convert.ToInt32(nodeH.Nodes[nc].Name)) == -1)
 						if (nodeH.Nodes[nc].Tag != null)
 							if (nodeH.Nodes[nc].Tag.ToString() == strTag)
 								nodeH.Nodes[nc].Remove();

@@ -153,7 +153,7 @@ namespace PeldeNex.Inventaires.Components
             /// An empty collection leaves the caller's list untouched rather than cleared, so it
             /// may still hold entries from an earlier call.
             /// </summary>
-            public void GetDataStruc(ref List<People.Item.DataStruct> aDataStruct)
+            public void GetDataStruct(ref List<People.Item.DataStruct> aDataStruct)
             {
                 if (List.Count > 0)
                 {
@@ -175,7 +175,7 @@ namespace PeldeNex.Inventaires.Components
             /// An empty input list is ignored: the current entries stay, so this cannot be used to
             /// empty the chart.
             /// </summary>
-            public void SetDataStruc(List<People.Item.DataStruct> aDataStruct)
+            public void SetDataStruct(List<People.Item.DataStruct> aDataStruct)
             {
                 if (aDataStruct.Count > 0)
                 {
