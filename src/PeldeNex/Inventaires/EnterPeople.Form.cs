@@ -355,7 +355,7 @@ namespace PeldeNex.Inventaires
                 // A duplicate is searched within the current file only, and the record itself is
                 // excluded. Single quotes are doubled for the SQL literal. A result of -1 means no
                 // other record uses the code.
-                if (Command.GetId("[PEOPLE]", "[PEOPLE].[Id_File]=" + (int)AppData.Id_File + " AND [PEOPLE].[Code]='" + Ed_Code.Text.Replace("'", "''") + "' AND [PEOPLE].[Id]!=" + Id_People) != -1)
+                if (Command.GetId("[PEOPLE]", "[PEOPLE].[Id_File]=" + AppData.Id_File + " AND [PEOPLE].[Code]='" + Ed_Code.Text.Replace("'", "''") + "' AND [PEOPLE].[Id]!=" + Id_People) != -1)
                 {
                     Ed_Code.BackColor = Color.OrangeRed;
                     Lab_Info.Visible = true;

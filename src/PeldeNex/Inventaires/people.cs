@@ -244,7 +244,7 @@ namespace PeldeNex.Inventaires
 					System.Xml.XmlTextReader _XmlImportReader = new System.Xml.XmlTextReader(new System.IO.StringReader(_XmlImportModel));
 					_XmlImportReader.DtdProcessing = System.Xml.DtdProcessing.Prohibit;
 					_XmlImportReader.XmlResolver = null;
-					_XmlImportDoc.Load((System.Xml.XmlReader) _XmlImportReader);
+					_XmlImportDoc.Load(_XmlImportReader);
 					IEnumerable<string> _ClNames = XmlLib.Struc.GetNodeNameList(_XmlImportDoc, "Columns/Column");
 					if(_ClNames != null)
 						{

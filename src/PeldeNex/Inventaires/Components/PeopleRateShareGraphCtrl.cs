@@ -184,7 +184,7 @@ namespace PeldeNex.Inventaires.Components
             }
             // The remainder fills the pie to 100: shares 50 and 30 give a red slice of 20. With no
             // data the whole pie is one red slice of 100; at or above 100 no red slice is added.
-            if (total < 100) PieChartControl.PieData.Add(new ChartCtrl.Data.PieValue(Convert.ToDecimal(100 - total), Color.FromArgb(230, Color.Red), 0, "non affecté", "non affecté"));
+            if (total < 100) PieChartControl.PieData.Add(new ChartCtrl.Data.PieValue(100 - total, Color.FromArgb(230, Color.Red), 0, "non affecté", "non affecté"));
             PieChartControl.RefreshPie();
         }
 
