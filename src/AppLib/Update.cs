@@ -49,8 +49,7 @@ namespace AppLib
 			}
 			catch (WebException) { return false; }
 			catch (IOException) { return false; }
-			Version ver;
-			return Version.TryParse(AData.Version, out ver);
+			return Version.TryParse(AData.Version, out _);
 		}
 
 		/// <summary>True when AVersion is later than the running version.</summary>

@@ -20,7 +20,6 @@ namespace PeldeNex.Inventaires
         public static string ToString(Type _Type, bool _Several)
         {
             string str = string.Empty;
-            string str2 = _Several ? "s" : "";
             switch (_Type)
             {
                 case Type.None:

@@ -36,8 +36,7 @@ namespace PeldeNex.Inventaires
                 /// </summary>
                 public static bool Show(int _Id)
                 {
-                    int Id = _Id;
-                    return PeldeNex.Inventaires.Dialog.EnterItem.Show(ref Id, true);
+                    return PeldeNex.Inventaires.Dialog.EnterItem.Show(ref _Id, true);
                 }
             }
         }

@@ -323,9 +323,7 @@ namespace PeldeNex.Inventaires
 
 			for (int i = 0; i <= this.DataStruct.Count - 1; i++)
             {
-                PeldeNex.Inventaires.Components.PeopleRateShareGraphObject.DataCollection graphObjectCtrl = this.PeopleRateShareGraphCtrl.Data;
-              
-                graphObjectCtrl.SetRateShare(this.DataStruct[i].Id, crntVals[i]);
+                this.PeopleRateShareGraphCtrl.Data.SetRateShare(this.DataStruct[i].Id, crntVals[i]);
             }
 
             this.PeopleRateShareGraphCtrl.RefreshCtrl();

@@ -1625,10 +1625,8 @@ namespace PeldeNex.Inventaires
             /// <returns>True si la gestion de la valeur vénale est effectuée uniquement au niveau du bien</returns>
             public static bool IsUnitary()
             {
-                bool Ret = false;
                 // The setting is read from the current file and defaults to false.
-                Ret = BDObject.GetBoolValue(AppData.Id_File, "Item", "UnitaryMarketValue", false);
-                return Ret;
+                return BDObject.GetBoolValue(AppData.Id_File, "Item", "UnitaryMarketValue", false);
             }
 
             /// <summary>
@@ -1746,10 +1744,8 @@ namespace PeldeNex.Inventaires
             /// <returns>True si la gestion du prix d'achat est effectuée uniquement au niveau du bien</returns>
             public static bool IsUnitary()
             {
-                bool Ret = false;
                 // The setting is read from the current file and defaults to false.
-                Ret = BDObject.GetBoolValue(AppData.Id_File, "Item", "UnitaryPurchasePrice", false);
-                return Ret;
+                return BDObject.GetBoolValue(AppData.Id_File, "Item", "UnitaryPurchasePrice", false);
             }
         }
 

@@ -211,9 +211,7 @@ namespace PeldeNex.Inventaires
 			// updated before the tree is rebuilt, and only when the dialog returns true.
 			if (CommonForm.CategoryManagerTreeMethode.ShowDialog(ref DeletedIdList))
 			{
-				DateTime t1 = DateTime.Now;
 				Item.UpdateDeletedCategories(DeletedIdList);
-				TimeSpan t2 = (DateTime.Now - t1);
 
 				MainTreeCtrl.UpdateCategoryNodes();
 				EnterItemCtrl.RefreshData();
@@ -229,9 +227,7 @@ namespace PeldeNex.Inventaires
 			List<int> DeletedIdList = new List<int>();
 			if (CommonForm.LocationManagerTreeMethode.ShowDialog(ref DeletedIdList))
 			{
-				DateTime t1 = DateTime.Now;
 				Item.UpdateDeletedLocations(DeletedIdList);
-				TimeSpan t2 = (DateTime.Now - t1);
 
 				MainTreeCtrl.UpdateLocationNodes();
 				EnterItemCtrl.RefreshData();

@@ -462,8 +462,7 @@ namespace PeldeNex.Inventaires.Components
                         foreach (DataColumn c in Table.Columns)
                         {
                             if (Computed.Contains(c.ColumnName)) continue;
-                            object v = reader[c.ColumnName];
-                            row[c] = ConvertValue(v, c.DataType);
+                            row[c] = ConvertValue(reader[c.ColumnName], c.DataType);
                         }
                         FillDataRow(row);
                         Table.Rows.Add(row);

@@ -214,16 +214,12 @@ namespace PeldeNex.Inventaires.Components
 		// ----------------------------------------------------------------
 		#region procs items
 		private void AddItemNode(TreeNode aNode, int aItemId, string aCode, string aTitle, string aBrand, string aModel) {
-			string str = "";
-
 			string strTag = "item";
 			int ImgIndx = ImgList_Icon.Images.IndexOfKey(strTag);
 
-			str = Item.GetDesignation(aCode, aTitle, aBrand, aModel);
-
 			// Item nodes are named with the item Id and tagged "item"; refresh and removal find
 			// them by both.
-			AddNode(aNode.Nodes, aItemId.ToString(), str, strTag, ImgIndx);
+			AddNode(aNode.Nodes, aItemId.ToString(), Item.GetDesignation(aCode, aTitle, aBrand, aModel), strTag, ImgIndx);
 		}
 		//---
 
@@ -335,8 +331,6 @@ namespace PeldeNex.Inventaires.Components
 			string strTag = string.Empty;
 			TreeNodeType RootNodeType = TreeNodeType.None;
 
-			DateTime TestStart = DateTime.Now;
-
 			if (aNode != null) {
 				// aUpdate wraps the work in BeginUpdate/EndUpdate; callers already inside such a
 				// pair pass false.
@@ -372,14 +366,10 @@ namespace PeldeNex.Inventaires.Components
 
 				if (aUpdate) TreeView.EndUpdate();
 			}
-
-			TimeSpan ts = DateTime.Now - TestStart;
 		}
 		//---
 
 		private void UpdateItemsInNode(TreeNode aNode) {
-			DateTime TestStart = DateTime.Now;
-
 			if (aNode != null) {
 				foreach (TreeNode n in aNode.Nodes) {
 					// aExpandedOnly is true, so this walk over every descendant reloads items only
@@ -388,14 +378,12 @@ namespace PeldeNex.Inventaires.Components
 					if (n.Nodes != null) UpdateItemsInNode(n);
 				}
 			}
-			TimeSpan ts = DateTime.Now - TestStart;
 		}
 		//---
 
 		public void UpdateItemsInTree() {
 			listBox1.Items.Clear();
 
-			DateTime TestStart = DateTime.Now;
 			TreeView.BeginUpdate();
 
 			// Each header is refreshed at its first level, then through its descendants; the "all"
@@ -406,8 +394,6 @@ namespace PeldeNex.Inventaires.Components
 			}
 
 			TreeView.EndUpdate();
-
-			TimeSpan ts = DateTime.Now - TestStart;
 		}
 
 
@@ -456,11 +442,10 @@ namespace PeldeNex.Inventaires.Components
 		private void DeleteItemInNodes(TreeNode aNodes, int aItemId) {
 			// Removes every node of that item, in all branches.
 			foreach (TreeNode n in aNodes.Nodes) {
-				bool t = false;
 				if (n != null) if (n.Tag != null) if (n.Tag.ToString() == "item") if (n.Name == aItemId.ToString())
 						{ n.Remove(); }
 
-				if (n != null && n.Nodes != null && !t) DeleteItemInNodes(n, aItemId);
+				if (n != null && n.Nodes != null) DeleteItemInNodes(n, aItemId);
 			}
 		}
 		//---
@@ -468,15 +453,11 @@ namespace PeldeNex.Inventaires.Components
 		public void DeleteItemInTree(int aItemId) {
 			TreeView.BeginUpdate();
 
-			DateTime TestStart = DateTime.Now;
-
 			for (int ni = 0; ni <= TreeView.Nodes.Count - 1; ni++) {
 				DeleteItemInNodes(TreeView.Nodes[ni], aItemId);
 			}
 
 			TreeView.EndUpdate();
-
-			TimeSpan ts = DateTime.Now - TestStart;
 		}
 
 		//---
@@ -739,7 +720,6 @@ namespace PeldeNex.Inventaires.Components
 		public void UpdateContractNodes(Contract.Type aContractType) {
 			if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen()) {
 				TreeView.BeginUpdate();
-				DateTime TestStart = DateTime.Now;
 
 				int CId = 0;
 				string CText = "";
@@ -794,8 +774,6 @@ namespace PeldeNex.Inventaires.Components
 							if (nodeH.Nodes[nc].Tag.ToString() == strTag)
 								nodeH.Nodes[nc].Remove();
 
-				TimeSpan ts = DateTime.Now - TestStart;
-
 				TreeView.EndUpdate();
 			}
 
@@ -811,7 +789,6 @@ namespace PeldeNex.Inventaires.Components
 		public void UpdatePeopleNodes(People.Type aPeopleType) {
 			if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen()) {
 				TreeView.BeginUpdate();
-				DateTime TestStart = DateTime.Now;
 
 				int PeId = 0;
 				string PeText = "";
@@ -892,8 +869,6 @@ namespace PeldeNex.Inventaires.Components
 							if (nodeH.Nodes[np].Tag.ToString() == strTag)
 								nodeH.Nodes[np].Remove();
 
-				TimeSpan ts = DateTime.Now - TestStart;
-
 				TreeView.EndUpdate();
 			}
 
@@ -904,7 +879,6 @@ namespace PeldeNex.Inventaires.Components
 		public void UpdateSupplierNodes() {
 			if (!DesignMode && DataBaseLib.DB.Connection.DBIsOpen()) {
 				TreeView.BeginUpdate();
-				DateTime TestStart = DateTime.Now;
 
 				int SuId = 0;
 				string SuText = "";
@@ -977,8 +951,6 @@ namespace PeldeNex.Inventaires.Components
 							if (nodeH.Nodes[nc].Tag.ToString() == strTag)
 								nodeH.Nodes[nc].Remove();
 
-				TimeSpan ts = DateTime.Now - TestStart;
-
 				TreeView.EndUpdate();
 			}
 		}
@@ -1004,7 +976,6 @@ namespace PeldeNex.Inventaires.Components
 			// allows it.
 			Enabled = false;
 
-			DateTime TestStart = DateTime.Now;
 			TreeView.BeginUpdate();
 
 			// The list is rebuilt on each call so that its keys match the node tags; lookups go by
@@ -1081,8 +1052,6 @@ namespace PeldeNex.Inventaires.Components
 			AddNode(TreeView.Nodes, "-1", "Tous les biens", "all", ImgList_Icon.Images.IndexOfKey("all"));
 
 			TreeView.EndUpdate();
-
-			TimeSpan ts = DateTime.Now - TestStart;
 
 			ControlsState();
 
