@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using AppLib;
@@ -114,6 +115,26 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Empty(Run(() => Press(delete)));
             Assert.Equal(1, list.RowCount);
             Assert.Equal(-1, Convert.ToInt32(DB.Direct.GetField("ITEM", "Id_Supplier", item)));
+
+            // The fields chosen with "..." in the suppliers' list are those its keyword search reads.
+            Row("COMPANY", "CompanyType", (int)Company.Type.Supplier, "CompanyName", "Outils", "PostCode", "69003");
+            int found = -1;
+            Run(() => Dialog.EnterCompanyList.Show(Company.Type.Supplier), f =>
+            {
+                if (f is CommonForm.DataManagerSelectFieldsList)
+                {
+                    CheckedListBox fields = Field<CheckedListBox>(Field<Control>(f, "SelectFieldsListCtrl"), "List_Fields");
+                    fields.SetItemChecked(fields.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf("Code postal"), true);
+                    Call(f, "Btn_Ok_Click", Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+                    return;
+                }
+                MiscCtrl.KeywordSearchCtrl keywords = Field<MiscCtrl.KeywordSearchCtrl>(f, "KeywordSearchCtrl");
+                keywords.Text = "69003";
+                Press(Field<Button>(keywords, "Btn_Setting"));
+                found = Field<CompanyListCtrl>(f, "CompanyListCtrl").RowCount;
+                f.Close();
+            });
+            Assert.Equal(1, found);
         }
 
         [Fact]
@@ -308,6 +329,25 @@ namespace PeldeNex.Inventaires.Tests
             }
             Assert.Equal(30, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", a)));
             Assert.Equal(70, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", b)));
+
+            // Opened from the owners dialog, a share of 99 keeps its 99, and the chart names the
+            // owners who have no company name.
+            DB.Direct.SetField("ITEMPEOPLELIST", "RateShare", a, 99);
+            DB.Direct.SetField("ITEMPEOPLELIST", "RateShare", b, 1);
+            List<People.Item.DataStruct> chart = new List<People.Item.DataStruct>();
+            int link = a;
+            Run(() => Dialog.EnterItemPeople.Show(ref link, item, People.Type.Owner), f =>
+            {
+                if (f is EnterItemPeople)
+                {
+                    Field<PeopleRateShareGraphCtrl>(f, "PeopleRateShareGraphCtrl").Data.GetDataStruct(ref chart);
+                    Press(Field<Control>(f, "Btn_RateShare"));
+                }
+                Call(f, "Btn_Ok_Click", Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
+            });
+            Assert.Equal(new[] { "Aubert 99", "Blanc 1" }, chart.Select(d => d.People + " " + d.RateValue));
+            Assert.Equal(99, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", a)));
+            Assert.Equal(1, Convert.ToInt32(DB.Direct.GetField("ITEMPEOPLELIST", "RateShare", b)));
         }
     }
 }

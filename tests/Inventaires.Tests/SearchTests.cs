@@ -54,6 +54,16 @@ namespace PeldeNex.Inventaires.Tests
                     Call(form, "Btn_Search_Click");
                     Assert.Equal(1, list.RowCount);
                 }
+
+                // Opened by Chercher, the saved criteria come back and a double-click picks the row.
+                int picked = -1;
+                Run(() => picked = Dialog.ItemQueryList.Show(true, true), f =>
+                {
+                    Call(f, "Btn_Search_Click");
+                    var list = Field<Components.ItemListCtrl>(f, "ItemListCtrl");
+                    Call(list, "Grid_CellDoubleClick", list, new DataGridViewCellEventArgs(0, 0));
+                });
+                Assert.Equal(found, picked);
             }
         }
 

@@ -200,9 +200,9 @@ namespace PeldeNex.Inventaires.Tests
             Shareware.Init();
             env.CreateFolder();
             string dates = "|" + new DateTime(2024, 1, 1).ToShortDateString() + "|" + new DateTime(2026, 1, 1).ToShortDateString();
-            List<string> lines = new List<string> { "Désignation|Propriétaire|Garantie|Début|Fin" };
-            for (int i = 1; i <= 22; i++) lines.Add("Bien " + i.ToString() + "|Dupont|G-" + (i % 2).ToString() + dates);
-            string import = ImportModel("ItemTitle", "Désignation", "OwnerName", "Propriétaire", "GuaranteeContractNo", "Garantie", "GuaranteeContractBeginDate", "Début", "GuaranteeContractEndDate", "Fin");
+            List<string> lines = new List<string> { "Désignation|Propriétaire|Garantie|Début|Fin|Statut" };
+            for (int i = 1; i <= 22; i++) lines.Add("Bien " + i.ToString() + "|Dupont|G-" + (i % 2).ToString() + dates + (i % 4 == 0 ? "|Réformé" : "|"));
+            string import = ImportModel("ItemTitle", "Désignation", "OwnerName", "Propriétaire", "GuaranteeContractNo", "Garantie", "GuaranteeContractBeginDate", "Début", "GuaranteeContractEndDate", "Fin", "StatusTitle", "Statut");
             Run(() => Item.Data.Import.Start(Item.Data.GetXmlDataBaseFieldsModelString(), import, lines.ToArray(), "|", true));
 
             Assert.Equal(20, DB.Command.RecordCount("ITEM"));
@@ -210,6 +210,8 @@ namespace PeldeNex.Inventaires.Tests
             Assert.Equal(20, DB.Command.RecordCount("ITEMPEOPLELIST", "[PeopleType]=1"));
             // Contracts differing only by their number are two contracts.
             Assert.Equal(new[] { "G-0 10", "G-1 10" }, Values("SELECT [CONTRACT].[ContractNo] || ' ' || COUNT(*) AS V FROM [ITEM] JOIN [CONTRACT] ON [CONTRACT].[Id]=[ITEM].[Id_GuaranteeContract] GROUP BY [CONTRACT].[Id] ORDER BY 1"));
+            // A new status title is made once, in grey; a row without one keeps "En service".
+            Assert.Equal(new[] { "En service 15", "Réformé 5 255;192;192;192" }, Values("SELECT [STATUS].[Title] || ' ' || COUNT(*) || CASE WHEN [STATUS].[Title]='Réformé' THEN ' ' || [BackGroundColor] ELSE '' END AS V FROM [ITEM] JOIN [STATUS] ON [STATUS].[Id]=[ITEM].[Id_Status] GROUP BY [STATUS].[Id] ORDER BY 1"));
         }
 
         [Theory]

@@ -178,7 +178,7 @@ namespace PeldeNex.Inventaires
                     string _XmlData = string.Empty;
                     CommonForm.GaugeForm form = new CommonForm.GaugeForm();
 
-                    form.Text = "Importation de " + " dans la base de données";
+                    form.Text = "Importation de " + Company.ToString(_CompanyType, true).ToLower() + " dans la base de données";
                     form.Pan_Top.Visible = true;
                     form.Lab_Info1.Visible = true;
                     form.Lab_Info2.Visible = false;

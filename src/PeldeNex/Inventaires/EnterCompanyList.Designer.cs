@@ -62,7 +62,7 @@ namespace PeldeNex.Inventaires {
       CompanyListCtrl.RefreshList(Id);
 
       // Les champ de recherche
-      KeywordSearchCtrl.KeywordTagName = PeldeNex.Inventaires.Company.ToString();
+      KeywordSearchCtrl.KeywordTagName = CompanyType.ToString() + PeldeNex.Inventaires.Company.ToString();
       KeywordSearchCtrl.XmlDataBaseFieldsModel = PeldeNex.Inventaires.Company.Data.GetXmlDataBaseFieldsModelString(CompanyType);
       KeywordSearchCtrl.DefaultFields = CommonLib.DataList.GetDefaultColumnsXml(PeldeNex.Inventaires.Company.Data.Keyword.Fields.Default(CompanyType));
 

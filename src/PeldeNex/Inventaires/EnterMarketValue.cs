@@ -53,7 +53,7 @@ namespace PeldeNex.Inventaires
         {
             Ed_Amount.Symbol = Culture.CurrencySymbolString;
 
-            if (Item.PurchasePrice.IsUnitary())
+            if (Item.MarketValue.IsUnitary())
                 Lab_Amount.Text = "Montant unitaire";
             else
                 Lab_Amount.Text = "Montant";

@@ -1288,7 +1288,7 @@ namespace PeldeNex.Inventaires
 								if (CanAdd)
 								{
 									QueryDataSet QDST_Data = new QueryDataSet();
-									string s = "SELECT [STATUS].[Id], [STATUS].[Id_File], [STATUS].[Add_Date], [STATUS].[Mod_Date]";
+									string s = "SELECT [STATUS].[Id], [STATUS].[Id_File], [STATUS].[Add_Date], [STATUS].[Mod_Date], [STATUS].[BackGroundColor], [STATUS].[TextColor]";
 									foreach (string CurNod in XmlLib.DataBaseModel.GetDataList(aXmlDataBaseFieldsModel, "Name", "STATUS", "Import"))
 										s += ", " + XmlLib.DataBaseModel.GetData(aXmlDataBaseFieldsModel, "Name", "Sql", CurNod) + " as " + CurNod;
 									QDST_Data.Sql.Lines.Add(s);
@@ -1316,9 +1316,9 @@ namespace PeldeNex.Inventaires
 									QDST_Data.Close();
 									QDST_Data.Dispose();
 								}
-								// Runs even when no status title was imported. Tem_Id is then -1
-								// and replaces the status set at insert.
-								Direct.SetField("ITEM", "Id_Status", iId_Item, Tem_Id);
+								// Without a status found or created, the status set at insert stays.
+								if (Tem_Id != -1)
+									Direct.SetField("ITEM", "Id_Status", iId_Item, Tem_Id);
 							}
 							// Vérification et mise à jour ou création de la valeur vénale
 							if (CanImport)

@@ -212,8 +212,8 @@ namespace PeldeNex.Inventaires
 
         private void ItemListCtrl_DoubleClick(object sender, EventArgs e)
         {
-            // A double-click acts as OK only when the form is used as a selection list.
-            if (ListType == ListForm.Type.Selection) Btn_Ok_Click(sender, e);
+            // A double-click acts as OK only when the form is opened to select an item.
+            if (SelectMode) Btn_Ok_Click(sender, e);
         }
         #endregion
 

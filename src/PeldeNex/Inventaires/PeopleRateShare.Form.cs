@@ -101,8 +101,8 @@ namespace PeldeNex.Inventaires
         PeopleRateShareGraphCtrl.Data.SetDataStruct(DataStruct);
         PeopleRateShareGraphCtrl.RefreshCtrl();
 
-        // Three entries give a cap of 96.
-        int ratemaxval = 100 - DataStruct.Count - 1; // total - nombre de personnes utilisées en dessous - 1
+        // Leaves 1 point for each other person, matching MinValue = 1. Three entries give a cap of 98.
+        int ratemaxval = 100 - (DataStruct.Count - 1); // total - une part pour chacune des autres personnes
 
         for (int ctrl = 0; ctrl <= DataStruct.Count-1; ctrl += 1)
         {

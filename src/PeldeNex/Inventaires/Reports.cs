@@ -304,8 +304,7 @@ namespace PeldeNex.Inventaires {
 		public class Contract {
 		   public static void Fich(int aId, PeldeNex.Inventaires.Contract.Type aContractType ) {
 				AppLib.Execute.OpenDlg();
-				// Same gender rule as companies: only Guarantee keeps "un".
-				string lReportName = "Fiche d'un" + ((aContractType == PeldeNex.Inventaires.Contract.Type.Guarantee) ? string.Empty : "e") + " " + PeldeNex.Inventaires.Contract.ToString(aContractType, false).ToLower();
+				string lReportName = "Fiche d'un " + PeldeNex.Inventaires.Contract.ToString(aContractType, false).ToLower();
 				string lReportPath = "Contract";
 				string lFrxFileName = "ContractFich.frx";
 

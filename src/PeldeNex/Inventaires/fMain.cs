@@ -413,8 +413,6 @@ namespace PeldeNex.Inventaires
 
         cmsg += "[29]";
         Menu_Reports.DropDown = MenuStrip_Reports;
-        // The charts menu reuses the company context menu as its dropdown.
-        Menu_Charts.DropDown = MenuStrip_Company;
 
         cmsg += "[30]";
         if (File.Exists( Path.Software() + "ImportData.exe"))
@@ -634,6 +632,8 @@ namespace PeldeNex.Inventaires
         Btn_Charts.Enabled = false;
         Btn_Reports.Enabled = false;
         Btn_Agenda.Enabled = false;
+        Btn_Category.Enabled = false;
+        Btn_Location.Enabled = false;
 
         Menu_Parameters.Enabled = false;
         Menu_Contract.Enabled = false;
@@ -668,6 +668,8 @@ namespace PeldeNex.Inventaires
         Btn_Charts.Enabled = true;
         Btn_Reports.Enabled = true;
         Btn_Agenda.Enabled = true;
+        Btn_Category.Enabled = true;
+        Btn_Location.Enabled = true;
 
         Menu_Parameters.Enabled = true;
         Menu_Contract.Enabled = true;

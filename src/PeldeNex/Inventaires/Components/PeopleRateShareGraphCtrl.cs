@@ -142,10 +142,9 @@ namespace PeldeNex.Inventaires.Components
                         int Id = Convert.ToInt32(Reader["Id"]);
                         int RateShare = Convert.ToInt32(Reader["RateShare"]);
                         String People = "Inconnu";
-                        // Both Name and CompanyName must be present, otherwise the label stays
-                        // "Inconnu"; an empty company name falls back to the formatted civility,
-                        // name and forename.
-                        if ((Reader["Name"] != DBNull.Value) && (Reader["CompanyName"] != DBNull.Value))
+                        // With neither Name nor CompanyName the label stays "Inconnu"; an empty
+                        // company name falls back to the formatted civility, name and forename.
+                        if ((Reader["Name"] != DBNull.Value) || (Reader["CompanyName"] != DBNull.Value))
                         {
                             People = Reader["CompanyName"].ToString();
                             if ((People == string.Empty)) People = Format.Identity("", "", Reader["Civility"].ToString(), Reader["Name"].ToString(), Reader["ForeName"].ToString());
