@@ -30,7 +30,6 @@ namespace PeldeNex.Inventaires
         /// </summary>
         public int Id=-1;
         private bool Loading = true;
-        public ListForm.Type ListType = ListForm.Type.List;
         private MiscCtrl.LabelPlus Lab_Result ;
         private System.Windows.Forms.ToolTip ToolTip_Std;
         private PeldeNex.Inventaires.Components.ItemListCtrl ItemListCtrl;
