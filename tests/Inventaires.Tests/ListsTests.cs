@@ -124,7 +124,7 @@ namespace PeldeNex.Inventaires.Tests
                 if (f is CommonForm.DataManagerSelectFieldsList)
                 {
                     CheckedListBox fields = Field<CheckedListBox>(Field<Control>(f, "SelectFieldsListCtrl"), "List_Fields");
-                    fields.SetItemChecked(fields.Items.Cast<object>().Select(o => o.ToString()).ToList().IndexOf("Code postal"), true);
+                    fields.SetItemChecked(fields.FindStringExact("Code postal"), true);
                     Call(f, "Btn_Ok_Click", Field<Control>(f, "Btn_Ok"), EventArgs.Empty);
                     return;
                 }
