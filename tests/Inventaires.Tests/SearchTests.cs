@@ -53,6 +53,16 @@ namespace PeldeNex.Inventaires.Tests
                     Field<TextBox>(form, "Ed_KeyWordSearch").Text = "makita";
                     Call(form, "Btn_Search_Click");
                     Assert.Equal(1, list.RowCount);
+
+                    // A user and an owner together: each is looked up in its own link row.
+                    int user = Row("PEOPLE", "Name", "Durand"), owner = Row("PEOPLE", "Name", "Dupont");
+                    Row("ITEMPEOPLELIST", "Id_Item", found, "Id_People", user, "PeopleType", (int)People.Type.User);
+                    Row("ITEMPEOPLELIST", "Id_Item", found, "Id_People", owner, "PeopleType", (int)People.Type.Owner);
+                    Field<TextBox>(form, "Ed_KeyWordSearch").Text = "";
+                    Field<Components.PeopleSelectSingleLineCtrl>(form, "SelectUserCtrl").Id = user;
+                    Field<Components.PeopleSelectSingleLineCtrl>(form, "SelectOwnerCtrl").Id = owner;
+                    Call(form, "Btn_Search_Click");
+                    Assert.Equal(1, list.RowCount);
                 }
 
                 // Opened by Chercher, the saved criteria come back and a double-click picks the row.

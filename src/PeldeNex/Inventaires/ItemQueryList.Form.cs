@@ -323,8 +323,8 @@ namespace PeldeNex.Inventaires
             if (CheckBox_PurchaseDate.Checked) Retour += " AND " + DataBaseLib.Sql.SQLite.Date.CompareExpression("[ITEM].[PurchaseDate]", "<=", new DateTime(Convert.ToDateTime(DateTimeSpan_PurchaseDate.MaxDateValue).Year, Convert.ToDateTime(DateTimeSpan_PurchaseDate.MaxDateValue).Month, Convert.ToDateTime(DateTimeSpan_PurchaseDate.MaxDateValue).Day, 0, 0, 0, 0));
             if (CheckBox_PurchasePrice.Checked) Retour += " AND [ITEM].[PurchasePrice] >= " + DecimalSpan_PurchasePrice.MinValue.ToString().Replace(",", ".") + " AND [ITEM].[PurchasePrice] <= " + DecimalSpan_PurchasePrice.MaxValue.ToString().Replace(",", ".");
             // ITEM to PEOPLE
-            if (SelectUserCtrl.Id != -1) Retour += " AND ([ITEMPEOPLELIST].[PeopleType]=" + Convert.ToInt32(People.Type.User).ToString() + " AND [ITEMPEOPLELIST].[Id_People]=" + SelectUserCtrl.Id.ToString() + ")";
-            if (SelectOwnerCtrl.Id != -1) Retour += " AND ([ITEMPEOPLELIST].[PeopleType]=" + Convert.ToInt32(People.Type.Owner).ToString() + " AND [ITEMPEOPLELIST].[Id_People]=" + SelectOwnerCtrl.Id.ToString() + ")";
+            if (SelectUserCtrl.Id != -1) Retour += " AND EXISTS (SELECT 1 FROM [ITEMPEOPLELIST] AS IPL WHERE IPL.[Id_Item]=[ITEM].[Id] AND IPL.[PeopleType]=" + Convert.ToInt32(People.Type.User).ToString() + " AND IPL.[Id_People]=" + SelectUserCtrl.Id.ToString() + ")";
+            if (SelectOwnerCtrl.Id != -1) Retour += " AND EXISTS (SELECT 1 FROM [ITEMPEOPLELIST] AS IPL WHERE IPL.[Id_Item]=[ITEM].[Id] AND IPL.[PeopleType]=" + Convert.ToInt32(People.Type.Owner).ToString() + " AND IPL.[Id_People]=" + SelectOwnerCtrl.Id.ToString() + ")";
             // An Id of -1 means no selection, and the criterion is left out.
             if (SelectSupplierCtrl.Id != -1) Retour += " AND [ITEM].[Id_Supplier]=" + SelectSupplierCtrl.Id.ToString();
             if (StatusCtrl.Id != -1) Retour += " AND [ITEM].[Id_Status]=" + StatusCtrl.Id.ToString();
